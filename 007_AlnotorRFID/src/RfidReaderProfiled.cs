@@ -1,0 +1,5 @@
+using Alnotor.ISO;
+
+namespace Alnotor.RFID
+{
+}

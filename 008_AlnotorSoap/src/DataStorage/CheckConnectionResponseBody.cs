@@ -1,0 +1,26 @@
+namespace Alnotor.Soap.DataStorage
+{
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Runtime.Serialization;
+
+    [DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
+    public partial class CheckConnectionResponseBody
+    {
+        
+        [DataMemberAttribute(Order=0)]
+        public bool CheckConnectionResult;
+        
+        public CheckConnectionResponseBody()
+        {
+        }
+        
+        public CheckConnectionResponseBody(bool CheckConnectionResult)
+        {
+            this.CheckConnectionResult = CheckConnectionResult;
+        }
+    }
+}

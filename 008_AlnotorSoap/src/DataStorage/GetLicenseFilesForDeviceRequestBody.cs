@@ -1,0 +1,30 @@
+namespace Alnotor.Soap.DataStorage
+{
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Runtime.Serialization;
+
+    [DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
+    public partial class GetLicenseFilesForDeviceRequestBody
+    {
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string deviceInfoXml;
+        
+        [DataMemberAttribute(Order=1)]
+        public ArrayOfString alreadyAvaibleNames;
+        
+        public GetLicenseFilesForDeviceRequestBody()
+        {
+        }
+        
+        public GetLicenseFilesForDeviceRequestBody(string deviceInfoXml, ArrayOfString alreadyAvaibleNames)
+        {
+            this.deviceInfoXml = deviceInfoXml;
+            this.alreadyAvaibleNames = alreadyAvaibleNames;
+        }
+    }
+}

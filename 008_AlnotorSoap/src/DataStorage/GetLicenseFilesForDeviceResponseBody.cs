@@ -1,0 +1,26 @@
+namespace Alnotor.Soap.DataStorage
+{
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Runtime.Serialization;
+
+    [DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
+    public partial class GetLicenseFilesForDeviceResponseBody
+    {
+        
+        [DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetLicenseFilesForDeviceResult;
+        
+        public GetLicenseFilesForDeviceResponseBody()
+        {
+        }
+        
+        public GetLicenseFilesForDeviceResponseBody(string GetLicenseFilesForDeviceResult)
+        {
+            this.GetLicenseFilesForDeviceResult = GetLicenseFilesForDeviceResult;
+        }
+    }
+}

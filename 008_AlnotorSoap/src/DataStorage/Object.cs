@@ -1,0 +1,12 @@
+namespace Alnotor.Soap.DataStorage
+{
+    using System.Runtime.Serialization;
+    using System;
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Object", Namespace="http://vendor.example/EasyWarehouse")]
+    public class Object
+    {
+    }
+}

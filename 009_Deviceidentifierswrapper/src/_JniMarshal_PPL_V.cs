@@ -1,0 +1,9 @@
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Signature shared by the three callbacks: JNIEnv pointer, the Java this, and one object argument
+/// (the string).
+/// </summary>
+[UnmanagedFunctionPointer (CallingConvention.Winapi)]
+internal delegate void _JniMarshal_PPL_V (IntPtr p0, IntPtr p1, IntPtr p2);

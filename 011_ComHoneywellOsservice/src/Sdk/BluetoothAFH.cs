@@ -1,0 +1,9 @@
+using Android.Runtime;
+
+namespace Com.Honeywell.Osservice.Sdk
+{
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.honeywell.osservice.sdk']/class[@name='BluetoothAFH']"
+		[global::Android.Runtime.Register ("com/honeywell/osservice/sdk/BluetoothAFH", DoNotGenerateAcw=true)]
+		public abstract partial class BluetoothAFH {
+		}
+}

@@ -1,0 +1,8 @@
+using Android.Runtime;
+
+namespace Com.Honeywell.Osservice.Sdk
+{
+	public partial class PowerManager
+	{
+	}
+}
