@@ -1,0 +1,15 @@
+// Stand-in of Mono.Android's Android.Content.ComponentName: a peer of android.content.ComponentName in the managed JVM.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Content {
+	[Register ("android/content/ComponentName", DoNotGenerateAcw = true)]
+	public partial class ComponentName : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/ComponentName", typeof (ComponentName));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected ComponentName (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

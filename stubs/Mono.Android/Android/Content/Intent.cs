@@ -1,0 +1,15 @@
+// Stand-in of Mono.Android's Android.Content.Intent: a peer of android.content.Intent in the managed JVM.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Content {
+	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
+	public partial class Intent : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/Intent", typeof (Intent));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,15 @@
+// Stand-in of Mono.Android's Android.Graphics.Point: a peer of android.graphics.Point in the managed JVM.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Graphics {
+	[Register ("android/graphics/Point", DoNotGenerateAcw = true)]
+	public partial class Point : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/Point", typeof (Point));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected Point (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

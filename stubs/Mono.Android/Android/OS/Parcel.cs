@@ -1,0 +1,15 @@
+// Stand-in of Mono.Android's Android.OS.Parcel: a peer of android.os.Parcel in the managed JVM.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.OS {
+	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
+	public partial class Parcel : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/os/Parcel", typeof (Parcel));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,15 @@
+// Stand-in of Mono.Android's Java.Lang.Class: a peer of java.lang.Class in the managed JVM.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Java.Lang {
+	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
+	public partial class Class : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Class", typeof (Class));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

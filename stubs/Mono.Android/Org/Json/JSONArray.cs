@@ -1,0 +1,15 @@
+// Stand-in of Mono.Android's Org.Json.JSONArray: a peer of org.json.JSONArray in the managed JVM.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Org.Json {
+	[Register ("org/json/JSONArray", DoNotGenerateAcw = true)]
+	public partial class JSONArray : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("org/json/JSONArray", typeof (JSONArray));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected JSONArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
