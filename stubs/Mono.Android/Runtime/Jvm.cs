@@ -154,7 +154,8 @@ namespace Java.Vm {
 			if (r != null)
 				return r.Name;
 			var ns = t.Namespace ?? "";
-			return ns.ToLowerInvariant ().Replace ('.', '/') + "/" + t.FullName.Substring (ns.Length).TrimStart ('.').Replace ('+', '_');
+			var name = t.FullName.Substring (ns.Length).TrimStart ('.').Replace ('+', '_');
+			return ns.Length == 0 ? name : ns.ToLowerInvariant ().Replace ('.', '/') + "/" + name;
 		}
 
 		// ---- Classes: stand-ins on the class path, Java classes named by managed types, a few known exceptions.
