@@ -218,7 +218,6 @@ namespace Java.Interop {
 
 			public void SetValue (string encodedMember, JniObjectReference value) => Set (encodedMember, Jvm.Deref (value.Handle));
 			public void SetValue (string encodedMember, bool value) => Set (encodedMember, value);
-			public void SetValue (string encodedMember, int value) => Set (encodedMember, value);
 			public void SetValue (string encodedMember, long value) => Set (encodedMember, value);
 		}
 	}
