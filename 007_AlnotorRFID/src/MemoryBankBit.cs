@@ -98,9 +98,7 @@ namespace Alnotor.RFID
 		{
 			if (_offset == -1) return !range.IsEmpty;
 			if (_length == -1) return range._length == -1;
-			// The end position is exclusive, yet it is tested with Contains, so a range that ends
-			// exactly at this range's end is reported as not contained.
-			return Contains(range._offset) && Contains(range._offset + range._length);
+			return Contains(range._offset) && Contains(range._offset + range._length - 1);
 		}
 
 		public MemoryBankBitRange AlignToBytes()

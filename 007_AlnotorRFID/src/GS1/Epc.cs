@@ -618,9 +618,9 @@ namespace Alnotor.RFID.GS1
 				sscc = sscc.Trim();
 			}
 
-			if (sscc.StartsWith("(01)"))
+			if (sscc.StartsWith("(00)"))
             {
-				sscc = sscc.Substring("(01)".Length).Trim();
+				sscc = sscc.Substring("(00)".Length).Trim();
 			}
 
 			if (sscc.Length > 18)
@@ -638,11 +638,11 @@ namespace Alnotor.RFID.GS1
 
 			Sscc sscc2 = new Sscc();
 			sscc2.FilterValue = EpcFilterValue.GetValue(EpcScheme.SSCC, filterValue);
-			// The company is looked up on digits 2..18. The reference is the digits after the
-			// company, without the final check digit.
+			// The company is looked up on digits 2..18. The reference is the extension digit
+			// followed by the digits after the company, without the final check digit.
 			sscc2.company.SetCompanyByGTIN(sscc.Substring(1));
 			int referenceStart = 1 + sscc2.CompanyDigitCount;
-			sscc2.Reference = ulong.Parse(sscc.Substring(referenceStart, sscc.Length - referenceStart - 1));
+			sscc2.Reference = ulong.Parse(sscc[0] + sscc.Substring(referenceStart, sscc.Length - referenceStart - 1));
 			return sscc2;
 		}
 
@@ -813,7 +813,7 @@ namespace Alnotor.RFID.GS1
                     else return 0;
                 }
 
-                protected virtual Epc AdditionalDecodingTry(byte filter, ulong company, uint reference,
+                protected virtual Epc AdditionalDecodingTry(byte filter, ulong company, ulong reference,
                     string serial, BitStream bits)
                 {
                     return null;
@@ -841,9 +841,7 @@ namespace Alnotor.RFID.GS1
                         throw new ArgumentException();
 
                     ulong company = (ulong)bits[partitionCoding.CompanyPrefixOffset, partitionCoding.CompanyPrefixLength];
-                    // The reference is cut to 32 bits. Wider fields (up to 62 bits for GIAI) lose
-                    // their high bits here.
-                    uint reference = (uint)bits[partitionCoding.ItemReferenceOffset, partitionCoding.ItemReferenceLength];
+                    ulong reference = (ulong)bits[partitionCoding.ItemReferenceOffset, partitionCoding.ItemReferenceLength];
                     string serial = this.DecodeSerialNumber(bits);
 
                     // ITIP decoding goes through the override because the generic switch below has
@@ -853,9 +851,9 @@ namespace Alnotor.RFID.GS1
                     if (epc == null)
                     {
                         if (this.HeaderValue.EpcScheme == EpcScheme.SGTIN)
-                            epc = FromSGTIN(filter, company, reference, serial);
+                            epc = FromSGTIN(filter, company, (uint)reference, serial);
                         else if (this.HeaderValue.EpcScheme == EpcScheme.GDTI)
-                            epc = FromGDTI(filter, company, reference, serial);
+                            epc = FromGDTI(filter, company, (uint)reference, serial);
                         else if (this.HeaderValue.EpcScheme == EpcScheme.GRAI)
                             epc = FromGRAI(filter, company, reference, serial);
                         else if (this.HeaderValue.EpcScheme == EpcScheme.GIAI)
@@ -1070,7 +1068,7 @@ namespace Alnotor.RFID.GS1
                 }
 
                 protected override Epc AdditionalDecodingTry(
-                    byte filter, ulong company, uint reference, string serial, BitStream bits)
+                    byte filter, ulong company, ulong reference, string serial, BitStream bits)
                 {
                     if (this.HeaderValue.EpcScheme != EpcScheme.ITIP)
                     {
@@ -1078,7 +1076,7 @@ namespace Alnotor.RFID.GS1
                     }
                     int pieceNumber = (int)bits[this._pieceNumberOffset, 7];
                     int totalNumberOfPieces = (int)bits[this._totalNumberOfPiecesOffset, 7];
-                    return FromITIP(filter, company, reference, pieceNumber, totalNumberOfPieces, serial);
+                    return FromITIP(filter, company, (uint)reference, pieceNumber, totalNumberOfPieces, serial);
                 }
             }
             #endregion
@@ -1172,7 +1170,7 @@ namespace Alnotor.RFID.GS1
                     new CodingScheme.PartitionCoding(5, 24, 58),
                     new CodingScheme.PartitionCoding(6, 20, 62));
                 BinaryCoding.grai96 = new CodingScheme(
-                    HeaderValue.GRAI96, 0,
+                    HeaderValue.GRAI96, 38,
                     new CodingScheme.PartitionCoding(0, 40, 4),
                     new CodingScheme.PartitionCoding(1, 37, 7),
                     new CodingScheme.PartitionCoding(2, 34, 10),
@@ -1813,6 +1811,8 @@ namespace Alnotor.RFID.GS1
 				string ean = this.EAN13;
 				sgtin2.Company = ulong.Parse(ean.Substring(0, 6));
 				sgtin2.Reference = ulong.Parse(ean.Substring(6, 6));
+				sgtin2.FilterValue = this.FilterValue;
+				sgtin2.serial = this.serial;
 				return sgtin2;
 			}
 
@@ -2042,7 +2042,7 @@ namespace Alnotor.RFID.GS1
 
 				defaultLen = Partition.CompanyPrefixDigits;
 				var formatString = "";
-				formatString.PadLeft(defaultLen, '0');
+				formatString = formatString.PadLeft(defaultLen, '0');
 				return Company.ToString(formatString);
 			}
 
@@ -2050,11 +2050,7 @@ namespace Alnotor.RFID.GS1
             {
                 if (IsCustom)
                 {
-                    if (Company == 0l && CustomCompanyPrefix != 0)
-                    {
-                        return CustomCompanyPrefix.ToString();
-                    }
-                    return "2";
+                    return referenceValue.ToString("000000");
                 }
 
                 // The reference is padded to fill 12 digits with the company prefix.
