@@ -186,7 +186,6 @@ namespace Com.Zebra.ASCII_SDK
 		get { return _members; }
 	}
 
-	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 	protected Notification_RadioErrorEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 	{

@@ -6,6 +6,8 @@ using Java.Interop;
 namespace Java.Lang.Annotation {
 	[Register ("java/lang/annotation/Annotation", "", "Java.Lang.Annotation.IAnnotationInvoker")]
 	public partial interface IAnnotation : IJavaObject, IJavaPeerable {
+		[Register ("annotationType", "()Ljava/lang/Class;", "GetAnnotationTypeHandler:Java.Lang.Annotation.IAnnotationInvoker, Mono.Android")]
+		Java.Lang.Class AnnotationType ();
 	}
 
 	[Register ("java/lang/annotation/Annotation", DoNotGenerateAcw = true)]
@@ -15,5 +17,7 @@ namespace Java.Lang.Annotation {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		public IAnnotationInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		public unsafe Java.Lang.Class AnnotationType () =>
+			GetObject<Java.Lang.Class> (_members.InstanceMethods.InvokeAbstractObjectMethod ("annotationType.()Ljava/lang/Class;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 }

@@ -17,7 +17,7 @@ namespace Vendor.Zebra.Hardware.Rfidserial {
 			/// This reads the static default implementation held on the Java Stub class. It is null
 			/// until SetDefaultImpl has stored one.
 			/// </summary>
-			public static IPort? DefaultImpl {
+			public static unsafe IPort? DefaultImpl {
 				[Register ("getDefaultImpl", "()Lvendor/zebra/hardware/rfidserial/IPort;", "")]
 				get {
 					const string __id = "getDefaultImpl.()Lvendor/zebra/hardware/rfidserial/IPort;";

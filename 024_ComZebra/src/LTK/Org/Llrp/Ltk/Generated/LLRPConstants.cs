@@ -64,7 +64,7 @@ namespace Com.Zebra.LTK.Org.Llrp.Ltk.Generated
         public const string Xmlencodingschema = "http://www.w3.org/2001/XMLSchema-instance";
 
         [Register (".ctor", "()V", "")]
-        public LLRPConstants () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe LLRPConstants () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

@@ -52,7 +52,7 @@ namespace Com.Zebra.LTK.Org.Llrp.Ltk.Generated
         public const int VersionLength = 3;
 
         [Register (".ctor", "()V", "")]
-        public LLRPMessageFactory () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe LLRPMessageFactory () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

@@ -59,7 +59,7 @@ public abstract class LLRPConnection : global::Java.Lang.Object {
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.zebra.LTK.org.llrp.ltk.net']/class[@name='LLRPConnection']/constructor[@name='LLRPConnection' and count(parameter)=0]"
 	[Register (".ctor", "()V", "")]
-	public LLRPConnection ()
+	public unsafe LLRPConnection ()
 		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		const string __id = "()V";

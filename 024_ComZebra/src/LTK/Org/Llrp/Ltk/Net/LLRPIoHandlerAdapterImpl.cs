@@ -68,7 +68,7 @@ namespace Com.Zebra.LTK.Org.Llrp.Ltk.Net
         /// constructor finds this peer.
         /// </summary>
         [Register (".ctor", "()V", "")]
-        public LLRPIoHandlerAdapterImpl() : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe LLRPIoHandlerAdapterImpl() : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means the Java object already exists because this instance is
             // being activated from Java. Creating a second object must be skipped.

@@ -52,7 +52,7 @@ namespace Com.Zebra.LTK.Org.Llrp.Ltk.Types
 		/// </summary>
 		protected UnsignedIntegerArray (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public UnsignedIntegerArray ()
+		public unsafe UnsignedIntegerArray ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means a Java object is already bound to this wrapper. Creating

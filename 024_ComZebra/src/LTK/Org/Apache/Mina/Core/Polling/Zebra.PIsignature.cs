@@ -164,7 +164,7 @@ public abstract class AbstractPollingIoProcessor : Object
 	}
 
 	// This calls Java's isDisposed directly, bypassing Java virtual dispatch.
-	public bool IsDisposed
+	public unsafe bool IsDisposed
 	{
 		[Register("isDisposed", "()Z", "")]
 		get
@@ -179,7 +179,7 @@ public abstract class AbstractPollingIoProcessor : Object
 		}
 	}
 
-	public bool IsDisposing
+	public unsafe bool IsDisposing
 	{
 		[Register("isDisposing", "()Z", "")]
 		get

@@ -99,7 +99,7 @@ public class IdleStatusChecker : global::Java.Lang.Object {
 			__envdp.OnUserUnhandledException (ref __jnienv, __e);
 		} finally {
 			// Always leaves the marshal scope, including after an exception.
-			Java.Interop.JniEnvironment.EndMarshalMethod (ref __envdp);
+			Java.Interop.JniEnvironment.EndMarshalMethod (ref __jnienv);
 		}
 	}
 #pragma warning restore 0169
@@ -146,7 +146,7 @@ public class IdleStatusChecker : global::Java.Lang.Object {
 			// On failure Java receives a null reference alongside the pending exception.
 			return default;
 		} finally {
-			Java.Interop.JniEnvironment.EndMarshalMethod (ref __envdp);
+			Java.Interop.JniEnvironment.EndMarshalMethod (ref __jnienv);
 		}
 	}
 #pragma warning restore 0169
@@ -234,7 +234,7 @@ public class IdleStatusChecker : global::Java.Lang.Object {
 			} catch (global::System.Exception __e) {
 				__envdp.OnUserUnhandledException (ref __jnienv, __e);
 			} finally {
-				Java.Interop.JniEnvironment.EndMarshalMethod (ref __envdp);
+				Java.Interop.JniEnvironment.EndMarshalMethod (ref __jnienv);
 			}
 		}
 #pragma warning restore 0169
@@ -274,7 +274,7 @@ public class IdleStatusChecker : global::Java.Lang.Object {
 			} catch (global::System.Exception __e) {
 				__envdp.OnUserUnhandledException (ref __jnienv, __e);
 			} finally {
-				Java.Interop.JniEnvironment.EndMarshalMethod (ref __envdp);
+				Java.Interop.JniEnvironment.EndMarshalMethod (ref __jnienv);
 			}
 		}
 #pragma warning restore 0169

@@ -69,7 +69,7 @@ namespace Com.Zebra.LTK.Org.Llrp.Ltk.Generated.Messages {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public CLOSE_CONNECTION ()
+		public unsafe CLOSE_CONNECTION ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when Java created this object and the runtime is only

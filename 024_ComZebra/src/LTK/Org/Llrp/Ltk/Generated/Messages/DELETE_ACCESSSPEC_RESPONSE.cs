@@ -17,7 +17,7 @@ public partial class DELETE_ACCESSSPEC_RESPONSE : global::Com.Zebra.LTK.Org.Llrp
 		get {
 			// The static field is read from Java on every access, and nothing is cached on the
 			// managed side.
-			global::Java.Lang.Object? __result = _members.StaticFields.GetObjectValue ("TYPENUM.Lcom/zebra/LTK/org/llrp/ltk/types/SignedShort;");
+			var __result = _members.StaticFields.GetObjectValue ("TYPENUM.Lcom/zebra/LTK/org/llrp/ltk/types/SignedShort;");
 			return global::Java.Lang.Object.GetObject<global::Com.Zebra.LTK.Org.Llrp.Ltk.Types.SignedShort> (__result!.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}

@@ -72,7 +72,7 @@ namespace Com.Zebra.LTK.Org.Llrp.Ltk.Generated.Messages
 		static readonly global::Java.Interop.JniPeerMembers _members =  new XAPeerMembers ("com/zebra/LTK/org/llrp/ltk/generated/messages/ENABLE_EVENTS_AND_REPORTS", typeof (ENABLE_EVENTS_AND_REPORTS));
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.zebra.LTK.org.llrp.ltk.generated.messages']/class[@name='ENABLE_EVENTS_AND_REPORTS']/constructor[@name='ENABLE_EVENTS_AND_REPORTS' and count(parameter)=0]"
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public ENABLE_EVENTS_AND_REPORTS () :
+		public unsafe ENABLE_EVENTS_AND_REPORTS () :
 			base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle means a Java object is already bound to this instance, so creating
