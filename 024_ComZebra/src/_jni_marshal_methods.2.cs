@@ -63,3 +63,5 @@ internal delegate nint _JniMarshal_PP_L (nint jnienv, nint klass);
 internal delegate short _JniMarshal_PP_S (nint jnienv, nint klass);
 [UnmanagedFunctionPointer (CallingConvention.Winapi)]
 internal delegate void _JniMarshal_PP_V (nint jnienv, nint klass);
+[UnmanagedFunctionPointer (CallingConvention.Winapi)]
+internal delegate void _JniMarshal_PPLBB_V (nint jnienv, nint klass, nint p0, sbyte p1, sbyte p2);

@@ -184,6 +184,12 @@ namespace Com.Dalrevo.Zebralib
         public ICallbackListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
         static Delegate? cb_onReaderAppeared_OnReaderAppeared_Ljava_lang_String_Ljava_lang_String__V;
+
+        static Delegate GetOnReaderAppeared_Ljava_lang_String_Ljava_lang_String_Handler ()
+        {
+            return cb_onReaderAppeared_OnReaderAppeared_Ljava_lang_String_Ljava_lang_String__V ??= new _JniMarshal_PPLL_V (n_OnReaderAppeared_Ljava_lang_String_Ljava_lang_String_);
+        }
+
 #pragma warning disable 0169
         /// <summary>
         /// Entry point the runtime registers for Java calls; it waits for any pending bridge
@@ -244,6 +250,12 @@ namespace Com.Dalrevo.Zebralib
         }
 
         static Delegate? cb_onReaderDisappeared_OnReaderDisappeared_Ljava_lang_String_Ljava_lang_String__V;
+
+        static Delegate GetOnReaderDisappeared_Ljava_lang_String_Ljava_lang_String_Handler ()
+        {
+            return cb_onReaderDisappeared_OnReaderDisappeared_Ljava_lang_String_Ljava_lang_String__V ??= new _JniMarshal_PPLL_V (n_OnReaderDisappeared_Ljava_lang_String_Ljava_lang_String_);
+        }
+
 #pragma warning disable 0169
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute]
         static void n_OnReaderDisappeared_Ljava_lang_String_Ljava_lang_String__mm_wrapper (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
@@ -290,6 +302,12 @@ namespace Com.Dalrevo.Zebralib
         }
 
         static Delegate? cb_onStatusEvent_OnStatusEvent_Ljava_lang_String_ZZ_V;
+
+        static Delegate GetOnStatusEvent_Ljava_lang_String_ZZHandler ()
+        {
+            return cb_onStatusEvent_OnStatusEvent_Ljava_lang_String_ZZ_V ??= new _JniMarshal_PPLBB_V (n_OnStatusEvent_Ljava_lang_String_ZZ);
+        }
+
 #pragma warning disable 0169
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute]
         static void n_OnStatusEvent_Ljava_lang_String_ZZ_mm_wrapper (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, sbyte native_p1, sbyte native_p2)
@@ -342,6 +360,12 @@ namespace Com.Dalrevo.Zebralib
         /// fails at run time.
         /// </summary>
         static Delegate? cb_onTagReadEvent_OnTagReadEvent_ZZZLjava_lang_String_Ljava_lang_String_IZILjava_lang_String_III_V;
+
+        static Delegate GetOnTagReadEvent_ZZZLjava_lang_String_Ljava_lang_String_IZILjava_lang_String_IIIHandler ()
+        {
+            return cb_onTagReadEvent_OnTagReadEvent_ZZZLjava_lang_String_Ljava_lang_String_IZILjava_lang_String_III_V ??= new _JniMarshal_PPBBBLLIBILIII_V (n_OnTagReadEvent_ZZZLjava_lang_String_Ljava_lang_String_IZILjava_lang_String_III);
+        }
+
 #pragma warning disable 0169
         [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute]
         static void n_OnTagReadEvent_ZZZLjava_lang_String_Ljava_lang_String_IZILjava_lang_String_III_mm_wrapper (IntPtr jnienv, IntPtr native__this, sbyte native_p0, sbyte native_p1, sbyte native_p2, IntPtr native_p3, IntPtr native_p4, int p5, sbyte native_p6, int p7, IntPtr native_p8, int p9, int p10, int p11)

@@ -17,11 +17,19 @@ namespace Com.Zebra.Rfid.Api3.EventHandling {
 		{
 			// DoNotTransfer leaves the JNI references owned by the caller, so this managed wrapper
 			// never deletes them.
+			if (!JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+			try {
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Rfid.Api3.EventHandling.IEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A null Java argument arrives as a zero handle and is passed on as null rather than
 			// rejected.
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Zebra.Rfid.Api3.EventHandling.ReadEvents> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.EventReadNotify (p0);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		/// <summary>
@@ -30,9 +38,17 @@ namespace Com.Zebra.Rfid.Api3.EventHandling {
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		unsafe static void n_EventStatusNotify_Lcom_zebra_rfid_api3_eventHandling_StatusEvents_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
+			if (!JniEnvironment.BeginMarshalMethod (jnienv, out var __envp, out var __r))
+				return;
+			try {
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Zebra.Rfid.Api3.EventHandling.IEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Zebra.Rfid.Api3.EventHandling.StatusEvents> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.EventStatusNotify (p0);
+			} catch (global::System.Exception __e) {
+				__r.OnUserUnhandledException (ref __envp, __e);
+			} finally {
+				JniEnvironment.EndMarshalMethod (ref __envp);
+			}
 		}
 
 		/// <summary>
@@ -73,6 +89,12 @@ namespace Com.Zebra.Rfid.Api3.EventHandling {
 		static Delegate? cb_eventReadNotify_EventReadNotify_Lcom_zebra_rfid_api3_eventHandling_ReadEvents__V;
 		static Delegate? cb_eventStatusNotify_EventStatusNotify_Lcom_zebra_rfid_api3_eventHandling_StatusEvents__V;
 #pragma warning restore 0169
+
+		static Delegate GetEventReadNotify_Lcom_zebra_rfid_api3_eventHandling_ReadEvents_Handler () =>
+			cb_eventReadNotify_EventReadNotify_Lcom_zebra_rfid_api3_eventHandling_ReadEvents__V ??= new _JniMarshal_PPL_V (n_EventReadNotify_Lcom_zebra_rfid_api3_eventHandling_ReadEvents_);
+
+		static Delegate GetEventStatusNotify_Lcom_zebra_rfid_api3_eventHandling_StatusEvents_Handler () =>
+			cb_eventStatusNotify_EventStatusNotify_Lcom_zebra_rfid_api3_eventHandling_StatusEvents__V ??= new _JniMarshal_PPL_V (n_EventStatusNotify_Lcom_zebra_rfid_api3_eventHandling_StatusEvents_);
 
 		public IEventListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
