@@ -1,4 +1,3 @@
-using Alnotor.Log;
 using Alnotor.Soap.Headers;
 using System;
 using System.Net;

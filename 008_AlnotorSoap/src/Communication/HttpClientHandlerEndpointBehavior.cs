@@ -13,7 +13,6 @@ namespace Alnotor.Soap.Communication
     using System.ServiceModel.Dispatcher;
     using System.Threading;
     using System.Threading.Tasks;
-    using Alnotor.Compact.Protocol;
     using Alnotor.Net; // AlnotorHttpClient
     using Soap.Exceptions;
 
@@ -233,6 +232,8 @@ namespace Alnotor.Soap.Communication
                     httpHandler.Proxy = inner.Proxy;
                     httpHandler.Credentials = inner.Credentials;
                     httpHandler.SslOptions = sslOptions;
+                    // The client's Timeout is the connect timeout.
+                    httpHandler.ConnectTimeout = _client.Timeout;
                 }), _client);
             }));
         }

@@ -4,7 +4,7 @@ namespace Alnotor.Soap.DataStorage
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
-    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfInt", Namespace="http://vendor.example/EasyWarehouse", ItemName="int")]
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="ArrayOfInt", Namespace="http://alnotor.ru/EasyWarehouse", ItemName="int")]
     public class ArrayOfInt : System.Collections.Generic.List<int>
     {
     }

@@ -8,8 +8,6 @@ using Alnotor.Soap.Communication;
 
 namespace Alnotor.Soap.DataStorage
 {
-    [DebuggerStepThrough()]
-    [GeneratedCode("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     public partial class DataStorageClient : ExtendedClientBase<DataStorage>, DataStorage
     {
         public string SHNewUnitOfMeasureCreatedEvent(string documentId, string invokeArgsXml, string deviceInfoXml)

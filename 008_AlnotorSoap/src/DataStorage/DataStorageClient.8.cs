@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 
 namespace Alnotor.Soap.DataStorage {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     public partial class DataStorageClient : Alnotor.Soap.Communication.ExtendedClientBase<DataStorage>, DataStorage {
 
         public string GetServerTasksBook() {

@@ -11,7 +11,7 @@ namespace Alnotor.Soap.DataStorage
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public class CollectionInvokeResponse
     {
-        [MessageBodyMember(Namespace = "http://warehouse.example/EasyWarehouse", Order = 0, Name = "CollectionInvokeResponse")]
+        [MessageBodyMember(Namespace = "http://alnotor.ru/EasyWarehouse", Order = 0, Name = "CollectionInvokeResponse")]
         public CollectionInvokeResponseBody Body;
 
         public CollectionInvokeResponse()
@@ -30,7 +30,7 @@ namespace Alnotor.Soap.DataStorage
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public class GetCollectionIndexOfRequest
     {
-        [MessageBodyMember(Namespace = "http://warehouse.example/EasyWarehouse", Order = 0, Name = "GetCollectionIndexOf")]
+        [MessageBodyMember(Namespace = "http://alnotor.ru/EasyWarehouse", Order = 0, Name = "GetCollectionIndexOf")]
         public GetCollectionIndexOfRequestBody Body;
 
         public GetCollectionIndexOfRequest()
@@ -49,7 +49,7 @@ namespace Alnotor.Soap.DataStorage
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public class GetCollectionIndexOfResponse
     {
-        [MessageBodyMember(Namespace = "http://warehouse.example/EasyWarehouse", Order = 0, Name = "GetCollectionIndexOfResponse")]
+        [MessageBodyMember(Namespace = "http://alnotor.ru/EasyWarehouse", Order = 0, Name = "GetCollectionIndexOfResponse")]
         public GetCollectionIndexOfResponseBody Body;
 
         public GetCollectionIndexOfResponse()
@@ -68,7 +68,7 @@ namespace Alnotor.Soap.DataStorage
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public class GetCollectionContainsRequest
     {
-        [MessageBodyMember(Namespace = "http://warehouse.example/EasyWarehouse", Order = 0, Name = "GetCollectionContains")]
+        [MessageBodyMember(Namespace = "http://alnotor.ru/EasyWarehouse", Order = 0, Name = "GetCollectionContains")]
         public GetCollectionContainsRequestBody Body;
 
         public GetCollectionContainsRequest()
@@ -87,7 +87,7 @@ namespace Alnotor.Soap.DataStorage
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public class GetCollectionContainsResponse
     {
-        [MessageBodyMember(Namespace = "http://warehouse.example/EasyWarehouse", Order = 0, Name = "GetCollectionContainsResponse")]
+        [MessageBodyMember(Namespace = "http://alnotor.ru/EasyWarehouse", Order = 0, Name = "GetCollectionContainsResponse")]
         public GetCollectionContainsResponseBody Body;
 
         public GetCollectionContainsResponse()
@@ -106,7 +106,7 @@ namespace Alnotor.Soap.DataStorage
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public class GetCollectionItemsRequest
     {
-        [MessageBodyMember(Namespace = "http://warehouse.example/EasyWarehouse", Order = 0, Name = "GetCollectionItems")]
+        [MessageBodyMember(Namespace = "http://alnotor.ru/EasyWarehouse", Order = 0, Name = "GetCollectionItems")]
         public GetCollectionItemsRequestBody Body;
 
         public GetCollectionItemsRequest()
@@ -125,7 +125,7 @@ namespace Alnotor.Soap.DataStorage
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public class GetCollectionItemsResponse
     {
-        [MessageBodyMember(Namespace = "http://warehouse.example/EasyWarehouse", Order = 0, Name = "GetCollectionItemsResponse")]
+        [MessageBodyMember(Namespace = "http://alnotor.ru/EasyWarehouse", Order = 0, Name = "GetCollectionItemsResponse")]
         public GetCollectionItemsResponseBody Body;
 
         public GetCollectionItemsResponse()
@@ -144,7 +144,7 @@ namespace Alnotor.Soap.DataStorage
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public class GetCollectionCountRequest
     {
-        [MessageBodyMember(Namespace = "http://warehouse.example/EasyWarehouse", Order = 0, Name = "GetCollectionCount")]
+        [MessageBodyMember(Namespace = "http://alnotor.ru/EasyWarehouse", Order = 0, Name = "GetCollectionCount")]
         public GetCollectionCountRequestBody Body;
 
         public GetCollectionCountRequest()
@@ -163,7 +163,7 @@ namespace Alnotor.Soap.DataStorage
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public class GetCollectionCountResponse
     {
-        [MessageBodyMember(Namespace = "http://warehouse.example/EasyWarehouse", Order = 0, Name = "GetCollectionCountResponse")]
+        [MessageBodyMember(Namespace = "http://alnotor.ru/EasyWarehouse", Order = 0, Name = "GetCollectionCountResponse")]
         public GetCollectionCountResponseBody Body;
 
         public GetCollectionCountResponse()
@@ -182,7 +182,7 @@ namespace Alnotor.Soap.DataStorage
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public class GetCollectionFindRequest
     {
-        [MessageBodyMember(Namespace = "http://warehouse.example/EasyWarehouse", Order = 0, Name = "GetCollectionFind")]
+        [MessageBodyMember(Namespace = "http://alnotor.ru/EasyWarehouse", Order = 0, Name = "GetCollectionFind")]
         public GetCollectionFindRequestBody Body;
 
         public GetCollectionFindRequest()
@@ -201,7 +201,7 @@ namespace Alnotor.Soap.DataStorage
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public class GetCollectionFindResponse
     {
-        [MessageBodyMember(Namespace = "http://warehouse.example/EasyWarehouse", Order = 0, Name = "GetCollectionFindResponse")]
+        [MessageBodyMember(Namespace = "http://alnotor.ru/EasyWarehouse", Order = 0, Name = "GetCollectionFindResponse")]
         public GetCollectionFindResponseBody Body;
 
         public GetCollectionFindResponse()
@@ -220,7 +220,7 @@ namespace Alnotor.Soap.DataStorage
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public class FindDocumentsByAnyPropContainsWordRequest
     {
-        [MessageBodyMember(Namespace = "http://warehouse.example/EasyWarehouse", Order = 0, Name = "FindDocumentsByAnyPropContainsWord")]
+        [MessageBodyMember(Namespace = "http://alnotor.ru/EasyWarehouse", Order = 0, Name = "FindDocumentsByAnyPropContainsWord")]
         public FindDocumentsByAnyPropContainsWordRequestBody Body;
 
         public FindDocumentsByAnyPropContainsWordRequest()
@@ -239,7 +239,7 @@ namespace Alnotor.Soap.DataStorage
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public class FindDocumentsByAnyPropContainsWordResponse
     {
-        [MessageBodyMember(Namespace = "http://warehouse.example/EasyWarehouse", Order = 0, Name = "FindDocumentsByAnyPropContainsWordResponse")]
+        [MessageBodyMember(Namespace = "http://alnotor.ru/EasyWarehouse", Order = 0, Name = "FindDocumentsByAnyPropContainsWordResponse")]
         public FindDocumentsByAnyPropContainsWordResponseBody Body;
 
         public FindDocumentsByAnyPropContainsWordResponse()
@@ -258,7 +258,7 @@ namespace Alnotor.Soap.DataStorage
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public class GetCollectionQueryRequest
     {
-        [MessageBodyMember(Namespace = "http://warehouse.example/EasyWarehouse", Order = 0, Name = "GetCollectionQuery")]
+        [MessageBodyMember(Namespace = "http://alnotor.ru/EasyWarehouse", Order = 0, Name = "GetCollectionQuery")]
         public GetCollectionQueryRequestBody Body;
 
         public GetCollectionQueryRequest()
@@ -277,7 +277,7 @@ namespace Alnotor.Soap.DataStorage
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public class GetCollectionQueryResponse
     {
-        [MessageBodyMember(Namespace = "http://warehouse.example/EasyWarehouse", Order = 0, Name = "GetCollectionQueryResponse")]
+        [MessageBodyMember(Namespace = "http://alnotor.ru/EasyWarehouse", Order = 0, Name = "GetCollectionQueryResponse")]
         public GetCollectionQueryResponseBody Body;
 
         public GetCollectionQueryResponse()
@@ -296,7 +296,7 @@ namespace Alnotor.Soap.DataStorage
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public class GetCollectionSumRequest
     {
-        [MessageBodyMember(Namespace = "http://warehouse.example/EasyWarehouse", Order = 0, Name = "GetCollectionSum")]
+        [MessageBodyMember(Namespace = "http://alnotor.ru/EasyWarehouse", Order = 0, Name = "GetCollectionSum")]
         public GetCollectionSumRequestBody Body;
 
         public GetCollectionSumRequest()
@@ -315,7 +315,7 @@ namespace Alnotor.Soap.DataStorage
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     public class GetCollectionSumResponse
     {
-        [MessageBodyMember(Namespace = "http://warehouse.example/EasyWarehouse", Order = 0, Name = "GetCollectionSumResponse")]
+        [MessageBodyMember(Namespace = "http://alnotor.ru/EasyWarehouse", Order = 0, Name = "GetCollectionSumResponse")]
         public GetCollectionSumResponseBody Body;
 
         public GetCollectionSumResponse()

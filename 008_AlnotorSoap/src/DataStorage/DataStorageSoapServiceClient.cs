@@ -8,7 +8,7 @@ namespace Alnotor.Soap.DataStorage
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://warehouse.example/EasyWarehouse")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
     public class CollectionInvokeRequestBody
     {
         /// <summary>
@@ -57,7 +57,7 @@ namespace Alnotor.Soap.DataStorage
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://warehouse.example/EasyWarehouse")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
     public class CollectionInvokeResponseBody
     {
         /// <summary>
@@ -80,7 +80,7 @@ namespace Alnotor.Soap.DataStorage
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://warehouse.example/EasyWarehouse")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
     public class GetCollectionIndexOfRequestBody
     {
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -111,7 +111,7 @@ namespace Alnotor.Soap.DataStorage
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://warehouse.example/EasyWarehouse")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
     public class GetCollectionIndexOfResponseBody
     {
         /// <summary>
@@ -140,7 +140,7 @@ namespace Alnotor.Soap.DataStorage
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://warehouse.example/EasyWarehouse")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
     public class GetCollectionContainsRequestBody
     {
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -167,7 +167,7 @@ namespace Alnotor.Soap.DataStorage
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://warehouse.example/EasyWarehouse")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
     public class GetCollectionContainsResponseBody
     {
         /// <summary>
@@ -190,7 +190,7 @@ namespace Alnotor.Soap.DataStorage
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://warehouse.example/EasyWarehouse")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
     public class GetCollectionItemsRequestBody
     {
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -231,7 +231,7 @@ namespace Alnotor.Soap.DataStorage
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://warehouse.example/EasyWarehouse")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
     public class GetCollectionItemsResponseBody
     {
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -250,7 +250,7 @@ namespace Alnotor.Soap.DataStorage
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://warehouse.example/EasyWarehouse")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
     public class GetCollectionCountRequestBody
     {
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -273,7 +273,7 @@ namespace Alnotor.Soap.DataStorage
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://warehouse.example/EasyWarehouse")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
     public class GetCollectionCountResponseBody
     {
         /// <summary>
@@ -295,7 +295,7 @@ namespace Alnotor.Soap.DataStorage
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://warehouse.example/EasyWarehouse")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
     public class GetCollectionFindRequestBody
     {
         /// <summary>
@@ -336,7 +336,7 @@ namespace Alnotor.Soap.DataStorage
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://warehouse.example/EasyWarehouse")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
     public class GetCollectionFindResponseBody
     {
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -359,7 +359,7 @@ namespace Alnotor.Soap.DataStorage
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://warehouse.example/EasyWarehouse")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
     public class FindDocumentsByAnyPropContainsWordRequestBody
     {
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -386,7 +386,7 @@ namespace Alnotor.Soap.DataStorage
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://warehouse.example/EasyWarehouse")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
     public class FindDocumentsByAnyPropContainsWordResponseBody
     {
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -405,7 +405,7 @@ namespace Alnotor.Soap.DataStorage
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://warehouse.example/EasyWarehouse")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
     public class GetCollectionQueryRequestBody
     {
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -435,7 +435,7 @@ namespace Alnotor.Soap.DataStorage
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://warehouse.example/EasyWarehouse")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
     public class GetCollectionQueryResponseBody
     {
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -454,7 +454,7 @@ namespace Alnotor.Soap.DataStorage
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://warehouse.example/EasyWarehouse")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
     public class GetCollectionSumRequestBody
     {
         [global::System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
@@ -485,7 +485,7 @@ namespace Alnotor.Soap.DataStorage
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
     [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://warehouse.example/EasyWarehouse")]
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://alnotor.ru/EasyWarehouse")]
     public class GetCollectionSumResponseBody
     {
         /// <summary>

@@ -5,7 +5,7 @@ namespace Alnotor.Soap.DataStorage
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "8.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="Object", Namespace="http://vendor.example/EasyWarehouse")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Object", Namespace="http://alnotor.ru/EasyWarehouse")]
     public class Object
     {
     }

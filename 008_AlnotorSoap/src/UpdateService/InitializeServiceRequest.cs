@@ -13,7 +13,7 @@ namespace Alnotor.Soap.UpdateService
 	public class InitializeServiceRequest
 	{
 		
-		[MessageBodyMemberAttribute(Name = "InitializeService", Namespace = "http://vendor.example/EasyWarehouse", Order = 0)]
+		[MessageBodyMemberAttribute(Name = "InitializeService", Namespace = "http://alnotor.ru/EasyWarehouse", Order = 0)]
 		public InitializeServiceRequestBody Body;
 		
 		public InitializeServiceRequest()

@@ -11,7 +11,7 @@ namespace Alnotor.Soap.UpdateService
 	[MessageContractAttribute(IsWrapped = false)]
 	public class InitializeServiceResponse {
 		
-		[MessageBodyMemberAttribute(Name="InitializeServiceResponse", Namespace="http://vendor.example/EasyWarehouse", Order=0)]
+		[MessageBodyMemberAttribute(Name="InitializeServiceResponse", Namespace="http://alnotor.ru/EasyWarehouse", Order=0)]
 		public InitializeServiceResponseBody Body;
 		
 		public InitializeServiceResponse() {
@@ -28,7 +28,7 @@ namespace Alnotor.Soap.UpdateService
 	[MessageContractAttribute(IsWrapped = false)]
 	public class IsSelfUpdateRequest {
 		
-		[MessageBodyMemberAttribute(Name="IsSelfUpdate", Namespace="http://vendor.example/EasyWarehouse", Order=0)]
+		[MessageBodyMemberAttribute(Name="IsSelfUpdate", Namespace="http://alnotor.ru/EasyWarehouse", Order=0)]
 		public IsSelfUpdateRequestBody Body;
 		
 		public IsSelfUpdateRequest() {
@@ -45,7 +45,7 @@ namespace Alnotor.Soap.UpdateService
 	[MessageContractAttribute(IsWrapped = false)]
 	public class IsSelfUpdateResponse {
 		
-		[MessageBodyMemberAttribute(Name="IsSelfUpdateResponse", Namespace="http://vendor.example/EasyWarehouse", Order=0)]
+		[MessageBodyMemberAttribute(Name="IsSelfUpdateResponse", Namespace="http://alnotor.ru/EasyWarehouse", Order=0)]
 		public IsSelfUpdateResponseBody Body;
 		
 		public IsSelfUpdateResponse() {
@@ -62,7 +62,7 @@ namespace Alnotor.Soap.UpdateService
 	[MessageContractAttribute(IsWrapped = false)]
 	public class IsMainUpdateRequest {
 		
-		[MessageBodyMemberAttribute(Name="IsMainUpdate", Namespace="http://vendor.example/EasyWarehouse", Order=0)]
+		[MessageBodyMemberAttribute(Name="IsMainUpdate", Namespace="http://alnotor.ru/EasyWarehouse", Order=0)]
 		public IsMainUpdateRequestBody Body;
 		
 		public IsMainUpdateRequest() {
@@ -79,7 +79,7 @@ namespace Alnotor.Soap.UpdateService
 	[MessageContractAttribute(IsWrapped = false)]
 	public class IsMainUpdateResponse {
 		
-		[MessageBodyMemberAttribute(Name="IsMainUpdateResponse", Namespace="http://vendor.example/EasyWarehouse", Order=0)]
+		[MessageBodyMemberAttribute(Name="IsMainUpdateResponse", Namespace="http://alnotor.ru/EasyWarehouse", Order=0)]
 		public IsMainUpdateResponseBody Body;
 		
 		public IsMainUpdateResponse() {
@@ -96,7 +96,7 @@ namespace Alnotor.Soap.UpdateService
 	[MessageContractAttribute(IsWrapped = false)]
 	public class IsUserUpdateRequest {
 		
-		[MessageBodyMemberAttribute(Name="IsUserUpdate", Namespace="http://vendor.example/EasyWarehouse", Order=0)]
+		[MessageBodyMemberAttribute(Name="IsUserUpdate", Namespace="http://alnotor.ru/EasyWarehouse", Order=0)]
 		public IsUserUpdateRequestBody Body;
 		
 		public IsUserUpdateRequest() {
@@ -113,7 +113,7 @@ namespace Alnotor.Soap.UpdateService
 	[MessageContractAttribute(IsWrapped = false)]
 	public class IsUserUpdateResponse {
 		
-		[MessageBodyMemberAttribute(Name="IsUserUpdateResponse", Namespace="http://vendor.example/EasyWarehouse", Order=0)]
+		[MessageBodyMemberAttribute(Name="IsUserUpdateResponse", Namespace="http://alnotor.ru/EasyWarehouse", Order=0)]
 		public IsUserUpdateResponseBody Body;
 		
 		public IsUserUpdateResponse() {
@@ -130,7 +130,7 @@ namespace Alnotor.Soap.UpdateService
 	[MessageContractAttribute(IsWrapped = false)]
 	public class PrepareSelfUpdateRequest {
 		
-		[MessageBodyMemberAttribute(Name="PrepareSelfUpdate", Namespace="http://vendor.example/EasyWarehouse", Order=0)]
+		[MessageBodyMemberAttribute(Name="PrepareSelfUpdate", Namespace="http://alnotor.ru/EasyWarehouse", Order=0)]
 		public PrepareSelfUpdateRequestBody Body;
 		
 		public PrepareSelfUpdateRequest() {
@@ -147,7 +147,7 @@ namespace Alnotor.Soap.UpdateService
 	[MessageContractAttribute(IsWrapped = false)]
 	public class PrepareSelfUpdateResponse {
 		
-		[MessageBodyMemberAttribute(Name="PrepareSelfUpdateResponse", Namespace="http://vendor.example/EasyWarehouse", Order=0)]
+		[MessageBodyMemberAttribute(Name="PrepareSelfUpdateResponse", Namespace="http://alnotor.ru/EasyWarehouse", Order=0)]
 		public PrepareSelfUpdateResponseBody Body;
 		
 		public PrepareSelfUpdateResponse() {
@@ -164,7 +164,7 @@ namespace Alnotor.Soap.UpdateService
 	[MessageContractAttribute(IsWrapped = false)]
 	public class PrepareMainUpdateRequest {
 		
-		[MessageBodyMemberAttribute(Name="PrepareMainUpdate", Namespace="http://vendor.example/EasyWarehouse", Order=0)]
+		[MessageBodyMemberAttribute(Name="PrepareMainUpdate", Namespace="http://alnotor.ru/EasyWarehouse", Order=0)]
 		public PrepareMainUpdateRequestBody Body;
 		
 		public PrepareMainUpdateRequest() {
@@ -181,7 +181,7 @@ namespace Alnotor.Soap.UpdateService
 	[MessageContractAttribute(IsWrapped = false)]
 	public class PrepareMainUpdateResponse {
 		
-		[MessageBodyMemberAttribute(Name="PrepareMainUpdateResponse", Namespace="http://vendor.example/EasyWarehouse", Order=0)]
+		[MessageBodyMemberAttribute(Name="PrepareMainUpdateResponse", Namespace="http://alnotor.ru/EasyWarehouse", Order=0)]
 		public PrepareMainUpdateResponseBody Body;
 		
 		public PrepareMainUpdateResponse() {
@@ -198,7 +198,7 @@ namespace Alnotor.Soap.UpdateService
 	[MessageContractAttribute(IsWrapped = false)]
 	public class PrepareUserUpdateRequest {
 		
-		[MessageBodyMemberAttribute(Name="PrepareUserUpdate", Namespace="http://vendor.example/EasyWarehouse", Order=0)]
+		[MessageBodyMemberAttribute(Name="PrepareUserUpdate", Namespace="http://alnotor.ru/EasyWarehouse", Order=0)]
 		public PrepareUserUpdateRequestBody Body;
 		
 		public PrepareUserUpdateRequest() {
@@ -215,7 +215,7 @@ namespace Alnotor.Soap.UpdateService
 	[MessageContractAttribute(IsWrapped = false)]
 	public class PrepareUserUpdateResponse {
 		
-		[MessageBodyMemberAttribute(Name="PrepareUserUpdateResponse", Namespace="http://vendor.example/EasyWarehouse", Order=0)]
+		[MessageBodyMemberAttribute(Name="PrepareUserUpdateResponse", Namespace="http://alnotor.ru/EasyWarehouse", Order=0)]
 		public PrepareUserUpdateResponseBody Body;
 		
 		public PrepareUserUpdateResponse() {
