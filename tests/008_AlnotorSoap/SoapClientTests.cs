@@ -128,6 +128,7 @@ public class SoapClientTests : IDisposable
         _client.SetPrintersBook("<Printers><Printer Id=\"P1\"/></Printers>");
         _client.SetLabelTemplate("<Label Name=\"Price\">{name}: {price}</Label>");
         Assert.Equal(["Price"], X(_client.GetAvailableLabelNames()).Elements().Select(e => e.Value));
+        Assert.Equal("{name}: {price}", X(_client.GetLabelTemplate("Price")).Value);
         Assert.Equal(["P1"], Ids(_client.GetPrintersBook()));
         Assert.True(_client.PrintLabel("P1", "Price", ["name", "price"], ["Milk", 42], 2));
         Assert.Equal(["P1: Milk: 42", "P1: Milk: 42"], _server.Store.Printed);
