@@ -74,6 +74,14 @@ namespace Com.Honeywell.Osservice
         }
 #pragma warning restore 0169
 
+        IntPtr id_asBinder;
+        public global::Android.OS.IBinder AsBinder ()
+        {
+            if (id_asBinder == IntPtr.Zero)
+                id_asBinder = JNIEnv.GetMethodID (class_ref, "asBinder", "()Landroid/os/IBinder;");
+            return global::Java.Lang.Object.GetObject<global::Android.OS.IBinder> (JNIEnv.CallObjectMethod (Handle, id_asBinder), JniHandleOwnership.TransferLocalRef);
+        }
+
         /// <summary>
         /// The method ID is cached per instance on first call. The signature must match the Java
         /// method exactly or the lookup fails.
