@@ -7,24 +7,8 @@ namespace Com.Symbol.Scanning
 	/// <java-name>
 	/// com/symbol/scanning/ScannerConfig
 	/// </java-name>
-	[Register ("com/symbol/scanning/ScannerConfig", DoNotGenerateAcw=true)]
 	public partial class ScannerConfig : global::Java.Lang.Object
 	{
-		/// <java-name>
-		/// com/symbol/scanning/ScannerConfig$SecurityLevel
-		/// </java-name>
-		[Register ("com/symbol/scanning/ScannerConfig$SecurityLevel", DoNotGenerateAcw=true)]
-		public sealed partial class SecurityLevel : global::Java.Lang.Enum
-		{
-			/// <summary>
-			/// SecurityLevel binds only the member table and its override. The class name must
-			/// match its Register attribute.
-			/// </summary>
-			static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/symbol/scanning/ScannerConfig$SecurityLevel", typeof (SecurityLevel));
-			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-				get { return _members; }
-			}
-		}
 		/// <java-name>
 		/// com/symbol/scanning/ScannerConfig$SkipOnUnSupported
 		/// </java-name>

@@ -844,11 +844,9 @@ namespace Com.Symbol.Scanning
         // Event args: StatusEventArgs
         public class StatusEventArgs : global::System.EventArgs
         {
-            /// <summary>
-            /// The status data is kept in a private field with no accessor, so Status handlers
-            /// cannot read it through these event args.
-            /// </summary>
             global::Com.Symbol.Scanning.StatusData p0;
+
+            public global::Com.Symbol.Scanning.StatusData P0 => p0;
 
             public StatusEventArgs(global::Com.Symbol.Scanning.StatusData p0)
             {
@@ -887,6 +885,8 @@ namespace Com.Symbol.Scanning
             public IDataListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
             static Delegate? cb_onData_OnData_Lcom_symbol_scanning_ScanDataCollection__V;
+
+            static Delegate GetOnData_Lcom_symbol_scanning_ScanDataCollection_Handler() => cb_onData_OnData_Lcom_symbol_scanning_ScanDataCollection__V ?? (cb_onData_OnData_Lcom_symbol_scanning_ScanDataCollection__V = new _JniMarshal_PPL_V(n_OnData_Lcom_symbol_scanning_ScanDataCollection_));
 
             [DebuggerDisableUserUnhandledExceptions]
             static void n_OnData_Lcom_symbol_scanning_ScanDataCollection_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
@@ -998,6 +998,8 @@ namespace Com.Symbol.Scanning
             public IStatusListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
             static Delegate? cb_onStatus_OnStatus_Lcom_symbol_scanning_StatusData__V;
+
+            static Delegate GetOnStatus_Lcom_symbol_scanning_StatusData_Handler() => cb_onStatus_OnStatus_Lcom_symbol_scanning_StatusData__V ?? (cb_onStatus_OnStatus_Lcom_symbol_scanning_StatusData__V = new _JniMarshal_PPL_V(n_OnStatus_Lcom_symbol_scanning_StatusData_));
 
             [DebuggerDisableUserUnhandledExceptions]
             static void n_OnStatus_Lcom_symbol_scanning_StatusData_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)

@@ -8,6 +8,7 @@ namespace Com.Symbol.Scanning
     {
         public partial class DecoderParams
         {
+            [Register("com/symbol/scanning/ScannerConfig$DecoderParams$GS1Databar", DoNotGenerateAcw = true)]
             public partial class GS1Databar : global::Java.Lang.Object
             {
                 /// <summary>

@@ -664,7 +664,6 @@ namespace Com.Symbol.Scanning
             private static readonly JniPeerMembers _members = new XAPeerMembers("com/symbol/scanning/ScannerConfig$Isbt128ContactMode", typeof(Isbt128ContactMode));
         }
 
-        [Register("com/symbol/scanning/ScannerConfig$LcdMode", DoNotGenerateAcw = true)]
         public sealed partial class LcdMode : Java.Lang.Enum
         {
             /// <summary>

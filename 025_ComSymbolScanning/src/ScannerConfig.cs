@@ -6,7 +6,6 @@ using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 namespace Com.Symbol.Scanning {
-	[global::Android.Runtime.Register ("com/symbol/scanning/ScannerConfig", DoNotGenerateAcw=true)]
 	public partial class ScannerConfig : global::Java.Lang.Object {
 
 		/// <summary>
