@@ -6,7 +6,6 @@ using Java.Interop;
 namespace CO.KR.Cydevik.Sled {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='CO.KR.Cydevik.Sled']/class[@name='AbstractReader']"
-	[global::Android.Runtime.Register ("co/kr/cydevik/sled/AbstractReader", DoNotGenerateAcw=true)]
 	public unsafe abstract partial class AbstractReader : global::Java.Lang.Object {
 
 

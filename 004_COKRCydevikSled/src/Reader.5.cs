@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace CO.KR.Cydevik.Sled {
     // Metadata.xml XPath class reference: path="/api/package[@name='co.kr.cydevik.sled']/class[@name='Reader']"
-    [global::Android.Runtime.Register("co/kr/cydevik/sled/Reader", DoNotGenerateAcw=true)]
     public partial class Reader : global::CO.KR.Cydevik.Sled.AbstractReader
     {
         [global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]

@@ -118,7 +118,7 @@ public partial class Reader : global::CO.KR.Cydevik.Sled.AbstractReader
 	/// mismatch fails at lookup time, not at compile time.
 	/// </summary>
 	[Register ("BC_GetBarcodeKeyFormat", "()I", "GetBC_GetBarcodeKeyFormatHandler")]
-	public override int BC_GetBarcodeKeyFormat ()
+	public override unsafe int BC_GetBarcodeKeyFormat ()
 	{
 		// The id is the method name and JNI signature joined by a dot. _members uses it to find
 		// and cache the Java method id.
@@ -156,7 +156,7 @@ public partial class Reader : global::CO.KR.Cydevik.Sled.AbstractReader
 	static Delegate? cb_BC_GetBarcodeMultiScanNumber_BC_GetBarcodeMultiScanNumber_I;
 
 	[Register ("BC_GetBarcodeMultiScanNumber", "()I", "GetBC_GetBarcodeMultiScanNumberHandler")]
-	public override int BC_GetBarcodeMultiScanNumber ()
+	public override unsafe int BC_GetBarcodeMultiScanNumber ()
 	{
 		const string __id = "BC_GetBarcodeMultiScanNumber.()I";
 		return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
@@ -185,7 +185,7 @@ public partial class Reader : global::CO.KR.Cydevik.Sled.AbstractReader
 	static Delegate? cb_BC_GetBarcodeMultiScanState_BC_GetBarcodeMultiScanState_I;
 
 	[Register ("BC_GetBarcodeMultiScanState", "()I", "GetBC_GetBarcodeMultiScanStateHandler")]
-	public override int BC_GetBarcodeMultiScanState ()
+	public override unsafe int BC_GetBarcodeMultiScanState ()
 	{
 		const string __id = "BC_GetBarcodeMultiScanState.()I";
 		return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
@@ -215,7 +215,7 @@ public partial class Reader : global::CO.KR.Cydevik.Sled.AbstractReader
 	static Delegate? cb_BC_GetBarcodeMultiScanType_BC_GetBarcodeMultiScanType_I;
 
 	[Register ("BC_GetBarcodeMultiScanType", "()I", "GetBC_GetBarcodeMultiScanTypeHandler")]
-	public override int BC_GetBarcodeMultiScanType ()
+	public override unsafe int BC_GetBarcodeMultiScanType ()
 	{
 		const string __id = "BC_GetBarcodeMultiScanType.()I";
 		return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
@@ -291,7 +291,7 @@ public partial class Reader : global::CO.KR.Cydevik.Sled.AbstractReader
 	static Delegate? cb_BC_GetBarcodeState_BC_GetBarcodeState_I;
 
 	[Register ("BC_GetBarcodeState", "()I", "GetBC_GetBarcodeStateHandler")]
-	public override int BC_GetBarcodeState ()
+	public override unsafe int BC_GetBarcodeState ()
 	{
 		const string __id = "BC_GetBarcodeState.()I";
 		return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
@@ -353,28 +353,6 @@ public partial class Reader : global::CO.KR.Cydevik.Sled.AbstractReader
 	static Delegate? cb_RF_Close_RF_Close_Z;
 	static Delegate? cb_RF_GetAccessTimeout_RF_GetAccessTimeout_I;
 	static Delegate? cb_RF_GetAvailableRegionAtThisDevice_RF_GetAvailableRegionAtThisDevice_Ljava_lang_String_;
-	static Delegate? cb_RF_GetDYNModeMinMaxMode_RF_GetDYNModeMinMaxMode_I;
-	static Delegate? cb_RF_GetDYNModeSquence_RF_GetDYNModeSquence_I;
-	static Delegate? cb_RF_GetDYNRFMode_RF_GetDYNRFMode_I;
-	static Delegate? cb_RF_GetDYNStartQ_RF_GetDYNStartQ_I;
-	static Delegate? cb_RF_GetDefaultChannels_RF_GetDefaultChannels_arrayLjava_lang_String_;
-	static Delegate? cb_RF_GetDutyCycle_RF_GetDutyCycle_I;
-	static Delegate? cb_RF_GetDwelltime_RF_GetDwelltime_I;
-	static Delegate? cb_RF_GetEnableChannels_RF_GetEnableChannels_arrayLjava_lang_String_;
-	static Delegate? cb_RF_GetINVTimeout_RF_GetINVTimeout_I;
-	static Delegate? cb_RF_GetInventorySessionTarget_RF_GetInventorySessionTarget_I;
-	static Delegate? cb_RF_GetLBTSValue_RF_GetLBTSValue_I;
-	static Delegate? cb_RF_GetLibVersion_RF_GetLibVersion_Ljava_lang_String_;
-	static Delegate? cb_RF_GetMaxSingulationControl_RF_GetMaxSingulationControl_I;
-	static Delegate? cb_RF_GetMinSingulationControl_RF_GetMinSingulationControl_I;
-	static Delegate? cb_RF_GetRFIDVersion_RF_GetRFIDVersion_Ljava_lang_String_;
-	static Delegate? cb_RF_GetRFMode_RF_GetRFMode_I;
-	static Delegate? cb_RF_GetRadioPowerState_RF_GetRadioPowerState_I;
-	static Delegate? cb_RF_GetRegion_RF_GetRegion_I;
-	static Delegate? cb_RF_GetRssiTrackingState_RF_GetRssiTrackingState_I;
-	static Delegate? cb_RF_GetSelection_RF_GetSelection_Lco_kr_cydevik_sled_SelectionCriterias_;
-	static Delegate? cb_RF_GetSelectionFlag_RF_GetSelectionFlag_I;
-	static Delegate? cb_RF_GetSession_RF_GetSession_I;
 	static Delegate? cb_RF_GetSettingWriteInfo_RF_GetSettingWriteInfo_Z;
 	static Delegate? cb_RF_GetSingulationControl_RF_GetSingulationControl_I;
 	static Delegate? cb_RF_GetToggle_RF_GetToggle_I;
@@ -395,22 +373,6 @@ public partial class Reader : global::CO.KR.Cydevik.Sled.AbstractReader
 	static Delegate? cb_RF_Open_RF_Open_Ljava_lang_String__Z;
 	static Delegate? cb_RF_PerformInventory_RF_PerformInventory_ZZZ_I;
 	static Delegate? cb_RF_PerformInventory_RF_PerformInventory_ZZZZ_I;
-	static Delegate? cb_RF_PerformInventoryCustom_RF_PerformInventoryCustom_IIILjava_lang_String_Z_I;
-	static Delegate? cb_RF_PerformInventoryForLocating_RF_PerformInventoryForLocating_Ljava_lang_String__I;
-	static Delegate? cb_RF_PerformInventoryWithLocating_RF_PerformInventoryWithLocating_ZZZ_I;
-	static Delegate? cb_RF_PerformInventoryWithPhaseFreq_RF_PerformInventoryWithPhaseFreq_ZZZ_I;
-	static Delegate? cb_RF_PerformInventoryWithRssiLimitation_RF_PerformInventoryWithRssiLimitation_ZZZI_I;
-	static Delegate? cb_RF_READ_RF_READ_IIILjava_lang_String_Z_I;
-	static Delegate? cb_RF_RemoveSelection_RF_RemoveSelection_I;
-	static Delegate? cb_RF_ResetConfigToFactoryDefaults_RF_ResetConfigToFactoryDefaults_I;
-	static Delegate? cb_RF_SetAccessTimeout_RF_SetAccessTimeout_I_I;
-	static Delegate? cb_RF_SetDYNModeMinMaxMode_RF_SetDYNModeMinMaxMode_I_I;
-	static Delegate? cb_RF_SetDYNModeSquence_RF_SetDYNModeSquence_I_I;
-	static Delegate? cb_RF_SetDYNRFMode_RF_SetDYNRFMode_I_I;
-	static Delegate? cb_RF_SetDYNStartQ_RF_SetDYNStartQ_I_I;
-	static Delegate? cb_RF_SetDutyCycle_RF_SetDutyCycle_I_I;
-	static Delegate? cb_RF_SetDwelltime_RF_SetDwelltime_I_I;
-	static Delegate? cb_RF_SetEnableChannels_RF_SetEnableChannels_IarrayLjava_lang_String__I;
 	static Delegate? cb_RF_SetEnableChannels_RF_SetEnableChannels_Ljava_lang_String_arrayLjava_lang_String__I;
 	static Delegate? cb_RF_SetINVTimeout_RF_SetINVTimeout_I_I;
 	static Delegate? cb_RF_SetInventorySessionTarget_RF_SetInventorySessionTarget_I_I;
