@@ -11,5 +11,7 @@ namespace Java.Lang {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected String (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public override string ToString () => JNIEnv.GetString (Handle, JniHandleOwnership.DoNotTransfer);
 	}
 }
