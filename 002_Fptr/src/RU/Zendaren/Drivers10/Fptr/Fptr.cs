@@ -123,7 +123,7 @@ namespace RU.Zendaren.Drivers10.Fptr {
 		}
 #pragma warning restore 0169
 
-		public virtual bool IsOpened {
+		public virtual unsafe bool IsOpened {
 			// The third argument must name the handler method exactly; the first two must match
 			// the Java method name and signature, or the lookup fails at run time.
 			[global::Android.Runtime.Register ("isOpened", "()Z", "GetIsOpenedHandler")]
@@ -164,7 +164,7 @@ namespace RU.Zendaren.Drivers10.Fptr {
 		}
 #pragma warning restore 0169
 
-		public virtual int SerialNumberRequest {
+		public virtual unsafe int SerialNumberRequest {
 			[global::Android.Runtime.Register ("getSerialNumberRequest", "()I", "GetGetSerialNumberRequestHandler")]
 			get {
 				const string __id = "getSerialNumberRequest.()I";
@@ -728,25 +728,6 @@ namespace RU.Zendaren.Drivers10.Fptr {
 		static global::System.Delegate cb_setParam_SetParam_ILjava_lang_String__V;
 		static global::System.Delegate cb_setParam_SetParam_ILjava_util_Date__V;
 		static global::System.Delegate cb_setParam_SetParam_IJ_V;
-		static global::System.Delegate cb_setSettings_SetSettings_Ljava_lang_String__I;
-		static global::System.Delegate cb_setSingleSetting_SetSingleSetting_Ljava_lang_String_Ljava_lang_String__V;
-		static global::System.Delegate cb_setUserParam_SetUserParam_IZ_V;
-		static global::System.Delegate cb_setUserParam_SetUserParam_IarrayB_V;
-		static global::System.Delegate cb_setUserParam_SetUserParam_ID_V;
-		static global::System.Delegate cb_setUserParam_SetUserParam_ILjava_lang_String__V;
-		static global::System.Delegate cb_setUserParam_SetUserParam_ILjava_util_Date__V;
-		static global::System.Delegate cb_setUserParam_SetUserParam_IJ_V;
-		static global::System.Delegate cb_softLockInit_SoftLockInit_I;
-		static global::System.Delegate cb_softLockQuerySessionCode_SoftLockQuerySessionCode_I;
-		static global::System.Delegate cb_softLockValidate_SoftLockValidate_I;
-		static global::System.Delegate cb_uploadDriverScript_UploadDriverScript_I;
-		static global::System.Delegate cb_uploadPictureCliche_UploadPictureCliche_I;
-		static global::System.Delegate cb_uploadPictureFromFile_UploadPictureFromFile_I;
-		static global::System.Delegate cb_uploadPictureMemory_UploadPictureMemory_I;
-		static global::System.Delegate cb_uploadPixelBuffer_UploadPixelBuffer_I;
-		static global::System.Delegate cb_uploadPixelBufferCliche_UploadPixelBufferCliche_I;
-		static global::System.Delegate cb_uploadPixelBufferMemory_UploadPixelBufferMemory_I;
-		static global::System.Delegate cb_userMemoryOperation_UserMemoryOperation_I;
 		static global::System.Delegate cb_utilCalcTax_UtilCalcTax_I;
 		static global::System.Delegate cb_utilContainerVersions_UtilContainerVersions_I;
 		static global::System.Delegate cb_utilConvertTagValue_UtilConvertTagValue_I;

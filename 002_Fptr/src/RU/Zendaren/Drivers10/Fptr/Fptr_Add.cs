@@ -9,7 +9,7 @@ namespace RU.Zendaren.Drivers10.Fptr
     {
         // Operator Login
         [Register ("operatorLogin", "()I", "GetOperatorLoginHandler")]
-        public virtual int OperatorLogin ()
+        public virtual unsafe int OperatorLogin ()
         {
             // Because this id has the same "name.signature" form, renaming the Java method means
             // changing it here and in the Register attribute together.
@@ -68,7 +68,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// exactly, or calls from Java will not reach this override.
         /// </summary>
         [Register ("parseMarkingCode", "()I", "GetParseMarkingCodeHandler")]
-        public virtual int ParseMarkingCode ()
+        public virtual unsafe int ParseMarkingCode ()
         {
             // The id is "name.signature" and must match the Java method exactly. A mismatch fails
             // when the method is looked up at call time, not at build time.
@@ -109,7 +109,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// Name, "()I" signature and handler getter must all match the Java method printCliche.
         /// </summary>
         [Register ("printCliche", "()I", "GetPrintClicheHandler")]
-        public virtual int PrintCliche ()
+        public virtual unsafe int PrintCliche ()
         {
             const string __id = "printCliche.()I";
             
@@ -146,7 +146,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// driver before this call.
         /// </summary>
         [Register ("printPicture", "()I", "GetPrintPictureHandler")]
-        public virtual int PrintPicture ()
+        public virtual unsafe int PrintPicture ()
         {
             const string __id = "printPicture.()I";
             
@@ -181,7 +181,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// passed here.
         /// </summary>
         [Register ("printPictureByNumber", "()I", "GetPrintPictureByNumberHandler")]
-        public virtual int PrintPictureByNumber ()
+        public virtual unsafe int PrintPictureByNumber ()
         {
             const string __id = "printPictureByNumber.()I";
             
@@ -216,7 +216,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// driver.
         /// </summary>
         [Register ("printPixelBuffer", "()I", "GetPrintPixelBufferHandler")]
-        public virtual int PrintPixelBuffer ()
+        public virtual unsafe int PrintPixelBuffer ()
         {
             const string __id = "printPixelBuffer.()I";
             
@@ -251,7 +251,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// before the call.
         /// </summary>
         [Register ("payment", "()I", "GetPaymentHandler")]
-        public virtual int Payment ()
+        public virtual unsafe int Payment ()
         {
             const string __id = "payment.()I";
             
@@ -286,7 +286,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// the call.
         /// </summary>
         [Register ("processJson", "()I", "GetProcessJsonHandler")]
-        public virtual int ProcessJson ()
+        public virtual unsafe int ProcessJson ()
         {
             const string __id = "processJson.()I";
             
@@ -320,7 +320,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// Query options must be set before the call, because the signature carries no arguments.
         /// </summary>
         [Register ("queryData", "()I", "GetQueryDataHandler")]
-        public virtual int QueryData ()
+        public virtual unsafe int QueryData ()
         {
             const string __id = "queryData.()I";
 
@@ -355,7 +355,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// __id below.
         /// </summary>
         [Register ("queryUniversalCountersState", "()I", "GetQueryUniversalCountersStateHandler")]
-        public virtual int QueryUniversalCountersState ()
+        public virtual unsafe int QueryUniversalCountersState ()
         {
             const string __id = "queryUniversalCountersState.()I";
             
@@ -389,7 +389,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// The setting to read is not an argument here, so it must be chosen beforehand.
         /// </summary>
         [Register ("readDeviceSetting", "()I", "GetReadDeviceSettingHandler")]
-        public virtual int ReadDeviceSetting ()
+        public virtual unsafe int ReadDeviceSetting ()
         {
             const string __id = "readDeviceSetting.()I";
             
@@ -424,7 +424,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// handler getter.
         /// </summary>
         [Register ("readDeviceSettingRaw", "()I", "GetReadDeviceSettingRawHandler")]
-        public virtual int ReadDeviceSettingRaw ()
+        public virtual unsafe int ReadDeviceSettingRaw ()
         {
             const string __id = "readDeviceSettingRaw.()I";
             
@@ -455,7 +455,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         }
 
         [Register ("readModelFlags", "()I", "GetReadModelFlagsHandler")]
-        public virtual int ReadModelFlags ()
+        public virtual unsafe int ReadModelFlags ()
         {
             const string __id = "readModelFlags.()I";
             
@@ -490,7 +490,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// caller.
         /// </summary>
         [Register ("readNextRecord", "()I", "GetReadNextRecordHandler")]
-        public virtual int ReadNextRecord ()
+        public virtual unsafe int ReadNextRecord ()
         {
             const string __id = "readNextRecord.()I";
             
@@ -525,7 +525,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// methods.
         /// </summary>
         [Register ("readUniversalCounterQuantity", "()I", "GetReadUniversalCounterQuantityHandler")]
-        public virtual int ReadUniversalCounterQuantity ()
+        public virtual unsafe int ReadUniversalCounterQuantity ()
         {
             const string __id = "readUniversalCounterQuantity.()I";
             
@@ -559,7 +559,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// The counter to read is not passed through this signature.
         /// </summary>
         [Register ("readUniversalCounterSum", "()I", "GetReadUniversalCounterSumHandler")]
-        public virtual int ReadUniversalCounterSum ()
+        public virtual unsafe int ReadUniversalCounterSum ()
         {
             const string __id = "readUniversalCounterSum.()I";
             
@@ -590,7 +590,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         }
 
         [Register ("readUniversalCountersSettings", "()I", "GetReadUniversalCountersSettingsHandler")]
-        public virtual int ReadUniversalCountersSettings ()
+        public virtual unsafe int ReadUniversalCountersSettings ()
         {
             const string __id = "readUniversalCountersSettings.()I";
             
@@ -624,7 +624,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// Tax details must be set before the call, because the signature carries no arguments.
         /// </summary>
         [Register ("receiptTax", "()I", "GetReceiptTaxHandler")]
-        public virtual int ReceiptTax ()
+        public virtual unsafe int ReceiptTax ()
         {
             const string __id = "receiptTax.()I";
             
@@ -658,7 +658,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// This has the same "()I" binding. The total's inputs must be set before the call.
         /// </summary>
         [Register ("receiptTotal", "()I", "GetReceiptTotalHandler")]
-        public virtual int ReceiptTotal ()
+        public virtual unsafe int ReceiptTotal ()
         {
             const string __id = "receiptTotal.()I";
             
@@ -692,7 +692,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// Registration data must be set beforehand, because the call takes nothing.
         /// </summary>
         [Register ("registration", "()I", "GetRegistrationHandler")]
-        public virtual int Registration ()
+        public virtual unsafe int Registration ()
         {
             const string __id = "registration.()I";
             
@@ -726,7 +726,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// The report kind is not an argument, so it must be chosen before calling.
         /// </summary>
         [Register ("report", "()I", "GetReportHandler")]
-        public virtual int Report ()
+        public virtual unsafe int Report ()
         {
             const string __id = "report.()I";
             var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
@@ -759,7 +759,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// Calling this goes straight to the Java driver, and only the int status comes back.
         /// </summary>
         [Register ("removeLicenses", "()I", "GetRemoveLicensesHandler")]
-        public virtual int RemoveLicenses ()
+        public virtual unsafe int RemoveLicenses ()
         {
             const string __id = "removeLicenses.()I";
             
@@ -803,7 +803,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// call.
         /// </summary>
         [Register ("printBarcode", "()I", "GetPrintBarcodeHandler")]
-        public virtual int PrintBarcode ()
+        public virtual unsafe int PrintBarcode ()
         {
             const string __id = "printBarcode.()I";
             
@@ -838,7 +838,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// The text to print must be set before this call, because no string argument is bound.
         /// </summary>
         [Register ("printText", "()I", "GetPrintTextHandler")]
-        public virtual int PrintText ()
+        public virtual unsafe int PrintText ()
         {
             const string __id = "printText.()I";
             
@@ -876,7 +876,7 @@ namespace RU.Zendaren.Drivers10.Fptr
         /// step with GetResetErrorHandler.
         /// </summary>
         [Register ("resetError", "()V", "GetResetErrorHandler")]
-        public virtual void ResetError ()
+        public virtual unsafe void ResetError ()
         {
             const string __id = "resetError.()V";
             
