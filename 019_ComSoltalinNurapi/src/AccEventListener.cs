@@ -27,7 +27,7 @@ namespace Com.Soltalin.Nurapi
 
         public EventHandler<AccEventEventArgs> Handler;
 
-        public IAccEventListenerImplementor(object sender)
+        public unsafe IAccEventListenerImplementor(object sender)
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle already set means the Java peer exists, so no second Java instance is

@@ -14,8 +14,6 @@ namespace Com.Soltalin.Nurapi {
 	
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.soltalin.nurapi']/class[@name='NurApi']/method[@name='getSetupInventoryEpcLength' and count(parameter)=0]"
 		public virtual unsafe int SetupInventoryEpcLength {
-			// Only this getter and setter pair is registered for EpcLength. No handler method by
-			// these names appears here, unlike the other properties.
 			[Register ("getSetupInventoryEpcLength", "()I", "GetGetSetupInventoryEpcLengthHandler")]
 			get {
 				// The id string is the Java method name and JNI signature. It must match the
@@ -709,23 +707,6 @@ namespace Com.Soltalin.Nurapi {
 		}
 #pragma warning restore CS0169
 	
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.soltalin.nurapi']/class[@name='NurApi']/method[@name='getSetupOpFlags' and count(parameter)=0]"
-		public virtual unsafe int SetupOpFlags {
-			// The operation flags are a single int bitmask. To change one bit, read the value,
-			// modify it and write it back, because a write replaces the whole value.
-			[Register ("getSetupOpFlags", "()I", "GetGetSetupOpFlagsHandler")]
-			get {
-				const string __id = "getSetupOpFlags.()I";
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			}
-			[Register ("setSetupOpFlags", "(I)V", "GetSetSetupOpFlags_IHandler")]
-			set {
-				const string __id = "setSetupOpFlags.(I)V";
-				JniArgumentValue* __dispatch_args = stackalloc JniArgumentValue[1];
-				__dispatch_args [0] = new JniArgumentValue (value);
-				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __dispatch_args);
-			}
-		}
 
 #pragma warning disable CS0169
 		static Delegate GetGetSetupOpFlagsHandler ()

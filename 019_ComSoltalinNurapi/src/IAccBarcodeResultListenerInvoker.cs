@@ -11,6 +11,13 @@ namespace Com.Soltalin.Nurapi;
 internal class IAccBarcodeResultListenerInvoker : Java.Lang.Object, IAccBarcodeResultListener {
     private static Delegate cb_onBarcodeResult_OnBarcodeResult_Lcom_soltalin_nurapi_AccBarcodeResult__V;
 
+    static Delegate GetOnBarcodeResult_Lcom_soltalin_nurapi_AccBarcodeResult_Handler ()
+    {
+        if (cb_onBarcodeResult_OnBarcodeResult_Lcom_soltalin_nurapi_AccBarcodeResult__V == null)
+            cb_onBarcodeResult_OnBarcodeResult_Lcom_soltalin_nurapi_AccBarcodeResult__V = new _JniMarshal_PPL_V (n_OnBarcodeResult_Lcom_soltalin_nurapi_AccBarcodeResult_);
+        return cb_onBarcodeResult_OnBarcodeResult_Lcom_soltalin_nurapi_AccBarcodeResult__V;
+    }
+
     private static readonly JniPeerMembers _members_com_soltalin_nurapi_AccBarcodeResultListener = new XAPeerMembers("com/soltalin/nurapi/AccBarcodeResultListener", typeof(IAccBarcodeResultListenerInvoker));
 
     private static nint java_class_ref => _members_com_soltalin_nurapi_AccBarcodeResultListener.JniPeerType.PeerReference.Handle;

@@ -12,6 +12,13 @@ namespace Com.Soltalin.Nurapi;
 internal class IAccEventListenerInvoker : Java.Lang.Object, IAccEventListener {
     private static Delegate cb_accessoryEvent_AccessoryEvent_Lcom_soltalin_nurapi_NurEventAccessory__V;
 
+    static Delegate GetAccessoryEvent_Lcom_soltalin_nurapi_NurEventAccessory_Handler ()
+    {
+        if (cb_accessoryEvent_AccessoryEvent_Lcom_soltalin_nurapi_NurEventAccessory__V == null)
+            cb_accessoryEvent_AccessoryEvent_Lcom_soltalin_nurapi_NurEventAccessory__V = new _JniMarshal_PPL_V (n_AccessoryEvent_Lcom_soltalin_nurapi_NurEventAccessory_);
+        return cb_accessoryEvent_AccessoryEvent_Lcom_soltalin_nurapi_NurEventAccessory__V;
+    }
+
     private static readonly JniPeerMembers _members_com_soltalin_nurapi_AccEventListener = new XAPeerMembers("com/soltalin/nurapi/AccEventListener", typeof(IAccEventListenerInvoker));
 
     private static nint java_class_ref => _members_com_soltalin_nurapi_AccEventListener.JniPeerType.PeerReference.Handle;

@@ -182,7 +182,7 @@ namespace Com.Soltalin.Nurapi {
 		/// Base is called with a zero handle so that the Java instance can be created here, bound
 		/// to this managed object.
 		/// </summary>
-		public INurApiListenerImplementor (object sender)
+		public unsafe INurApiListenerImplementor (object sender)
 			: base (
 				IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -193,11 +193,11 @@ namespace Com.Soltalin.Nurapi {
 			// This uses the Java no-argument constructor. StartCreateInstance allocates the
 			// object, and FinishCreateInstance runs the constructor only after SetHandle has bound
 			// it to this instance.
-			var __o = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", this.GetType ());
+			var __o = JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
 			// TransferLocalRef lets this object take over the local reference and release it, so
 			// it is not leaked or deleted twice.
 			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
-			JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this);
+			JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			this.sender = sender;
 		}
 		public void IOChangeEvent (NurEventIOChange p0)

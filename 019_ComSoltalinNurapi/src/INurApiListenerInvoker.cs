@@ -89,6 +89,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_IOChangeEvent_IOChangeEvent_Lcom_soltalin_nurapi_NurEventIOChange__V;
+
+		static Delegate GetIOChangeEvent_Lcom_soltalin_nurapi_NurEventIOChange_Handler ()
+		{
+			if (cb_IOChangeEvent_IOChangeEvent_Lcom_soltalin_nurapi_NurEventIOChange__V == null)
+				cb_IOChangeEvent_IOChangeEvent_Lcom_soltalin_nurapi_NurEventIOChange__V = new _JniMarshal_PPL_V (n_IOChangeEvent_Lcom_soltalin_nurapi_NurEventIOChange_);
+			return cb_IOChangeEvent_IOChangeEvent_Lcom_soltalin_nurapi_NurEventIOChange__V;
+		}
 #pragma warning disable IL2026
 		/// <summary>
 		/// Forwards to the Java listener. The method name and signature string must match the Java
@@ -135,6 +142,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_autotuneEvent_AutotuneEvent_Lcom_soltalin_nurapi_NurEventAutotune__V;
+
+		static Delegate GetAutotuneEvent_Lcom_soltalin_nurapi_NurEventAutotune_Handler ()
+		{
+			if (cb_autotuneEvent_AutotuneEvent_Lcom_soltalin_nurapi_NurEventAutotune__V == null)
+				cb_autotuneEvent_AutotuneEvent_Lcom_soltalin_nurapi_NurEventAutotune__V = new _JniMarshal_PPL_V (n_AutotuneEvent_Lcom_soltalin_nurapi_NurEventAutotune_);
+			return cb_autotuneEvent_AutotuneEvent_Lcom_soltalin_nurapi_NurEventAutotune__V;
+		}
 #pragma warning disable IL2026
 		/// <summary>
 		/// Same pattern as the other object-argument events: the handle is borrowed from p0 and
@@ -176,6 +190,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_bootEvent_BootEvent_Ljava_lang_String__V;
+
+		static Delegate GetBootEvent_Ljava_lang_String_Handler ()
+		{
+			if (cb_bootEvent_BootEvent_Ljava_lang_String__V == null)
+				cb_bootEvent_BootEvent_Ljava_lang_String__V = new _JniMarshal_PPL_V (n_BootEvent_Ljava_lang_String_);
+			return cb_bootEvent_BootEvent_Ljava_lang_String__V;
+		}
 #pragma warning disable IL2026
 		/// <summary>
 		/// Converts the managed string to a new Java local reference before the call. A null string
@@ -220,6 +241,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_clientConnectedEvent_ClientConnectedEvent_Lcom_soltalin_nurapi_NurEventClientInfo__V;
+
+		static Delegate GetClientConnectedEvent_Lcom_soltalin_nurapi_NurEventClientInfo_Handler ()
+		{
+			if (cb_clientConnectedEvent_ClientConnectedEvent_Lcom_soltalin_nurapi_NurEventClientInfo__V == null)
+				cb_clientConnectedEvent_ClientConnectedEvent_Lcom_soltalin_nurapi_NurEventClientInfo__V = new _JniMarshal_PPL_V (n_ClientConnectedEvent_Lcom_soltalin_nurapi_NurEventClientInfo_);
+			return cb_clientConnectedEvent_ClientConnectedEvent_Lcom_soltalin_nurapi_NurEventClientInfo__V;
+		}
 #pragma warning disable IL2026
 		public unsafe void ClientConnectedEvent (global::Com.Soltalin.Nurapi.NurEventClientInfo? p0)
 		{
@@ -255,6 +283,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_clientDisconnectedEvent_ClientDisconnectedEvent_Lcom_soltalin_nurapi_NurEventClientInfo__V;
+
+		static Delegate GetClientDisconnectedEvent_Lcom_soltalin_nurapi_NurEventClientInfo_Handler ()
+		{
+			if (cb_clientDisconnectedEvent_ClientDisconnectedEvent_Lcom_soltalin_nurapi_NurEventClientInfo__V == null)
+				cb_clientDisconnectedEvent_ClientDisconnectedEvent_Lcom_soltalin_nurapi_NurEventClientInfo__V = new _JniMarshal_PPL_V (n_ClientDisconnectedEvent_Lcom_soltalin_nurapi_NurEventClientInfo_);
+			return cb_clientDisconnectedEvent_ClientDisconnectedEvent_Lcom_soltalin_nurapi_NurEventClientInfo__V;
+		}
 #pragma warning disable IL2026
 		public unsafe void ClientDisconnectedEvent (global::Com.Soltalin.Nurapi.NurEventClientInfo? p0)
 		{
@@ -293,6 +328,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_connectedEvent_ConnectedEvent_V;
+
+		static Delegate GetConnectedEventHandler ()
+		{
+			if (cb_connectedEvent_ConnectedEvent_V == null)
+				cb_connectedEvent_ConnectedEvent_V = new _JniMarshal_PP_V (n_ConnectedEvent);
+			return cb_connectedEvent_ConnectedEvent_V;
+		}
 #pragma warning disable IL2026
 		/// <summary>
 		/// Takes no arguments, so null is passed in place of an argument block.
@@ -325,6 +367,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_debugMessageEvent_DebugMessageEvent_Ljava_lang_String__V;
+
+		static Delegate GetDebugMessageEvent_Ljava_lang_String_Handler ()
+		{
+			if (cb_debugMessageEvent_DebugMessageEvent_Ljava_lang_String__V == null)
+				cb_debugMessageEvent_DebugMessageEvent_Ljava_lang_String__V = new _JniMarshal_PPL_V (n_DebugMessageEvent_Ljava_lang_String_);
+			return cb_debugMessageEvent_DebugMessageEvent_Ljava_lang_String__V;
+		}
 #pragma warning disable IL2026
 		/// <summary>
 		/// Allocates a Java string for the message and deletes it in the finally block. Null
@@ -365,6 +414,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_deviceSearchEvent_DeviceSearchEvent_Lcom_soltalin_nurapi_NurEventDeviceInfo__V;
+
+		static Delegate GetDeviceSearchEvent_Lcom_soltalin_nurapi_NurEventDeviceInfo_Handler ()
+		{
+			if (cb_deviceSearchEvent_DeviceSearchEvent_Lcom_soltalin_nurapi_NurEventDeviceInfo__V == null)
+				cb_deviceSearchEvent_DeviceSearchEvent_Lcom_soltalin_nurapi_NurEventDeviceInfo__V = new _JniMarshal_PPL_V (n_DeviceSearchEvent_Lcom_soltalin_nurapi_NurEventDeviceInfo_);
+			return cb_deviceSearchEvent_DeviceSearchEvent_Lcom_soltalin_nurapi_NurEventDeviceInfo__V;
+		}
 #pragma warning disable IL2026
 		public unsafe void DeviceSearchEvent (global::Com.Soltalin.Nurapi.NurEventDeviceInfo? p0)
 		{
@@ -399,6 +455,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_disconnectedEvent_DisconnectedEvent_V;
+
+		static Delegate GetDisconnectedEventHandler ()
+		{
+			if (cb_disconnectedEvent_DisconnectedEvent_V == null)
+				cb_disconnectedEvent_DisconnectedEvent_V = new _JniMarshal_PP_V (n_DisconnectedEvent);
+			return cb_disconnectedEvent_DisconnectedEvent_V;
+		}
 #pragma warning disable IL2026
 		public unsafe void DisconnectedEvent ()
 		{
@@ -428,6 +491,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_epcEnumEvent_EpcEnumEvent_Lcom_soltalin_nurapi_NurEventEpcEnum__V;
+
+		static Delegate GetEpcEnumEvent_Lcom_soltalin_nurapi_NurEventEpcEnum_Handler ()
+		{
+			if (cb_epcEnumEvent_EpcEnumEvent_Lcom_soltalin_nurapi_NurEventEpcEnum__V == null)
+				cb_epcEnumEvent_EpcEnumEvent_Lcom_soltalin_nurapi_NurEventEpcEnum__V = new _JniMarshal_PPL_V (n_EpcEnumEvent_Lcom_soltalin_nurapi_NurEventEpcEnum_);
+			return cb_epcEnumEvent_EpcEnumEvent_Lcom_soltalin_nurapi_NurEventEpcEnum__V;
+		}
 #pragma warning disable IL2026
 		public unsafe void EpcEnumEvent (global::Com.Soltalin.Nurapi.NurEventEpcEnum? p0)
 		{
@@ -463,6 +533,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_frequencyHopEvent_FrequencyHopEvent_Lcom_soltalin_nurapi_NurEventFrequencyHop__V;
+
+		static Delegate GetFrequencyHopEvent_Lcom_soltalin_nurapi_NurEventFrequencyHop_Handler ()
+		{
+			if (cb_frequencyHopEvent_FrequencyHopEvent_Lcom_soltalin_nurapi_NurEventFrequencyHop__V == null)
+				cb_frequencyHopEvent_FrequencyHopEvent_Lcom_soltalin_nurapi_NurEventFrequencyHop__V = new _JniMarshal_PPL_V (n_FrequencyHopEvent_Lcom_soltalin_nurapi_NurEventFrequencyHop_);
+			return cb_frequencyHopEvent_FrequencyHopEvent_Lcom_soltalin_nurapi_NurEventFrequencyHop__V;
+		}
 #pragma warning disable IL2026
 		public unsafe void FrequencyHopEvent (global::Com.Soltalin.Nurapi.NurEventFrequencyHop? p0)
 		{
@@ -498,6 +575,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_inventoryExtendedStreamEvent_InventoryExtendedStreamEvent_Lcom_soltalin_nurapi_NurEventInventory__V;
+
+		static Delegate GetInventoryExtendedStreamEvent_Lcom_soltalin_nurapi_NurEventInventory_Handler ()
+		{
+			if (cb_inventoryExtendedStreamEvent_InventoryExtendedStreamEvent_Lcom_soltalin_nurapi_NurEventInventory__V == null)
+				cb_inventoryExtendedStreamEvent_InventoryExtendedStreamEvent_Lcom_soltalin_nurapi_NurEventInventory__V = new _JniMarshal_PPL_V (n_InventoryExtendedStreamEvent_Lcom_soltalin_nurapi_NurEventInventory_);
+			return cb_inventoryExtendedStreamEvent_InventoryExtendedStreamEvent_Lcom_soltalin_nurapi_NurEventInventory__V;
+		}
 #pragma warning disable IL2026
 		/// <summary>
 		/// The extended and the plain inventory stream events share the same event type, but they
@@ -537,6 +621,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_inventoryStreamEvent_InventoryStreamEvent_Lcom_soltalin_nurapi_NurEventInventory__V;
+
+		static Delegate GetInventoryStreamEvent_Lcom_soltalin_nurapi_NurEventInventory_Handler ()
+		{
+			if (cb_inventoryStreamEvent_InventoryStreamEvent_Lcom_soltalin_nurapi_NurEventInventory__V == null)
+				cb_inventoryStreamEvent_InventoryStreamEvent_Lcom_soltalin_nurapi_NurEventInventory__V = new _JniMarshal_PPL_V (n_InventoryStreamEvent_Lcom_soltalin_nurapi_NurEventInventory_);
+			return cb_inventoryStreamEvent_InventoryStreamEvent_Lcom_soltalin_nurapi_NurEventInventory__V;
+		}
 #pragma warning disable IL2026
 		public unsafe void InventoryStreamEvent (global::Com.Soltalin.Nurapi.NurEventInventory? p0)
 		{
@@ -572,6 +663,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_logEvent_LogEvent_ILjava_lang_String__V;
+
+		static Delegate GetLogEvent_ILjava_lang_String_Handler ()
+		{
+			if (cb_logEvent_LogEvent_ILjava_lang_String__V == null)
+				cb_logEvent_LogEvent_ILjava_lang_String__V = new _JniMarshal_PPIL_V (n_LogEvent_ILjava_lang_String_);
+			return cb_logEvent_LogEvent_ILjava_lang_String__V;
+		}
 #pragma warning disable IL2026
 		/// <summary>
 		/// The int is placed first and the string handle second, matching the
@@ -618,6 +716,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_nxpEasAlarmEvent_NxpEasAlarmEvent_Lcom_soltalin_nurapi_NurEventNxpAlarm__V;
+
+		static Delegate GetNxpEasAlarmEvent_Lcom_soltalin_nurapi_NurEventNxpAlarm_Handler ()
+		{
+			if (cb_nxpEasAlarmEvent_NxpEasAlarmEvent_Lcom_soltalin_nurapi_NurEventNxpAlarm__V == null)
+				cb_nxpEasAlarmEvent_NxpEasAlarmEvent_Lcom_soltalin_nurapi_NurEventNxpAlarm__V = new _JniMarshal_PPL_V (n_NxpEasAlarmEvent_Lcom_soltalin_nurapi_NurEventNxpAlarm_);
+			return cb_nxpEasAlarmEvent_NxpEasAlarmEvent_Lcom_soltalin_nurapi_NurEventNxpAlarm__V;
+		}
 #pragma warning disable IL2026
 		public unsafe void NxpEasAlarmEvent (global::Com.Soltalin.Nurapi.NurEventNxpAlarm? p0)
 		{
@@ -653,6 +758,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_programmingProgressEvent_ProgrammingProgressEvent_Lcom_soltalin_nurapi_NurEventProgrammingProgress__V;
+
+		static Delegate GetProgrammingProgressEvent_Lcom_soltalin_nurapi_NurEventProgrammingProgress_Handler ()
+		{
+			if (cb_programmingProgressEvent_ProgrammingProgressEvent_Lcom_soltalin_nurapi_NurEventProgrammingProgress__V == null)
+				cb_programmingProgressEvent_ProgrammingProgressEvent_Lcom_soltalin_nurapi_NurEventProgrammingProgress__V = new _JniMarshal_PPL_V (n_ProgrammingProgressEvent_Lcom_soltalin_nurapi_NurEventProgrammingProgress_);
+			return cb_programmingProgressEvent_ProgrammingProgressEvent_Lcom_soltalin_nurapi_NurEventProgrammingProgress__V;
+		}
 #pragma warning disable IL2026
 		public unsafe void ProgrammingProgressEvent (global::Com.Soltalin.Nurapi.NurEventProgrammingProgress? p0)
 		{
@@ -688,6 +800,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_tagTrackingChangeEvent_TagTrackingChangeEvent_Lcom_soltalin_nurapi_NurEventTagTrackingChange__V;
+
+		static Delegate GetTagTrackingChangeEvent_Lcom_soltalin_nurapi_NurEventTagTrackingChange_Handler ()
+		{
+			if (cb_tagTrackingChangeEvent_TagTrackingChangeEvent_Lcom_soltalin_nurapi_NurEventTagTrackingChange__V == null)
+				cb_tagTrackingChangeEvent_TagTrackingChangeEvent_Lcom_soltalin_nurapi_NurEventTagTrackingChange__V = new _JniMarshal_PPL_V (n_TagTrackingChangeEvent_Lcom_soltalin_nurapi_NurEventTagTrackingChange_);
+			return cb_tagTrackingChangeEvent_TagTrackingChangeEvent_Lcom_soltalin_nurapi_NurEventTagTrackingChange__V;
+		}
 #pragma warning disable IL2026
 		public unsafe void TagTrackingChangeEvent (global::Com.Soltalin.Nurapi.NurEventTagTrackingChange? p0)
 		{
@@ -723,6 +842,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_tagTrackingScanEvent_TagTrackingScanEvent_Lcom_soltalin_nurapi_NurEventTagTrackingData__V;
+
+		static Delegate GetTagTrackingScanEvent_Lcom_soltalin_nurapi_NurEventTagTrackingData_Handler ()
+		{
+			if (cb_tagTrackingScanEvent_TagTrackingScanEvent_Lcom_soltalin_nurapi_NurEventTagTrackingData__V == null)
+				cb_tagTrackingScanEvent_TagTrackingScanEvent_Lcom_soltalin_nurapi_NurEventTagTrackingData__V = new _JniMarshal_PPL_V (n_TagTrackingScanEvent_Lcom_soltalin_nurapi_NurEventTagTrackingData_);
+			return cb_tagTrackingScanEvent_TagTrackingScanEvent_Lcom_soltalin_nurapi_NurEventTagTrackingData__V;
+		}
 #pragma warning disable IL2026
 		public unsafe void TagTrackingScanEvent (global::Com.Soltalin.Nurapi.NurEventTagTrackingData? p0)
 		{
@@ -758,6 +884,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_traceTagEvent_TraceTagEvent_Lcom_soltalin_nurapi_NurEventTraceTag__V;
+
+		static Delegate GetTraceTagEvent_Lcom_soltalin_nurapi_NurEventTraceTag_Handler ()
+		{
+			if (cb_traceTagEvent_TraceTagEvent_Lcom_soltalin_nurapi_NurEventTraceTag__V == null)
+				cb_traceTagEvent_TraceTagEvent_Lcom_soltalin_nurapi_NurEventTraceTag__V = new _JniMarshal_PPL_V (n_TraceTagEvent_Lcom_soltalin_nurapi_NurEventTraceTag_);
+			return cb_traceTagEvent_TraceTagEvent_Lcom_soltalin_nurapi_NurEventTraceTag__V;
+		}
 #pragma warning disable IL2026
 		public unsafe void TraceTagEvent (global::Com.Soltalin.Nurapi.NurEventTraceTag? p0)
 		{
@@ -793,6 +926,13 @@ namespace Com.Soltalin.Nurapi
 		}
 
 		static Delegate? cb_triggeredReadEvent_TriggeredReadEvent_Lcom_soltalin_nurapi_NurEventTriggeredRead__V;
+
+		static Delegate GetTriggeredReadEvent_Lcom_soltalin_nurapi_NurEventTriggeredRead_Handler ()
+		{
+			if (cb_triggeredReadEvent_TriggeredReadEvent_Lcom_soltalin_nurapi_NurEventTriggeredRead__V == null)
+				cb_triggeredReadEvent_TriggeredReadEvent_Lcom_soltalin_nurapi_NurEventTriggeredRead__V = new _JniMarshal_PPL_V (n_TriggeredReadEvent_Lcom_soltalin_nurapi_NurEventTriggeredRead_);
+			return cb_triggeredReadEvent_TriggeredReadEvent_Lcom_soltalin_nurapi_NurEventTriggeredRead__V;
+		}
 #pragma warning disable IL2026
 		public unsafe void TriggeredReadEvent (global::Com.Soltalin.Nurapi.NurEventTriggeredRead? p0)
 		{

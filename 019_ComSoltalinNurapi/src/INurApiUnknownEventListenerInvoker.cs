@@ -37,6 +37,13 @@ internal class INurApiUnknownEventListenerInvoker : global::Java.Lang.Object, IN
 
 	static Delegate? cb_handleUnknownEvent_HandleUnknownEvent_Lcom_soltalin_nurapi_NurEventUnknown__V;
 
+	static Delegate GetHandleUnknownEvent_Lcom_soltalin_nurapi_NurEventUnknown_Handler ()
+	{
+		if (cb_handleUnknownEvent_HandleUnknownEvent_Lcom_soltalin_nurapi_NurEventUnknown__V == null)
+			cb_handleUnknownEvent_HandleUnknownEvent_Lcom_soltalin_nurapi_NurEventUnknown__V = new _JniMarshal_PPL_V (n_HandleUnknownEvent_Lcom_soltalin_nurapi_NurEventUnknown_);
+		return cb_handleUnknownEvent_HandleUnknownEvent_Lcom_soltalin_nurapi_NurEventUnknown__V;
+	}
+
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 	static void n_HandleUnknownEvent_Lcom_soltalin_nurapi_NurEventUnknown_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 	{

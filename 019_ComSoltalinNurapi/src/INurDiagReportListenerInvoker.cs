@@ -37,6 +37,13 @@ internal class INurDiagReportListenerInvoker : global::Java.Lang.Object, INurDia
 
 	static Delegate? cb_diagReportEvent_DiagReportEvent_Lcom_soltalin_nurapi_NurRespDiagGetReport__V;
 
+	static Delegate GetDiagReportEvent_Lcom_soltalin_nurapi_NurRespDiagGetReport_Handler ()
+	{
+		if (cb_diagReportEvent_DiagReportEvent_Lcom_soltalin_nurapi_NurRespDiagGetReport__V == null)
+			cb_diagReportEvent_DiagReportEvent_Lcom_soltalin_nurapi_NurRespDiagGetReport__V = new _JniMarshal_PPL_V (n_DiagReportEvent_Lcom_soltalin_nurapi_NurRespDiagGetReport_);
+		return cb_diagReportEvent_DiagReportEvent_Lcom_soltalin_nurapi_NurRespDiagGetReport__V;
+	}
+
 	[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 	static void n_DiagReportEvent_Lcom_soltalin_nurapi_NurRespDiagGetReport_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 	{

@@ -1,6 +1,5 @@
 namespace Com.Soltalin.Nurapi;
 
-[global::Android.Runtime.Register("com/soltalin/nurapi/NurApi", DoNotGenerateAcw=true)]
 public partial class NurApi : global::Java.Lang.Object
 {
     /// <summary>

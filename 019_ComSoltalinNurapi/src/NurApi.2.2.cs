@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Soltalin.Nurapi {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.soltalin.nurapi']/class[@name='NurApi']"
-	[global::Android.Runtime.Register ("com/soltalin/nurapi/NurApi", DoNotGenerateAcw=true)]
 	public partial class NurApi : global::Java.Lang.Object {
 
 
@@ -239,32 +238,6 @@ namespace Com.Soltalin.Nurapi {
 				// and frees it before the caller gets the value.
 				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
-				if (sMask != null) {
-					JNIEnv.CopyArray (native_sMask, sMask);
-					JNIEnv.DeleteLocalRef (native_sMask);
-				}
-				GC.KeepAlive (sMask);
-			}
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.soltalin.nurapi']/class[@name='NurApi']/method[@name='getAccessPassword' and count(parameter)=5 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='byte[]']]"
-		[global::Android.Runtime.Register ("getAccessPassword", "(IIII[B)I", "GetGetAccessPassword_IIIIarrayBHandler")]
-		public virtual unsafe int GetAccessPassword (int passwd, int sBank, int sAddress, int sMaskBitLength, byte[] sMask)
-		{
-			// Five-argument form with passwd first. Slot order must follow the signature.
-			const string __id = "getAccessPassword.(IIII[B)I";
-			JniArgumentValue* __args = stackalloc JniArgumentValue [5];
-			__args [0] = new JniArgumentValue (passwd);
-			__args [1] = new JniArgumentValue (sBank);
-			__args [2] = new JniArgumentValue (sAddress);
-			__args [3] = new JniArgumentValue (sMaskBitLength);
-			var native_sMask = JNIEnv.NewArray (sMask);
-			__args [4] = new JniArgumentValue ((native_sMask));
-			try {
-				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			} finally {
-				// Same copy-back and release as the four-argument overload. It runs whether or not
-				// the call throws.
 				if (sMask != null) {
 					JNIEnv.CopyArray (native_sMask, sMask);
 					JNIEnv.DeleteLocalRef (native_sMask);

@@ -20,14 +20,14 @@ namespace Com.Soltalin.Nurapi {
 					ref weak_implementor_AddUnknownEventListener,
 					__CreateINurApiUnknownEventListenerImplementor,
 					AddUnknownEventListener,
-					__h => __h.OnOnUnknownEventHandler += value);
+					__h => __h.Handler += value);
 			}
 			remove {
 				EventHelper.RemoveEventHandler<INurApiUnknownEventListener, INurApiUnknownEventListenerImplementor> (
 					ref weak_implementor_AddUnknownEventListener,
 					INurApiUnknownEventListenerImplementor.__IsEmpty,
 					__v => RemoveUnknownEventListener (__v),
-					__h => __h.OnOnUnknownEventHandler -= value);
+					__h => __h.Handler -= value);
 			}
 		}
 
@@ -46,7 +46,7 @@ namespace Com.Soltalin.Nurapi {
 					ref weak_implementor___SetAccessoryEventListener,
 					__CreateIAccEventListenerImplementor,
 					__SetAccessoryEventListener,
-					__h => __h.OnOnAccessoryEventHandler += value);
+					__h => __h.Handler += value);
 			}
 			// This listener is installed through a setter rather than added to a list, so
 			// unregistering passes null to that setter instead of calling a remove method.
@@ -55,7 +55,7 @@ namespace Com.Soltalin.Nurapi {
 					ref weak_implementor___SetAccessoryEventListener,
 					IAccEventListenerImplementor.__IsEmpty,
 					__v => __SetAccessoryEventListener (null),
-					__h => __h.OnOnAccessoryEventHandler -= value);
+					__h => __h.Handler -= value);
 			}
 		}
 
@@ -70,7 +70,7 @@ namespace Com.Soltalin.Nurapi {
 					ref weak_implementor___SetDiagnosticsListener,
 					__CreateINurDiagReportListenerImplementor,
 					__SetDiagnosticsListener,
-					__h => __h.OnOnDiagReportEventHandler += value);
+					__h => __h.Handler += value);
 			}
 			// Same pattern as AccessoryEvent: the last removed handler clears the Java-side
 			// listener by setting it to null.
@@ -79,7 +79,7 @@ namespace Com.Soltalin.Nurapi {
 					ref weak_implementor___SetDiagnosticsListener,
 					INurDiagReportListenerImplementor.__IsEmpty,
 					__v => __SetDiagnosticsListener (null),
-					__h => __h.OnOnDiagReportEventHandler -= value);
+					__h => __h.Handler -= value);
 			}
 		}
 
