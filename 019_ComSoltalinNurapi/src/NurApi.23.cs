@@ -6,13 +6,6 @@ namespace Com.Soltalin.Nurapi
 {
     public partial class NurApi : global::Java.Lang.Object {
 
-        static Delegate GetDisposeHandler ()
-        {
-            if (cb_dispose_Dispose_V == null)
-                cb_dispose_Dispose_V = new _JniMarshal_PP_V (n_Dispose);
-            return cb_dispose_Dispose_V;
-        }
-
         static Delegate GetGetListenerHandler ()
         {
             if (cb_getListener_GetListener_Lcom_soltalin_nurapi_NurApiListener_ == null)
