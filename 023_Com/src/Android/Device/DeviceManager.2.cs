@@ -680,5 +680,28 @@ namespace Android.Device
                 cb_getScannerStatus_GetScannerStatus_I = new _JniMarshal_PP_I(n_GetScannerStatus);
             return cb_getScannerStatus_GetScannerStatus_I;
         }
+
+        [System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
+        static int n_GetScannerStatus(IntPtr jnienv, IntPtr native__this)
+        {
+            if (!global::Java.Interop.JniEnvironment.BeginMarshalMethod(jnienv, out var __envp, out var __runtime))
+                return default;
+            try {
+                return Java.Lang.Object.GetObject<DeviceManager>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).ScannerStatus;
+            } catch (System.Exception __e) {
+                __runtime.OnUserUnhandledException(ref __envp, __e);
+                return default;
+            } finally {
+                global::Java.Interop.JniEnvironment.EndMarshalMethod(ref __envp);
+            }
+        }
+
+        public virtual unsafe int ScannerStatus {
+            [Register("getScannerStatus", "()I", "GetGetScannerStatusHandler")]
+            get {
+                const string __id = "getScannerStatus.()I";
+                return _members.InstanceMethods.InvokeVirtualInt32Method(__id, this, null);
+            }
+        }
     }
 }

@@ -534,26 +534,6 @@ namespace Android.Device
 			}
 		}
 
-		static Delegate? cb_getBatteryInfo_GetBatteryInfo_Landroid_os_Bundle_;
-		static Delegate? cb_getCCZCBTWhiteList_GetCCZCBTWhiteList_Ljava_util_List_;
-		static Delegate? cb_getCCZCPkgWhiteList_GetCCZCPkgWhiteList_Ljava_util_List_;
-		static Delegate? cb_getDeviceId_GetDeviceId_Ljava_lang_String_;
-		static Delegate? cb_getDeviceOwner_GetDeviceOwner_Ljava_lang_String_;
-		static Delegate? cb_getDockerState_GetDockerState_Z;
-		static Delegate? cb_getEnableAutoCallRecord_GetEnableAutoCallRecord_Z;
-		static Delegate? cb_setEnableAutoCallRecord_SetEnableAutoCallRecord_Z_V;
-		static Delegate? cb_getFlashId_GetFlashId_Ljava_lang_String_;
-		static Delegate? cb_getGPSStatus_GetGPSStatus_I;
-		static Delegate? cb_getHideApplicationIcon_GetHideApplicationIcon_Ljava_util_List_;
-		static Delegate? cb_getHideCallNumber_GetHideCallNumber_Z;
-		static Delegate? cb_setHideCallNumber_SetHideCallNumber_Z_V;
-		static Delegate? cb_getHomeKeyEnabled_GetHomeKeyEnabled_Z;
-		static Delegate? cb_setHomeKeyEnabled_SetHomeKeyEnabled_Z_V;
-		static Delegate? cb_getHotpotStatus_GetHotpotStatus_I;
-		static Delegate? cb_getKeyguardKeyEnabled_GetKeyguardKeyEnabled_Z;
-		static Delegate? cb_setKeyguardKeyEnabled_SetKeyguardKeyEnabled_Z_V;
-		static Delegate? cb_getLeftKeyEnabled_GetLeftKeyEnabled_Z;
-		static Delegate? cb_setLeftKeyEnabled_SetLeftKeyEnabled_Z_V;
 		static Delegate? cb_getLeftKeyguardEnabled_GetLeftKeyguardEnabled_Z;
 		static Delegate? cb_setLeftKeyguardEnabled_SetLeftKeyguardEnabled_Z_V;
 		static Delegate? cb_getMemInfo_GetMemInfo_Landroid_os_Bundle_;

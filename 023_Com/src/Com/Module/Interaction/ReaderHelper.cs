@@ -16,7 +16,7 @@ namespace Com.Module.Interaction {
 				// field write. It is deleted in the finally block even if the write throws, so
 				// repeated sets do not fill the local reference table. A null value stores a null
 				// field.
-				JniObjectReference value_jniref = JNIEnv.ToLocalJniHandle (value);
+				IntPtr value_jniref = JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue ("mListener.Lcom/module/interaction/RXTXListener;", this, new JniObjectReference (value_jniref));
 				} finally {
@@ -33,7 +33,7 @@ namespace Com.Module.Interaction {
 			get { return global::Java.Lang.Object.GetObject<global::Com.Module.Interaction.ReaderHelper.ReaderBase> (_members.InstanceFields.GetObjectValue ("mReader.Lcom/module/interaction/ReaderHelper$ReaderBase;", this).Handle, JniHandleOwnership.TransferLocalRef); }
 			set {
 				// The local reference exists only for the write and is always deleted afterward.
-				JniObjectReference value_jniref = JNIEnv.ToLocalJniHandle (value);
+				IntPtr value_jniref = JNIEnv.ToLocalJniHandle (value);
 				try {
 					_members.InstanceFields.SetValue ("mReader.Lcom/module/interaction/ReaderHelper$ReaderBase;", this, new JniObjectReference (value_jniref));
 				} finally {
@@ -88,7 +88,7 @@ namespace Com.Module.Interaction {
 			// The handle is created for the runtime type, so a managed subclass is paired with its
 			// own Java peer. It is then taken over as a local reference.
 			SetHandle (
-					_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null),
+					_members.InstanceMethods.StartCreateInstance ("()V", GetType (), null).Handle,
 					JniHandleOwnership.TransferLocalRef
 			);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
@@ -587,7 +587,7 @@ namespace Com.Module.Interaction {
 					// come after SetHandle so that callbacks fired by the Java constructor already
 					// find the managed peer.
 					SetHandle (
-							_members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args),
+							_members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args).Handle,
 							JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 				} finally {

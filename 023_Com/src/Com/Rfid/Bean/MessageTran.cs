@@ -202,7 +202,7 @@ public class MessageTran : global::Java.Lang.Object
 		global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 		// TransferLocalRef frees the returned local reference after the bytes are copied into a
 		// new managed array. A null Java result gives null.
-		return JNIEnv.GetArray<byte> (__r.Handle, JniHandleOwnership.TransferLocalRef);
+		return (byte[]?) JNIEnv.GetArray (__r.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.rfid.bean']/class[@name='MessageTran']/method[@name='getAryTranData' and count(parameter)=0]"
@@ -211,7 +211,7 @@ public class MessageTran : global::Java.Lang.Object
 	{
 		const string __id = "getAryTranData.()[B";
 		global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-		return JNIEnv.GetArray<byte> (__r.Handle, JniHandleOwnership.TransferLocalRef);
+		return (byte[]?) JNIEnv.GetArray (__r.Handle, JniHandleOwnership.TransferLocalRef, typeof (byte));
 	}
 
 	/// <summary>
