@@ -56,6 +56,12 @@ namespace Android.Device
             }
         }
 
+        private static Delegate GetControlGPS_ZHandler()
+        {
+            cb_controlGPS_ControlGPS_Z_V ??= new _JniMarshal_PPB_V(n_ControlGPS_Z);
+            return cb_controlGPS_ControlGPS_Z_V;
+        }
+
         [Register("controlHotpot", "(Z)V", "GetControlHotpot_ZHandler")]
         public virtual unsafe void ControlHotpot(bool action)
         {

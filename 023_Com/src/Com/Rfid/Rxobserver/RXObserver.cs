@@ -163,13 +163,14 @@ namespace Com.Rfid.Rxobserver
             }
         }
 
-#pragma warning disable 0169
-        /// <summary>
-        /// This cache field is declared for onExeCMDStatus, but no getter in this class fills it.
-        /// The native call path for this callback is the UnmanagedCallersOnly wrapper below.
-        /// </summary>
         static Delegate? cb_onExeCMDStatus_OnExeCMDStatus_BB_V;
-#pragma warning restore 0169
+
+        static Delegate GetOnExeCMDStatus_BBHandler()
+        {
+            if (cb_onExeCMDStatus_OnExeCMDStatus_BB_V is null)
+                cb_onExeCMDStatus_OnExeCMDStatus_BB_V = new _JniMarshal_PPBB_V(n_OnExeCMDStatus_BB);
+            return cb_onExeCMDStatus_OnExeCMDStatus_BB_V;
+        }
 
         [global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
         static void n_OnExeCMDStatus_BB(IntPtr jnienv, IntPtr native__this, sbyte cmd, sbyte status)
@@ -447,13 +448,14 @@ namespace Com.Rfid.Rxobserver
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
-#pragma warning disable 0169
-        /// <summary>
-        /// Declared only for symmetry with the other callbacks. onInventoryTag reaches managed code
-        /// through its UnmanagedCallersOnly wrapper below.
-        /// </summary>
         static Delegate? cb_onInventoryTag_OnInventoryTag_Lcom_rfid_rxobserver_bean_RXInventoryTag__V;
-#pragma warning restore 0169
+
+        static Delegate GetOnInventoryTag_Lcom_rfid_rxobserver_bean_RXInventoryTag_Handler()
+        {
+            if (cb_onInventoryTag_OnInventoryTag_Lcom_rfid_rxobserver_bean_RXInventoryTag__V is null)
+                cb_onInventoryTag_OnInventoryTag_Lcom_rfid_rxobserver_bean_RXInventoryTag__V = new _JniMarshal_PPL_V(n_OnInventoryTag_Lcom_rfid_rxobserver_bean_RXInventoryTag_);
+            return cb_onInventoryTag_OnInventoryTag_Lcom_rfid_rxobserver_bean_RXInventoryTag__V;
+        }
 
         [global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
         static void n_OnInventoryTag_Lcom_rfid_rxobserver_bean_RXInventoryTag_(IntPtr jnienv, IntPtr native__this, IntPtr native_tag)
@@ -631,13 +633,14 @@ namespace Com.Rfid.Rxobserver
             _members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
         }
 
-#pragma warning disable 0169
-        /// <summary>
-        /// Declared only for symmetry. onOperationTag reaches managed code through its
-        /// UnmanagedCallersOnly wrapper below.
-        /// </summary>
         static Delegate? cb_onOperationTag_OnOperationTag_Lcom_rfid_rxobserver_bean_RXOperationTag__V;
-#pragma warning restore 0169
+
+        static Delegate GetOnOperationTag_Lcom_rfid_rxobserver_bean_RXOperationTag_Handler()
+        {
+            if (cb_onOperationTag_OnOperationTag_Lcom_rfid_rxobserver_bean_RXOperationTag__V is null)
+                cb_onOperationTag_OnOperationTag_Lcom_rfid_rxobserver_bean_RXOperationTag__V = new _JniMarshal_PPL_V(n_OnOperationTag_Lcom_rfid_rxobserver_bean_RXOperationTag_);
+            return cb_onOperationTag_OnOperationTag_Lcom_rfid_rxobserver_bean_RXOperationTag__V;
+        }
 
         [global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
         static void n_OnOperationTag_Lcom_rfid_rxobserver_bean_RXOperationTag_(IntPtr jnienv, IntPtr native__this, IntPtr native_tag)
