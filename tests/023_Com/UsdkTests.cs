@@ -4,6 +4,7 @@ using Com.Lorrora.Usdk.Bean;
 using Com.Lorrora.Usdk.Listener;
 using Com.Lorrora.Usdk.Rfid;
 using Com.Lorrora.Usdk.Rfid.Aidl;
+using Com.Lorrora.Usdk.Util;
 using Java.Vm;
 using Vendors.Lorrora.Usdk;
 using Vendors.UhfTags;
@@ -83,6 +84,18 @@ namespace Tests.Part023 {
 			p.Session = 4;
 			Assert.ThrowsAny<Java.Lang.Throwable> (() => rfid.InventoryParameter = p);
 			Assert.Equal (-1, rfid.SetOutputPower (40));
+		}
+
+		[Fact]
+		public void PreferencesKeepValuesAndTheirTypes ()
+		{
+			var context = Android.App.Application.Context;
+			Assert.True (SharedPreferencesUtils.PutInt (context, "power", 27));
+			Assert.True (SharedPreferencesUtils.PutString (context, "region", "EU"));
+			Assert.Equal ((27, "EU", 5), (SharedPreferencesUtils.GetInt (context, "power", 0), SharedPreferencesUtils.GetString (context, "region", null), SharedPreferencesUtils.GetInt (context, "q", 5)));
+			Assert.ThrowsAny<Java.Lang.Throwable> (() => SharedPreferencesUtils.GetInt (context, "region", 0));
+			SharedPreferencesUtils.ClearAll (context);
+			Assert.Null (SharedPreferencesUtils.GetString (context, "region", null));
 		}
 
 		[Fact]

@@ -10,12 +10,14 @@ namespace Vendors.Lorrora.Usdk {
 	public static class UsdkDevice {
 		public static bool ModulePresent, Powered;
 		public static readonly List<UhfTag> Field = new ();
+		public static readonly Dictionary<string, object> Preferences = new ();   // the SDK's preferences file
 
 		public static void Reset ()
 		{
 			ModulePresent = true;
 			Powered = false;
 			Field.Clear ();
+			Preferences.Clear ();
 		}
 	}
 
@@ -167,5 +169,39 @@ namespace Vendors.Lorrora.Usdk {
 				throw new JavaThrow ("java/lang/IllegalArgumentException", "session 0-3, Q 0-15");
 			parameter = p.Copy ();
 		}
+	}
+
+	/// <summary>The SDK's preferences file of the app; reading a key as another type fails as in Android.</summary>
+	[JavaClass ("com/lorrora/usdk/util/SharedPreferencesUtils")]
+	public class JavaSharedPreferencesUtils : JObject {
+		const string Ctx = "(Landroid/content/Context;Ljava/lang/String;";
+
+		static bool Put (JObject context, string key, object value)
+		{
+			if (context == null)
+				throw new JavaThrow ("java/lang/NullPointerException", "context");
+			if (value == null)
+				UsdkDevice.Preferences.Remove (key);
+			else
+				UsdkDevice.Preferences [key] = value;
+			return true;
+		}
+
+		static T Get<T> (JObject context, string key, T defValue)
+		{
+			if (context == null)
+				throw new JavaThrow ("java/lang/NullPointerException", "context");
+			if (!UsdkDevice.Preferences.TryGetValue (key, out var v))
+				return defValue;
+			return v is T t ? t : throw new JavaThrow ("java/lang/ClassCastException", $"{key} is not a {typeof (T).Name}");
+		}
+
+		[JavaMethod ("putInt", Ctx + "I)Z")] public static bool PutInt (JObject context, string key, int value) => Put (context, key, value);
+		[JavaMethod ("getInt", Ctx + "I)I")] public static int GetInt (JObject context, string key, int defValue) => Get (context, key, defValue);
+		[JavaMethod ("putString", Ctx + "Ljava/lang/String;)Z")] public static bool PutString (JObject context, string key, string value) => Put (context, key, value);
+		[JavaMethod ("getString", Ctx + "Ljava/lang/String;)Ljava/lang/String;")] public static string GetString (JObject context, string key, string defValue) => Get (context, key, defValue);
+
+		[JavaMethod ("clearAll", "(Landroid/content/Context;)V")]
+		public static void ClearAll (JObject context) => UsdkDevice.Preferences.Clear ();
 	}
 }
