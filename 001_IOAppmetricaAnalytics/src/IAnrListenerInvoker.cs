@@ -40,6 +40,13 @@ namespace IO.Appmetrica.Analytics
         {
         }
 
+        static Delegate GetOnAppNotRespondingHandler ()
+        {
+            if (cb_onAppNotResponding_OnAppNotResponding_V == null)
+                cb_onAppNotResponding_OnAppNotResponding_V = new _JniMarshal_PP_V (n_OnAppNotResponding);
+            return cb_onAppNotResponding_OnAppNotResponding_V;
+        }
+
         [global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
         static void n_OnAppNotResponding (IntPtr jnienv, IntPtr native__this)
         {

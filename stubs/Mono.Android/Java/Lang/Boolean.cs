@@ -2,6 +2,7 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
+using Java.Vm;
 
 namespace Java.Lang {
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
@@ -11,5 +12,6 @@ namespace Java.Lang {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		public bool BooleanValue () => (bool) Jvm.ToClr (Jvm.Deref (Handle), typeof (bool));
 	}
 }

@@ -2,6 +2,7 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
+using Java.Vm;
 
 namespace Java.Lang {
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
@@ -11,5 +12,8 @@ namespace Java.Lang {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Integer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		// A java.lang.Integer is a boxed int in the managed JVM.
+		public Integer (int value) : base (Jvm.NewRef (value), JniHandleOwnership.TransferLocalRef) {}
+		public int IntValue () => (int) Jvm.ToClr (Jvm.Deref (Handle), typeof (int));
 	}
 }

@@ -11,5 +11,24 @@ namespace Java.Util {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Currency (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register ("getInstance", "(Ljava/lang/String;)Ljava/util/Currency;", "")]
+		public static unsafe Currency GetInstance (string currencyCode)
+		{
+			IntPtr native_currencyCode = JNIEnv.NewString (currencyCode);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (native_currencyCode);
+				var __rm = _members.StaticMethods.InvokeObjectMethod ("getInstance.(Ljava/lang/String;)Ljava/util/Currency;", __args);
+				return GetObject<Currency> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_currencyCode);
+			}
+		}
+
+		public unsafe string CurrencyCode {
+			[Register ("getCurrencyCode", "()Ljava/lang/String;", "")]
+			get => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getCurrencyCode.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }
