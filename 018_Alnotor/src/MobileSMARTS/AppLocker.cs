@@ -68,7 +68,7 @@ internal static class AppLocker
                 {
                     // If the helper also has a service for the same action, it is started. The
                     // flag is then recorded without waiting for the helper's reply.
-                    receivers = _context.PackageManager.QueryIntentServices(intent, PackageInfoFlags.Services);
+                    receivers = _context.PackageManager.QueryIntentServices(new Intent(intent.Action).SetPackage(intent.Package), PackageInfoFlags.Services);
                     if ((receivers is not null) && (receivers.Count > 0))
                     {
                         var serviceComponentName = new ComponentName(receivers[0].ServiceInfo.PackageName, receivers[0].ServiceInfo.Name);

@@ -1,4 +1,4 @@
-// Stand-in of Mono.Android's Android.Content.ComponentName: a peer of android.content.ComponentName in the managed JVM.
+// Stand-in of Mono.Android's Android.Content.ComponentName: a peer of android.content.ComponentName (package and class of a component).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -11,5 +11,18 @@ namespace Android.Content {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected ComponentName (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public ComponentName (string pkg, string cls)
+		{
+			PackageName = pkg;
+			ClassName = cls;
+		}
+
+		public string PackageName { get; }
+		public string ClassName { get; }
+
+		public string FlattenToShortString () => PackageName + "/" + (ClassName.StartsWith (PackageName + ".") ? ClassName.Substring (PackageName.Length) : ClassName);
+
+		public override string ToString () => "ComponentInfo{" + PackageName + "/" + ClassName + "}";
 	}
 }

@@ -1,7 +1,13 @@
-// Stand-in of Mono.Android's Android.Content.Context: a peer of android.content.Context in the managed JVM.
+// Stand-in of Mono.Android's Android.Content.Context: a peer of android.content.Context; on the host, the context of an installed package (Android.Host.Device).
 using System;
 using Android.Runtime;
 using Java.Interop;
+using Android.App;
+using Android.App.Admin;
+using Android.Content.PM;
+using Android.Content.Res;
+using Android.Host;
+using Android.Views;
 
 namespace Android.Content {
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
@@ -13,5 +19,55 @@ namespace Android.Content {
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		public Context () {}
+
+		// The installed package this context belongs to (null for a context of no app).
+		internal Package package;
+
+		public const string DevicePolicyService = "device_policy";
+		public const string LayoutInflaterService = "layout_inflater";
+		public const string NotificationService = "notification";
+
+		public virtual string PackageName => Device.PackageOf (this).Name;
+		public virtual PackageManager PackageManager => new PackageManager (Device.PackageOf (this));
+		public virtual Resources Resources => Device.PackageOf (this).Resources;
+		public virtual Context ApplicationContext => Device.PackageOf (this).Application;
+
+		public virtual Java.Lang.Object GetSystemService (string name) => name switch {
+			DevicePolicyService => new DevicePolicyManager (this),
+			LayoutInflaterService => new LayoutInflater (this),
+			NotificationService => new NotificationManager (this),
+			_ => null,
+		};
+
+		public virtual ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode)
+		{
+			var p = Device.PackageOf (this);
+			lock (p.preferences)
+				return p.preferences.TryGetValue (name, out var s) ? s : p.preferences [name] = new SharedPreferences ();
+		}
+
+		public virtual void StartActivity (Intent intent) => Device.Launch (intent, Device.PackageOf (this));
+
+		public virtual void SendBroadcast (Intent intent) => Device.SendBroadcast (intent, null, Device.PackageOf (this));
+
+		// Only receivers whose app holds receiverPermission get the broadcast.
+		public virtual void SendBroadcast (Intent intent, string receiverPermission) => Device.SendBroadcast (intent, receiverPermission, Device.PackageOf (this));
+
+		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter) => RegisterReceiver (receiver, filter, ReceiverFlags.Exported);
+
+		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter, ReceiverFlags flags)
+		{
+			Device.PackageOf (this);
+			Device.Register (receiver, filter, this, (flags & ReceiverFlags.NotExported) == 0);
+			return null;
+		}
+
+		public virtual void UnregisterReceiver (BroadcastReceiver receiver) => Device.Unregister (receiver);
+
+		public virtual ComponentName StartService (Intent service) => Device.StartService (service, Device.PackageOf (this), false);
+
+		public virtual ComponentName StartForegroundService (Intent service) => Device.StartService (service, Device.PackageOf (this), true);
+
+		public virtual bool StopService (Intent name) => Device.StopService (name);
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in of Mono.Android's Android.Graphics.Bitmap: a peer of android.graphics.Bitmap in the managed JVM.
+// Stand-in of Mono.Android's Android.Graphics.Bitmap: a peer of android.graphics.Bitmap; an image's size and source (no pixels).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -11,5 +11,18 @@ namespace Android.Graphics {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		internal Bitmap (string source, int width, int height)
+		{
+			Source = source;
+			Width = width;
+			Height = height;
+		}
+
+		internal string Source { get; }
+		public int Width { get; }
+		public int Height { get; }
+
+		public override string ToString () => System.IO.Path.GetFileName (Source) + " " + Width + "x" + Height;
 	}
 }

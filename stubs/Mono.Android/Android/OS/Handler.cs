@@ -1,4 +1,4 @@
-// Stand-in of Mono.Android's Android.OS.Handler: a peer of android.os.Handler in the managed JVM.
+// Stand-in of Mono.Android's Android.OS.Handler: a peer of android.os.Handler; posts work to its looper's thread.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -11,5 +11,28 @@ namespace Android.OS {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Handler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		readonly Looper looper;
+
+		public Handler () : this (Looper.MyLooper () ?? throw new InvalidOperationException ("Can't create handler inside thread that has not called Looper.prepare()")) {}
+
+		public Handler (Looper looper)
+		{
+			this.looper = looper;
+		}
+
+		public Looper Looper => looper;
+
+		public bool Post (Action action)
+		{
+			looper.Enqueue (action, 0);
+			return true;
+		}
+
+		public bool PostDelayed (Action action, long delayMillis)
+		{
+			looper.Enqueue (action, delayMillis);
+			return true;
+		}
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in of Mono.Android's Java.IO.File: a peer of java.io.File in the managed JVM.
+// Stand-in of Mono.Android's Java.IO.File: a peer of java.io.File; a path on this machine.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -11,5 +11,15 @@ namespace Java.IO {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected File (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		readonly string path;
+
+		public File (string pathname)
+		{
+			path = pathname;
+		}
+
+		public string Path => path;
+		public string AbsolutePath => System.IO.Path.GetFullPath (path);
 	}
 }

@@ -24,7 +24,7 @@ namespace Alnotor.Warehouse.Compact
     /// OnConfigurationChanged recomputes the control sizes instead.
     /// </summary>
     [Activity(Theme = "@style/AppTheme.NoActionBar", ScreenOrientation = ScreenOrientation.Nosensor, ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.UiMode | ConfigChanges.ScreenSize)]
-    public class Splash : AppCompatActivity
+    public partial class Splash : AppCompatActivity
     {
         private struct SplashBrandModel
         {
@@ -288,7 +288,7 @@ namespace Alnotor.Warehouse.Compact
                         _progressInfo.SetTextColor(Color.Black);
                     }
 
-                    if (_progressBar != null)
+                    if (pb != null)
                     {
                         pb.ProgressTintList = ColorStateList.ValueOf(Color.Black);
                     }

@@ -1,0 +1,16 @@
+// Stand-in of Mono.Android's Android.App.ActivityAttribute: the manifest entry of an activity (read by the host).
+using System;
+using Android.Content.PM;
+
+namespace Android.App {
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	public sealed class ActivityAttribute : Attribute {
+		public string Name { get; set; }
+		public bool MainLauncher { get; set; }
+		public bool Exported { get; set; }
+		public string Label { get; set; }
+		public string Theme { get; set; }
+		public ScreenOrientation ScreenOrientation { get; set; }
+		public ConfigChanges ConfigurationChanges { get; set; }
+	}
+}

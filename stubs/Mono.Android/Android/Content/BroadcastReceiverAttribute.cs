@@ -1,0 +1,12 @@
+// Stand-in of Mono.Android's Android.Content.BroadcastReceiverAttribute: the manifest entry of a receiver (read by the host).
+using System;
+
+namespace Android.Content {
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	public sealed class BroadcastReceiverAttribute : Attribute {
+		public string Name { get; set; }
+		public bool Enabled { get; set; } = true;
+		public bool Exported { get; set; }
+		public string Permission { get; set; }
+	}
+}

@@ -1,0 +1,9 @@
+// Stand-in of Mono.Android's Android.Graphics.TypefaceStyle.
+namespace Android.Graphics {
+	public enum TypefaceStyle {
+		Normal = 0,
+		Bold = 1,
+		Italic = 2,
+		BoldItalic = 3,
+	}
+}

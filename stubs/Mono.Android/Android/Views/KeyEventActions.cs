@@ -1,0 +1,8 @@
+// Stand-in of Mono.Android's Android.Views.KeyEventActions.
+namespace Android.Views {
+	public enum KeyEventActions {
+		Down = 0,
+		Up = 1,
+		Multiple = 2,
+	}
+}

@@ -1,0 +1,17 @@
+// Stand-in of the AndroidX binding's AndroidX.AppCompat.App.AppCompatActivity.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace AndroidX.AppCompat.App {
+	[Register ("androidx/appcompat/app/AppCompatActivity", DoNotGenerateAcw = true)]
+	public partial class AppCompatActivity : AndroidX.Activity.ComponentActivity {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/appcompat/app/AppCompatActivity", typeof (AppCompatActivity));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected AppCompatActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public AppCompatActivity () {}
+	}
+}
