@@ -6,7 +6,8 @@ using Java.Interop;
 
 namespace Android.OS {
 	public partial class Handler {
-		public Handler () {}
+		// Bound to the calling thread's looper, if it has one.
+		public Handler () : this (Looper.MyLooper ()) {}
 
 		static Delegate cb_handleMessage_Landroid_os_Message_;
 		static Delegate GetHandleMessage_Landroid_os_Message_Handler () =>

@@ -14,8 +14,6 @@ namespace Android.OS {
 
 		readonly Looper looper;
 
-		public Handler () : this (Looper.MyLooper () ?? throw new InvalidOperationException ("Can't create handler inside thread that has not called Looper.prepare()")) {}
-
 		public Handler (Looper looper)
 		{
 			this.looper = looper;
@@ -23,15 +21,18 @@ namespace Android.OS {
 
 		public Looper Looper => looper;
 
+		// A handler made on a thread with no looper only receives what Java hands it (HandleMessage).
+		Looper Target => looper ?? throw new InvalidOperationException ("Can't create handler inside thread that has not called Looper.prepare()");
+
 		public bool Post (Action action)
 		{
-			looper.Enqueue (action, 0);
+			Target.Enqueue (action, 0);
 			return true;
 		}
 
 		public bool PostDelayed (Action action, long delayMillis)
 		{
-			looper.Enqueue (action, delayMillis);
+			Target.Enqueue (action, delayMillis);
 			return true;
 		}
 	}
