@@ -24,7 +24,7 @@ internal class ConnectivityManagerInvoker : Com.Seltetec.Commonlib.Connectivity.
 	[EditorBrowsable (EditorBrowsableState.Never)]
 	protected override Type ThresholdType => _members.ManagedPeerType;
 
-	public override string BluetoothDeviceName {
+	public override unsafe string BluetoothDeviceName {
 		[global::Android.Runtime.Register ("getBluetoothDeviceName", "()Ljava/lang/String;", "GetGetBluetoothDeviceNameHandler")]
 		get {
 			// TransferLocalRef lets GetString free the returned local reference once the string is
@@ -33,7 +33,7 @@ internal class ConnectivityManagerInvoker : Com.Seltetec.Commonlib.Connectivity.
 		}
 	}
 
-	public override int ConnectionType {
+	public override unsafe int ConnectionType {
 		[global::Android.Runtime.Register ("getConnectionType", "()I", "GetGetConnectionTypeHandler")]
 		get {
 			return _members.InstanceMethods.InvokeAbstractInt32Method ("getConnectionType.()I", this, null);
