@@ -20,7 +20,7 @@ namespace Com.Galvorio.Hms.Hmsscankit {
             return cb_onError_OnError_I_V;
 		}
 
-		[global::System.Diagnostics.DebuggerDisableUserUnhandledException]
+		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_OnError_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __envp = new JniTransition (jnienv);

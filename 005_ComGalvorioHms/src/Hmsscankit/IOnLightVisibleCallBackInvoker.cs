@@ -20,7 +20,7 @@ namespace Com.Galvorio.Hms.Hmsscankit {
             return cb_onVisibleChanged_OnVisibleChanged_Z_V;
 		}
 
-		[global::System.Diagnostics.DebuggerDisableUserUnhandledException]
+		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_OnVisibleChanged_Z (IntPtr jnienv, IntPtr native__this, sbyte native_p0)
 		{
 			var __envp = new JniTransition (jnienv);

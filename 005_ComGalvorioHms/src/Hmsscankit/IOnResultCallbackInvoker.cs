@@ -11,8 +11,14 @@ namespace Com.Galvorio.Hms.Hmsscankit {
 
 		static global::System.Delegate? cb_onResult_OnResult_arrayLcom_galvorio_hms_ml_scan_HmsScan__V;
 #pragma warning disable 0169
+		static global::System.Delegate GetOnResult_arrayLcom_galvorio_hms_ml_scan_HmsScan_Handler ()
+		{
+			if (cb_onResult_OnResult_arrayLcom_galvorio_hms_ml_scan_HmsScan__V == null)
+				cb_onResult_OnResult_arrayLcom_galvorio_hms_ml_scan_HmsScan__V = new _JniMarshal_PPL_V (n_OnResult_arrayLcom_galvorio_hms_ml_scan_HmsScan_);
+			return cb_onResult_OnResult_arrayLcom_galvorio_hms_ml_scan_HmsScan__V;
+		}
 
-		[global::System.Diagnostics.DebuggerDisableUserUnhandledException]
+		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_OnResult_arrayLcom_galvorio_hms_ml_scan_HmsScan_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			var __envp = new JniTransition (jnienv);

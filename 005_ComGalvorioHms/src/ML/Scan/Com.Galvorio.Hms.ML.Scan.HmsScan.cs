@@ -588,6 +588,33 @@ namespace Com.Galvorio.Hms.ML.Scan
                 return cb_getCondition_GetCondition_Ljava_lang_String_ ??= new _JniMarshal_PP_L(n_GetCondition);
             }
 
+            [global::System.Diagnostics.DebuggerDisableUserUnhandledExceptionsAttribute]
+            static IntPtr n_GetCondition(IntPtr jnienv, IntPtr native__this)
+            {
+                if (!JniEnvironment.BeginMarshalMethod(jnienv, out var envp, out var runtime))
+                    return IntPtr.Zero;
+
+                try {
+                    var instance = Java.Lang.Object.GetObject<HmsScan.EventInfo>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+                    return JNIEnv.NewString(instance.Condition);
+                } catch (Exception ex) {
+                    runtime.OnUserUnhandledException(ref envp, ex);
+                    return IntPtr.Zero;
+                } finally {
+                    JniEnvironment.EndMarshalMethod(ref envp);
+                }
+            }
+
+            public virtual unsafe string Condition {
+                [Register("getCondition", "()Ljava/lang/String;", "GetGetConditionHandler")]
+                get {
+                    var result = _members.InstanceMethods.InvokeVirtualObjectMethod("getCondition.()Ljava/lang/String;", this, null);
+                    return JNIEnv.GetString(result.Handle, JniHandleOwnership.TransferLocalRef);
+                }
+            }
+
+            static readonly JniPeerMembers _members = new XAPeerMembers("com/galvorio/hms/ml/scan/HmsScan$EventInfo", typeof(HmsScan.EventInfo));
+
             /// <summary>
             /// Each delegate cache is filled on first use by its Get...Handler method and then
             /// reused for the life of the process.

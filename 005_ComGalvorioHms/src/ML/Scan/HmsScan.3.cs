@@ -642,6 +642,7 @@ namespace Com.Galvorio.Hms.ML.Scan
                 }
             }
 
+            static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/ml/scan/HmsScan$PeopleName", typeof (PeopleName));
             static Delegate? cb_getFamilyName_GetFamilyName_Ljava_lang_String_;
             static Delegate? cb_getFullName_GetFullName_Ljava_lang_String_;
             static Delegate? cb_getGivenName_GetGivenName_Ljava_lang_String_;

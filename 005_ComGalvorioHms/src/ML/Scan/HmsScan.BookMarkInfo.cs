@@ -8,6 +8,7 @@ namespace Com.Galvorio.Hms.ML.Scan {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.hms.ml.scan']/class[@name='HmsScan']"
 	public partial class HmsScan : global::Com.Galvorio.Hms.ML.Scan.HmsScanBase {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.hms.ml.scan']/class[@name='HmsScan.BookMarkInfo']"
+		[Register ("com/galvorio/hms/ml/scan/HmsScan$BookMarkInfo", DoNotGenerateAcw=true)]
 		public partial class BookMarkInfo : global::Java.Lang.Object, global::Android.OS.IParcelable {
 
 			/// <summary>
@@ -15,6 +16,19 @@ namespace Com.Galvorio.Hms.ML.Scan {
 			/// separator for the nested Java class HmsScan.BookMarkInfo.
 			/// </summary>
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/ml/scan/HmsScan$BookMarkInfo", typeof (global::Com.Galvorio.Hms.ML.Scan.HmsScan.BookMarkInfo));
+
+			static Delegate? cb_getBookNum_GetBookNum_I, cb_setBookNum_SetBookNum_I_V;
+			static Delegate? cb_getBookPlaceInfo_GetBookPlaceInfo_Ljava_lang_String_, cb_setBookPlaceInfo_SetBookPlaceInfo_Ljava_lang_String__V;
+			static Delegate? cb_getBookType_GetBookType_I, cb_setBookType_SetBookType_I_V;
+			static Delegate? cb_getBookUri_GetBookUri_Ljava_lang_String_, cb_setBookUri_SetBookUri_Ljava_lang_String__V;
+			static Delegate? cb_describeContents_DescribeContents_I, cb_writeToParcel_WriteToParcel_Landroid_os_Parcel_I_V;
+
+			static Delegate GetGetBookNumHandler ()
+			{
+				if (cb_getBookNum_GetBookNum_I is null)
+					cb_getBookNum_GetBookNum_I = new _JniMarshal_PP_I (n_GetBookNum);
+				return cb_getBookNum_GetBookNum_I;
+			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.hms.ml.scan']/class[@name='HmsScan.BookMarkInfo']/method[@name='getBookNum' and count(parameter)=0]"
 			public virtual unsafe int BookNum {

@@ -494,6 +494,12 @@ namespace Com.Galvorio.Hms.ML.Scan
 		}
 #pragma warning restore 0169
 
+		[global::Android.Runtime.Register ("getLocationCoordinate", "()Lcom/galvorio/hms/ml/scan/HmsScan$LocationCoordinate;", "GetGetLocationCoordinateHandler")]
+		public virtual unsafe global::Com.Galvorio.Hms.ML.Scan.HmsScan.LocationCoordinate? GetLocationCoordinate ()
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Hms.ML.Scan.HmsScan.LocationCoordinate> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getLocationCoordinate.()Lcom/galvorio/hms/ml/scan/HmsScan$LocationCoordinate;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.galvorio.hms.ml.scan']/class[@name='HmsScan']/field[@name='PURE_TEXT_FORM']"
 		[global::Android.Runtime.Register ("PURE_TEXT_FORM")]
 		public unsafe static int PureTextForm {
@@ -507,6 +513,72 @@ namespace Com.Galvorio.Hms.ML.Scan
 		static Delegate cb_getVehicleInfo_GetVehicleInfo_Lcom_galvorio_hms_ml_scan_HmsScan_VehicleInfo_;
 		static Delegate cb_getWiFiConnectionInfo_GetWiFiConnectionInfo_Lcom_galvorio_hms_ml_scan_HmsScan_WiFiConnectionInfo_;
 		static Delegate cb_setZoomValue_SetZoomValue_D_Lcom_galvorio_hms_ml_scan_HmsScan_;
+
+#pragma warning disable 0169
+		static Delegate GetGetTelPhoneNumberHandler ()
+		{
+			if (cb_getTelPhoneNumber_GetTelPhoneNumber_Lcom_galvorio_hms_ml_scan_HmsScan_TelPhoneNumber_ == null)
+				cb_getTelPhoneNumber_GetTelPhoneNumber_Lcom_galvorio_hms_ml_scan_HmsScan_TelPhoneNumber_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetTelPhoneNumber);
+			return cb_getTelPhoneNumber_GetTelPhoneNumber_Lcom_galvorio_hms_ml_scan_HmsScan_TelPhoneNumber_;
+		}
+
+		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
+		static IntPtr n_GetTelPhoneNumber (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Galvorio.Hms.ML.Scan.HmsScan> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.GetTelPhoneNumber ());
+		}
+#pragma warning restore 0169
+
+		[global::Android.Runtime.Register ("getTelPhoneNumber", "()Lcom/galvorio/hms/ml/scan/HmsScan$TelPhoneNumber;", "GetGetTelPhoneNumberHandler")]
+		public virtual unsafe global::Com.Galvorio.Hms.ML.Scan.HmsScan.TelPhoneNumber? GetTelPhoneNumber ()
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Hms.ML.Scan.HmsScan.TelPhoneNumber> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getTelPhoneNumber.()Lcom/galvorio/hms/ml/scan/HmsScan$TelPhoneNumber;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetGetVehicleInfoHandler ()
+		{
+			if (cb_getVehicleInfo_GetVehicleInfo_Lcom_galvorio_hms_ml_scan_HmsScan_VehicleInfo_ == null)
+				cb_getVehicleInfo_GetVehicleInfo_Lcom_galvorio_hms_ml_scan_HmsScan_VehicleInfo_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetVehicleInfo);
+			return cb_getVehicleInfo_GetVehicleInfo_Lcom_galvorio_hms_ml_scan_HmsScan_VehicleInfo_;
+		}
+
+		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
+		static IntPtr n_GetVehicleInfo (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Galvorio.Hms.ML.Scan.HmsScan> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.GetVehicleInfo ());
+		}
+#pragma warning restore 0169
+
+		[global::Android.Runtime.Register ("getVehicleInfo", "()Lcom/galvorio/hms/ml/scan/HmsScan$VehicleInfo;", "GetGetVehicleInfoHandler")]
+		public virtual unsafe global::Com.Galvorio.Hms.ML.Scan.HmsScan.VehicleInfo? GetVehicleInfo ()
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Hms.ML.Scan.HmsScan.VehicleInfo> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getVehicleInfo.()Lcom/galvorio/hms/ml/scan/HmsScan$VehicleInfo;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
+
+#pragma warning disable 0169
+		static Delegate GetGetWiFiConnectionInfoHandler ()
+		{
+			if (cb_getWiFiConnectionInfo_GetWiFiConnectionInfo_Lcom_galvorio_hms_ml_scan_HmsScan_WiFiConnectionInfo_ == null)
+				cb_getWiFiConnectionInfo_GetWiFiConnectionInfo_Lcom_galvorio_hms_ml_scan_HmsScan_WiFiConnectionInfo_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetWiFiConnectionInfo);
+			return cb_getWiFiConnectionInfo_GetWiFiConnectionInfo_Lcom_galvorio_hms_ml_scan_HmsScan_WiFiConnectionInfo_;
+		}
+
+		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
+		static IntPtr n_GetWiFiConnectionInfo (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Galvorio.Hms.ML.Scan.HmsScan> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.GetWiFiConnectionInfo ());
+		}
+#pragma warning restore 0169
+
+		[global::Android.Runtime.Register ("getWiFiConnectionInfo", "()Lcom/galvorio/hms/ml/scan/HmsScan$WiFiConnectionInfo;", "GetGetWiFiConnectionInfoHandler")]
+		public virtual unsafe global::Com.Galvorio.Hms.ML.Scan.HmsScan.WiFiConnectionInfo? GetWiFiConnectionInfo ()
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Galvorio.Hms.ML.Scan.HmsScan.WiFiConnectionInfo> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getWiFiConnectionInfo.()Lcom/galvorio/hms/ml/scan/HmsScan$WiFiConnectionInfo;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.galvorio.hms.ml.scan']/class[@name='HmsScan']/field[@name='SMS_FORM']"
 		[global::Android.Runtime.Register ("SMS_FORM")]
@@ -601,5 +673,7 @@ namespace Com.Galvorio.Hms.ML.Scan
 		/// this wrapper takes ownership of the given reference.
 		/// </summary>
 		protected HmsScan (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/ml/scan/HmsScan", typeof (HmsScan));
 	}
 }

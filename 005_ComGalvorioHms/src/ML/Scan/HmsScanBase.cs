@@ -69,3 +69,28 @@ namespace Com.Galvorio.Hms.ML.Scan {
 
 	}
 }
+
+namespace Com.Galvorio.Hms.ML.Scan {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.hms.ml.scan']/class[@name='HmsScanBase']"
+	[global::Android.Runtime.Register ("com/galvorio/hms/ml/scan/HmsScanBase", DoNotGenerateAcw=true)]
+	public abstract partial class HmsScanBase : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/hms/ml/scan/HmsScanBase", typeof (HmsScanBase));
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType => _members.ManagedPeerType;
+
+		protected HmsScanBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::Android.Runtime.Register ("detailTrans", "(Landroid/os/Parcel;)V", "GetDetailTrans_Landroid_os_Parcel_Handler")]
+		protected abstract void DetailTrans (global::Android.OS.Parcel? p0);
+
+		[global::Android.Runtime.Register ("detailTransOut", "(Landroid/os/Parcel;I)V", "GetDetailTransOut_Landroid_os_Parcel_IHandler")]
+		protected abstract void DetailTransOut (global::Android.OS.Parcel? p0, int p1);
+	}
+}

@@ -5,7 +5,22 @@ using System;
 namespace Com.Galvorio.Hms.ML.Scan {
 
 	public partial class HmsScan {
+		[global::Android.Runtime.Register ("com/galvorio/hms/ml/scan/HmsScan$VehicleInfo", DoNotGenerateAcw=true)]
 		public partial class VehicleInfo : global::Java.Lang.Object, global::Android.OS.IParcelable {
+			static Delegate? cb_getVehicleIdentifierSection_GetVehicleIdentifierSection_Ljava_lang_String_;
+			static Delegate? cb_getVehicleDescriptorSection_GetVehicleDescriptorSection_Ljava_lang_String_;
+			static Delegate? cb_getVin_GetVin_Ljava_lang_String_;
+			static Delegate? cb_getWorldManufacturerID_GetWorldManufacturerID_Ljava_lang_String_;
+			static Delegate? cb_describeContents_DescribeContents_I;
+			static Delegate? cb_writeToParcel_WriteToParcel_Landroid_os_Parcel_I_V;
+
+			static Delegate GetGetVehicleDescriptorSectionHandler ()
+			{
+				if (cb_getVehicleDescriptorSection_GetVehicleDescriptorSection_Ljava_lang_String_ == null)
+					cb_getVehicleDescriptorSection_GetVehicleDescriptorSection_Ljava_lang_String_ = new _JniMarshal_PP_L (n_GetVehicleDescriptorSection);
+				return cb_getVehicleDescriptorSection_GetVehicleDescriptorSection_Ljava_lang_String_;
+			}
+
 			/// <summary>
 			/// The delegate is created once and cached in a static field, so the same instance is
 			/// reused and stays reachable for as long as Java may call through it.
