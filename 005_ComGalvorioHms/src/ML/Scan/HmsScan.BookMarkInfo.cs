@@ -23,6 +23,8 @@ namespace Com.Galvorio.Hms.ML.Scan {
 			static Delegate? cb_getBookUri_GetBookUri_Ljava_lang_String_, cb_setBookUri_SetBookUri_Ljava_lang_String__V;
 			static Delegate? cb_describeContents_DescribeContents_I, cb_writeToParcel_WriteToParcel_Landroid_os_Parcel_I_V;
 
+			protected BookMarkInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
 			static Delegate GetGetBookNumHandler ()
 			{
 				if (cb_getBookNum_GetBookNum_I is null)

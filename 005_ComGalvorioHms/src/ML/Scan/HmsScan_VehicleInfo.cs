@@ -14,6 +14,8 @@ namespace Com.Galvorio.Hms.ML.Scan {
 			static Delegate? cb_describeContents_DescribeContents_I;
 			static Delegate? cb_writeToParcel_WriteToParcel_Landroid_os_Parcel_I_V;
 
+			protected VehicleInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
 			static Delegate GetGetVehicleDescriptorSectionHandler ()
 			{
 				if (cb_getVehicleDescriptorSection_GetVehicleDescriptorSection_Ljava_lang_String_ == null)
