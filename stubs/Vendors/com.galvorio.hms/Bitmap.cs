@@ -7,6 +7,8 @@ namespace Vendors.Galvorio.Hms {
 		public readonly int Width, Height;
 		public readonly int[] Pixels;   // ARGB, row by row
 
+		Bitmap () {}   // a bitmap the host made: no pixels here
+
 		public Bitmap (int width, int height, int[] pixels) => (Width, Height, Pixels) = (width, height, pixels);
 
 		[JavaMethod ("createBitmap", "([IIILandroid/graphics/Bitmap$Config;)Landroid/graphics/Bitmap;")]
