@@ -2,7 +2,6 @@
 using System;
 using System.Linq;
 using Android.App;
-using Android.Runtime;
 using Com.Galvorio.Hms.Hmsscankit;
 using Com.Galvorio.Hms.ML.Scan;
 using Java.Vm;
@@ -11,11 +10,6 @@ using F = ZXing.BarcodeFormat;
 
 static class Part005 {
 	class ScanPage : Activity, IOnResultCallback, IOnErrorCallback, IOnLightVisibleCallBack {
-		public ScanPage () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, "()V");
-		}
 		public void OnResult (HmsScan[] p0) => Console.WriteLine ($"  live: {Describe (p0 [0])}");
 		public void OnError (int p0) => Console.WriteLine ($"  live: error {p0}");
 		public void OnVisibleChanged (bool p0) => Console.WriteLine ($"  live: torch button {(p0 ? "shown" : "hidden")}");

@@ -14,12 +14,6 @@ namespace Tests.Part005 {
 	// An app's scan page: the activity that starts the scan and gets the live results through the callbacks' connectors.
 	class ScanPage : Android.App.Activity, IOnResultCallback, IOnErrorCallback, IOnLightVisibleCallBack {
 		public readonly List<string> Calls = new ();
-		public ScanPage () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-		{
-			var h = JNIEnv.StartCreateInstance (GetType (), "()V");
-			SetHandle (h, JniHandleOwnership.TransferLocalRef);
-			JNIEnv.FinishCreateInstance (Handle, "()V");
-		}
 		public void OnResult (HmsScan[] p0) => Calls.Add ("result " + string.Join (",", p0.Select (s => s.GetLinkUrl ()?.LinkValue)));
 		public void OnError (int p0) => Calls.Add ("error " + p0);
 		public void OnVisibleChanged (bool p0) => Calls.Add ("torch " + p0);

@@ -26,7 +26,7 @@ namespace Vendors.Galvorio.Hms {
 			Frames.Enqueue ((content == null ? new Bitmap (64, 64, Enumerable.Repeat (-1, 64 * 64).ToArray ()) : Codec.Draw (content, format), lux));
 
 		/// <summary>A photo of labels side by side, as the app gets it from the gallery: an android.graphics.Bitmap.</summary>
-		public static Android.Graphics.Bitmap Photo (params (string Content, BarcodeFormat Format)[] labels)
+		public static global::Android.Graphics.Bitmap Photo (params (string Content, BarcodeFormat Format)[] labels)
 		{
 			var parts = labels.Select (l => Codec.Draw (l.Content, l.Format)).ToList ();
 			int w = parts.Sum (p => p.Width + 40) + 40, h = parts.Max (p => p.Height) + 80, x = 40;
@@ -41,7 +41,7 @@ namespace Vendors.Galvorio.Hms {
 			var array = JNIEnv.NewArray (px);
 			var bitmap = JNIEnv.CallStaticObjectMethod (cls, create, new JValue (array), new JValue (w), new JValue (h), new JValue (IntPtr.Zero));
 			JNIEnv.DeleteLocalRef (array);
-			return Java.Lang.Object.GetObject<Android.Graphics.Bitmap> (bitmap, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (bitmap, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
