@@ -159,6 +159,40 @@ namespace Android.Host {
 
 		internal static Exception Fail (string javaClass, string message) => Jvm.Surface (new JavaThrow (javaClass, message));
 
+		// ---- Runtime permissions.
+		/// <summary>The dangerous permissions: granted only when the user allows them, even when the manifest asks for them.</summary>
+		public static readonly HashSet<string> DangerousPermissions = new () {
+			"android.permission.CAMERA", "android.permission.READ_PHONE_STATE", "android.permission.WRITE_EXTERNAL_STORAGE",
+			"android.permission.READ_EXTERNAL_STORAGE", "android.permission.ACCESS_FINE_LOCATION", "android.permission.ACCESS_COARSE_LOCATION",
+		};
+
+		internal static bool IsGranted (Package p, string permission)
+		{
+			lock (gate)
+				return p.Holds (permission) && (!DangerousPermissions.Contains (permission) || p.RuntimeGranted.Contains (permission));
+		}
+
+		/// <summary>The permission dialog: "Allow" grants those of the manifest, "Don't allow" refuses; the activity gets the answer.</summary>
+		internal static void RequestPermissions (Activity a, string [] permissions, int requestCode)
+		{
+			var p = PackageOf (a);
+			void Answer (bool allow)
+			{
+				var results = permissions.Select (x => {
+					if (allow && p.Holds (x))
+						lock (gate)
+							p.RuntimeGranted.Add (x);
+					return IsGranted (p, x) ? Android.Content.PM.Permission.Granted : Android.Content.PM.Permission.Denied;
+				}).ToArray ();
+				a.OnRequestPermissionsResult (requestCode, permissions, results);
+			}
+			Post (() => new AlertDialog.Builder (a).SetCancelable (false)
+				.SetMessage ("Allow " + p.Name + " to use " + string.Join (", ", permissions) + "?")
+				.SetPositiveButton ("Allow", (s, e) => Answer (true))
+				.SetNegativeButton ("Don't allow", (s, e) => Answer (false))
+				.Show ());
+		}
+
 		// ---- Activities.
 		/// <summary>Starts an activity of the app by its component name, class name or action, as `am start` would.</summary>
 		public static Activity StartActivity (string name)
@@ -179,7 +213,7 @@ namespace Android.Host {
 			}
 		}
 
-		internal static void Launch (Intent intent, Package caller)
+		internal static void Launch (Intent intent, Package caller, Activity resultTo = null, int requestCode = -1)
 		{
 			Component c;
 			lock (gate)
@@ -191,6 +225,10 @@ namespace Android.Host {
 			Post (() => {
 				var a = (Activity) Activator.CreateInstance (c.Type);
 				a.Attach (c.Package, intent);
+				if (requestCode >= 0) {
+					a.resultTo = resultTo;
+					a.requestCode = requestCode;
+				}
 				var prev = Top;
 				prev?.PerformPause ();
 				lock (gate)
@@ -213,6 +251,8 @@ namespace Android.Host {
 				}
 				if (top)
 					a.PerformPause ();
+				// The caller gets the answer of an activity started for a result before it resumes.
+				a.resultTo?.DeliverResult (a);
 				if (top)
 					Top?.PerformResume ();
 				a.PerformStop ();
@@ -491,6 +531,7 @@ namespace Android.Host {
 				DeviceOwner = null;
 				Packages.RemoveAll (p => p != App && p.Name != "android" && p.Name != "com.android.shell");
 				App?.preferences.Clear ();
+				App?.RuntimeGranted.Clear ();
 			}
 		}
 	}

@@ -18,6 +18,8 @@ namespace Android.Host {
 		public string VersionName { get; set; } = "1.0";
 		/// <summary>Permissions granted to the package.</summary>
 		public HashSet<string> Permissions { get; }
+		/// <summary>Dangerous permissions the user allowed.</summary>
+		public HashSet<string> RuntimeGranted { get; } = new ();
 		public List<Component> Components { get; } = new ();
 		/// <summary>The app's resources: the folder of its Android XML and the generated Resource class.</summary>
 		public string ResourceDir { get; set; }

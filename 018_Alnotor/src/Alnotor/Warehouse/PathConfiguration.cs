@@ -14,4 +14,13 @@ public static class PathConfiguration
     /// Temporary files of the environment, kept out of what a PC sees.
     /// </summary>
     public static string TempEnvironmentThingsPath => Path.Combine(MainPath, "TempEnvironmentThings");
+
+    /// <summary>
+    /// The folders of the database in use (set when it is opened).
+    /// </summary>
+    public static string DatabasePath { get; set; }
+
+    public static string DatabaseDataPath { get; set; }
+
+    public static string DatabaseConfigurationPath { get; set; }
 }

@@ -3,7 +3,6 @@ using Android.Content;
 using Android.Runtime;
 using AndroidX.Preference;
 using Alnotor;
-using Alnotor.Common;
 using Alnotor.Warehouse.Compact;
 
 namespace MobileSMARTS.Receivers;
@@ -68,7 +67,7 @@ public class StartupReceiver : BroadcastReceiver
             try
             {
                 var sharedPreferences = PreferenceManager.GetDefaultSharedPreferences(Common.Context)
-                                        ?? throw new NullReferenceException(nameof(sharedPreferences));
+                                        ?? throw new NullReferenceException("sharedPreferences");
 
                 _autoRunSet = sharedPreferences.GetBoolean("autoRun", false);
             }

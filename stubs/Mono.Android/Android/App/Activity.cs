@@ -6,6 +6,7 @@ using Android.Content;
 using Android.Content.Res;
 using Android.Host;
 using Android.OS;
+using Android.Content.PM;
 using Android.Views;
 
 namespace Android.App {
@@ -32,7 +33,34 @@ namespace Android.App {
 			window = new Window (this);
 		}
 
+		// The activity this one answers (StartActivityForResult) and its answer.
+		internal Activity resultTo;
+		internal int requestCode;
+		Result resultCode = Result.Canceled;
+		Intent resultData;
+
 		public virtual Intent Intent { get => intent; set => intent = value; }
+		public virtual ScreenOrientation RequestedOrientation { get; set; }
+		public Android.Media.Stream VolumeControlStream { get; set; }
+		public Application Application => (Application) ApplicationContext;
+		public IWindowManager WindowManager => new WindowManagerImpl (this);
+		public virtual Resources.Theme Theme => new Resources.Theme (Resources);
+
+		public virtual void StartActivityForResult (Intent intent, int requestCode) => Device.Launch (intent, Device.PackageOf (this), this, requestCode);
+
+		public void SetResult (Result resultCode) => SetResult (resultCode, null);
+
+		public void SetResult (Result resultCode, Intent data)
+		{
+			this.resultCode = resultCode;
+			resultData = data;
+		}
+
+		internal void DeliverResult (Activity from) => OnActivityResult (from.requestCode, from.resultCode, from.resultData);
+
+		protected virtual void OnActivityResult (int requestCode, Result resultCode, Intent data) {}
+
+		public virtual void OnRequestPermissionsResult (int requestCode, string [] permissions, Permission [] grantResults) {}
 		public virtual Window Window => window;
 		public virtual bool IsFinishing => finishing;
 
@@ -72,6 +100,12 @@ namespace Android.App {
 		protected virtual void OnPause () {}
 		protected virtual void OnStop () {}
 		protected virtual void OnDestroy () {}
+		protected virtual void OnPostCreate (Bundle savedInstanceState) {}
+		protected virtual void OnSaveInstanceState (Bundle outState) {}
+		protected virtual void OnRestoreInstanceState (Bundle savedInstanceState) {}
+		public virtual void OnRestoreInstanceState (Bundle savedInstanceState, PersistableBundle persistentState) {}
+		public virtual bool OnCreateOptionsMenu (IMenu menu) => true;
+		public virtual bool DispatchTouchEvent (MotionEvent ev) => false;
 		public virtual void OnAttachedToWindow () {}
 		public virtual void OnConfigurationChanged (Configuration newConfig) {}
 
@@ -95,6 +129,7 @@ namespace Android.App {
 		{
 			OnCreate (null);
 			OnStart ();
+			OnPostCreate (null);
 			OnResume ();
 			window.attached = true;
 			OnAttachedToWindow ();

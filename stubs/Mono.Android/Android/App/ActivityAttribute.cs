@@ -10,6 +10,10 @@ namespace Android.App {
 		public bool Exported { get; set; }
 		public string Label { get; set; }
 		public string Theme { get; set; }
+		public string Icon { get; set; }
+		public string RoundIcon { get; set; }
+		public bool HardwareAccelerated { get; set; }
+		public Android.Views.SoftInput WindowSoftInputMode { get; set; }
 		public ScreenOrientation ScreenOrientation { get; set; }
 		public ConfigChanges ConfigurationChanges { get; set; }
 	}

@@ -23,6 +23,7 @@ namespace Android.App {
 
 		public const int ButtonPositive = -1;
 		public const int ButtonNegative = -2;
+		public const int ButtonNeutral = -3;
 
 		internal bool Press (string text)
 		{
@@ -66,6 +67,18 @@ namespace Android.App {
 			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler)
 			{
 				dialog.buttons.Add ((text, ButtonPositive, handler));
+				return this;
+			}
+
+			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler)
+			{
+				dialog.buttons.Add ((text, ButtonNegative, handler));
+				return this;
+			}
+
+			public Builder SetNeutralButton (string text, EventHandler<DialogClickEventArgs> handler)
+			{
+				dialog.buttons.Add ((text, ButtonNeutral, handler));
 				return this;
 			}
 

@@ -8,5 +8,6 @@ namespace Android.Content {
 		public bool Enabled { get; set; } = true;
 		public bool Exported { get; set; }
 		public string Permission { get; set; }
+		public bool DirectBootAware { get; set; }
 	}
 }

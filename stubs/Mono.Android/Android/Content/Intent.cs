@@ -16,6 +16,11 @@ namespace Android.Content {
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		public const string ActionMain = "android.intent.action.MAIN";
+		public const string ActionView = "android.intent.action.VIEW";
+		public const string ActionBootCompleted = "android.intent.action.BOOT_COMPLETED";
+		public const string ActionLockedBootCompleted = "android.intent.action.LOCKED_BOOT_COMPLETED";
+		public const string ActionReboot = "android.intent.action.REBOOT";
+		public const string CategoryBrowsable = "android.intent.category.BROWSABLE";
 		public const string ActionScreenOff = "android.intent.action.SCREEN_OFF";
 		public const string ActionScreenOn = "android.intent.action.SCREEN_ON";
 		public const string CategoryDefault = "android.intent.category.DEFAULT";
@@ -33,9 +38,18 @@ namespace Android.Content {
 			Action = action;
 		}
 
+		public Intent (string action, Android.Net.Uri uri)
+		{
+			Action = action;
+			Data = uri;
+		}
+
 		public Intent (Intent o)
 		{
 			Action = o.Action;
+			Data = o.Data;
+			Type = o.Type;
+			Flags = o.Flags;
 			package = o.package;
 			component = o.component;
 			extras = o.extras == null ? null : new Bundle (o.extras);
@@ -48,7 +62,17 @@ namespace Android.Content {
 			component = new ComponentName (packageContext.PackageName, Android.Host.Device.NameOf (type));
 		}
 
+		public Intent (Context packageContext, Java.Lang.Class cls) : this (packageContext, cls.Type) {}
+
+		/// <summary>An intent that starts the task of this activity anew.</summary>
+		public static Intent MakeRestartActivityTask (ComponentName mainActivity) =>
+			new Intent (ActionMain).AddCategory (CategoryLauncher).SetComponent (mainActivity).AddFlags (ActivityFlags.NewTask | ActivityFlags.ClearTask);
+
 		public string Action { get; set; }
+		public Android.Net.Uri Data { get; set; }
+		public string DataString => Data?.ToString ();
+		public string Type { get; private set; }
+		public ActivityFlags Flags { get; set; }
 		public string Package => package;
 		public ComponentName Component => component;
 		public ICollection<string> Categories => categories.Count == 0 ? null : categories;
@@ -58,6 +82,19 @@ namespace Android.Content {
 		public Intent SetAction (string action)
 		{
 			Action = action;
+			return this;
+		}
+
+		public Intent AddFlags (ActivityFlags flags)
+		{
+			Flags |= flags;
+			return this;
+		}
+
+		public Intent SetDataAndType (Android.Net.Uri data, string type)
+		{
+			Data = data;
+			Type = type;
 			return this;
 		}
 
@@ -96,7 +133,7 @@ namespace Android.Content {
 		public bool GetBooleanExtra (string name, bool defaultValue) => extras?.GetBoolean (name, defaultValue) ?? defaultValue;
 		public int GetIntExtra (string name, int defaultValue) => extras?.GetInt (name, defaultValue) ?? defaultValue;
 
-		public override string ToString () => "Intent {" + (Action == null ? "" : " act=" + Action) +
+		public override string ToString () => "Intent {" + (Action == null ? "" : " act=" + Action) + (Data == null ? "" : " dat=" + Data) +
 			(categories.Count == 0 ? "" : " cat=[" + string.Join (",", categories) + "]") + (package == null ? "" : " pkg=" + package) +
 			(component == null ? "" : " cmp=" + component.FlattenToShortString ()) + (extras == null ? "" : " (has extras)") + " }";
 	}

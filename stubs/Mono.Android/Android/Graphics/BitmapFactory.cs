@@ -31,5 +31,15 @@ namespace Android.Graphics {
 		}
 
 		public static Bitmap DecodeResource (Resources res, int id) => res.File (id) is { } f ? DecodeFile (f) : null;
+
+		// Decoding options (the host decodes at the file's size whatever they say).
+		public static Bitmap DecodeResource (Resources res, int id, Options opts) => DecodeResource (res, id);
+
+		[Register ("android/graphics/BitmapFactory$Options", DoNotGenerateAcw = true)]
+		public class Options : Java.Lang.Object {
+			public Options () {}
+
+			public bool InScaled { get; set; } = true;
+		}
 	}
 }

@@ -17,6 +17,13 @@ namespace Android.Graphics {
 
 		public int ToArgb () => argb;
 
+		/// <summary>A colour written #RRGGBB or #AARRGGBB.</summary>
+		public static Color ParseColor (string colorString)
+		{
+			var v = System.Convert.ToUInt32 (colorString.TrimStart ('#'), 16);
+			return new Color (unchecked ((int) (colorString.Length <= 7 ? v | 0xFF000000 : v)));
+		}
+
 		public static Color Black => new Color (unchecked ((int) 0xFF000000));
 		public static Color Gray => new Color (unchecked ((int) 0xFF808080));
 		public static Color White => new Color (unchecked ((int) 0xFFFFFFFF));

@@ -36,5 +36,12 @@ namespace Android.OS {
 		public bool GetBoolean (string key) => Get (key, false);
 		public bool GetBoolean (string key, bool defaultValue) => Get (key, defaultValue);
 		public int GetInt (string key, int defaultValue) => Get (key, defaultValue);
+		public long GetLong (string key) => Get (key, 0L);
+		public long GetLong (string key, long defaultValue) => Get (key, defaultValue);
+
+		public void PutString (string key, string value) => Put (key, value);
+		public void PutLong (string key, long value) => Put (key, value);
+		public void PutBoolean (string key, bool value) => Put (key, value);
+		public void PutInt (string key, int value) => Put (key, value);
 	}
 }

@@ -19,5 +19,7 @@ namespace Android.Util {
 		public float Density { get; set; }
 		public float ScaledDensity { get; set; }
 		public int DensityDpi { get; set; }
+		public float Xdpi { get; set; }
+		public float Ydpi { get; set; }
 	}
 }

@@ -11,5 +11,15 @@ namespace Java.Lang {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		Class (Type type)
+		{
+			Type = type;
+		}
+
+		// On the host, the class of a managed type.
+		internal Type Type { get; }
+
+		public static Class FromType (Type type) => new Class (type);
 	}
 }

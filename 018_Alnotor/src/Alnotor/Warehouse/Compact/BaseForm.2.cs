@@ -35,11 +35,6 @@ using Alnotor.Warehouse.Compact.Services;
 using Alnotor.Warehouse.Compact.Integration;
 using Alnotor.Warehouse.Compact.Statistics;
 using Alnotor.Warehouse.Compact.Intents;
-using Alnotor.Warehouse.Compact.CoreProxy;
-using MobileSMARTS.Extentions;
-using Alnotor.Warehouse.Compact.Dialogs;
-using Alnotor.Warehouse.Compact.RFID;
-using Alnotor.Warehouse.Compact.KKT;
 
 
 namespace Alnotor.Warehouse.Compact
@@ -340,7 +335,7 @@ namespace Alnotor.Warehouse.Compact
                     Common.LinkerDoNotLink(this);
 
                     // Allow alert stream change.
-                    VolumeControlStream = Stream.Music;
+                    VolumeControlStream = Android.Media.Stream.Music;
                 }
                 catch (Exception exc)
                 {

@@ -24,7 +24,7 @@ using Android.Util;
 using Android.Media;
 using Alnotor.Warehouse.Compact.Config;
 using Exception = System.Exception;
-using Alnotor.DataCollection.Utils;
+using Action = Alnotor.Platform.Action;
 using MobileSMARTS;
 using Android.Telephony;
 using static AndroidX.Lifecycle.Lifecycle;
@@ -32,7 +32,6 @@ using MobileSMARTS.Receivers;
 using Android.Runtime;
 using static Android.InputMethodServices.Keyboard;
 using Google.Android.Material.Tabs;
-using Alnotor.Warehouse.DataExchanging;
 
 namespace Alnotor.Warehouse.Compact
 {

@@ -1,19 +1,15 @@
 using Android.App;
 using Android.Content.PM;
 using Android.Views;
-using Alnotor.ActionForm.WorkflowEnv;
 using Alnotor.CompactForms;
 using Alnotor.CompactForms.ActionBar;
-using Alnotor.CompactForms.Hardware;
 using Alnotor.Infrastructure;
-using Alnotor.Warehouse.ConstStrings;
 using Java.Lang;
 using Java.Lang.Reflect;
 using System;
 using System.Linq;
 using Action = System.Action;
 using Alnotor.Warehouse.Compact.CrashDetect;
-using Alnotor.Warehouse.Compact.Harmony;
 using System.Net.NetworkInformation;
 using Android.OS;
 using Android.Content;
@@ -31,7 +27,6 @@ using Alnotor.Diagnostics;
 using Alnotor.Warehouse.Compact.Statistics;
 using AndroidX.Preference;
 using AndroidX.Activity;
-using LinuxNet = Alnotor.Diagnostics.LinuxNet;
 
 namespace Alnotor.Warehouse.Compact
 {

@@ -1,21 +1,92 @@
+using Alnotor.Compact.API23Plus.Utils;
+using Alnotor.Connectivity.CloudLite;
 using Alnotor.Infrastructure;
+using Android.Content;
 
 namespace Alnotor.Warehouse.Compact;
 
 /// <summary>
-/// The running app: its version, its start and the database it works with.
+/// The running app: its version, its start, its configuration and the database and user it works with.
 /// </summary>
 public static class MainApp
 {
+    private const string ConfigurationFile = "Alnotor.config";
+
+    private static User _currentUser;
+
     /// <summary>
     /// When the app started (the first screen's creation).
     /// </summary>
     public static DateTime StartTime { get; private set; }
 
+    public static Context Context { get; set; }
+
+    /// <summary>
+    /// The app's settings (the configuration file in the main folder).
+    /// </summary>
+    public static AppConfiguration Configuration { get; set; }
+
+    /// <summary>
+    /// The folder the app works from.
+    /// </summary>
+    public static string LaunchDirectory { get; set; } = PathConfiguration.MainPath;
+
+    public static string ApplicationId { get; set; }
+
     /// <summary>
     /// The database the app works with; null until one is selected.
     /// </summary>
     public static AppInstanceInfo CurrentApp { get; set; }
+
+    public static CloudLiteInfo CurrentAppCloud { get; set; }
+
+    public static AppInstanceInfo LastCurrentApp { get; set; }
+
+    public static CloudLiteInfo LastCurrentAppCloud { get; set; }
+
+    public static AppGroup CurrentGroup { get; set; }
+
+    public static User CurrentUser
+    {
+        get => _currentUser;
+        set
+        {
+            _currentUser = value;
+            CurrentUserChanged?.Invoke(null, EventArgs.Empty);
+        }
+    }
+
+    public static event EventHandler CurrentUserChanged;
+
+    /// <summary>
+    /// The server connection went on or off line.
+    /// </summary>
+    public static event EventHandler OnlineChanged;
+
+    public static DataStorageService DataStorageService { get; set; }
+
+    public static DebuggerHost Debugger { get; set; }
+
+    public static bool IsDebug { get; set; }
+
+    public static bool ChangeAppFlag { get; set; }
+
+    public static bool ChangeUserFlag { get; set; }
+
+    public static bool EndAppFlag { get; set; }
+
+    public static bool IsTemporaryAppExit { get; set; }
+
+    public static bool IsIntentWithDocument { get; set; }
+
+    public static bool NeedOpenAppFromDeeplink { get; set; }
+
+    public static bool ShowBottomPanel { get; set; } = true;
+
+    /// <summary>
+    /// The app is in the background.
+    /// </summary>
+    public static bool IsPaused { get; private set; }
 
     /// <summary>
     /// The installed package's version name.
@@ -29,6 +100,13 @@ public static class MainApp
         }
     }
 
+    /// <summary>
+    /// The version number alone (without a suffix such as " beta").
+    /// </summary>
+    public static string ProgramVersionOnly => ProgramVersion.Split(' ', '-')[0];
+
+    public static string GetVersion() => ProgramVersion;
+
     public static void AppStarting()
     {
         if (StartTime == default)
@@ -36,4 +114,73 @@ public static class MainApp
     }
 
     public static AppInstanceInfo GetAppInfo() => CurrentApp;
+
+    /// <summary>
+    /// The first start-up step: the context and the app's settings.
+    /// </summary>
+    public static Task StartupInitializeFirst(Context context)
+    {
+        Context ??= context;
+        ApplicationId ??= context.PackageName;
+        Configuration ??= AppConfiguration.Load(Path.Combine(LaunchDirectory, ConfigurationFile));
+        return Task.CompletedTask;
+    }
+
+    /// <summary>
+    /// The start-up step of the initialising thread; true when the app's settings are there.
+    /// </summary>
+    public static bool StartupInitialize()
+    {
+        Configuration ??= AppConfiguration.Load(Path.Combine(LaunchDirectory, ConfigurationFile));
+        return true;
+    }
+
+    /// <summary>
+    /// Debug lines in the log when the settings ask for them.
+    /// </summary>
+    public static void InitLogger(Context context)
+    {
+        Log.Debug = Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(context).GetBoolean("logDebug", false);
+    }
+
+    /// <summary>
+    /// Announces a changed file so that a PC connected over USB sees it.
+    /// </summary>
+    public static void NotifyFileChanged(string file)
+    {
+        if (File.Exists(file))
+            Android.Media.MediaScannerConnection.ScanFile(Android.App.Application.Context, new[] { file }, null, null);
+    }
+
+    public static void Pause() => IsPaused = true;
+
+    public static void Resume() => IsPaused = false;
+
+    public static void InitSerializer() => throw new NotImplementedException("B6");
+
+    public static void DeinitializeAllDataAndServices() => throw new NotImplementedException("B4");
+
+    public static void ResetSessionFlagsForAppChange() => throw new NotImplementedException("B4");
+
+    public static void EndApp(bool restart) => throw new NotImplementedException("B6");
+
+    public static void ProcessLogin() => throw new NotImplementedException("B5");
+
+    public static void RegisterDeviceId() => throw new NotImplementedException("B2");
+
+    public static void UpdateBTScannerStatus(bool enabled) => throw new NotImplementedException("B9");
+
+    /// <summary>
+    /// The database's description as the server has it now.
+    /// </summary>
+    public static AppInstanceInfo RefreshAppInfo(AppInstanceInfo info, bool checkConnection) => throw new NotImplementedException("B4");
+
+    /// <summary>
+    /// Opens a database; the callback tells whether it opened.
+    /// </summary>
+    public static void SelectApp(AppInstanceInfo info, Action<bool> callback, bool quick = false, bool hasConnectionToServer = false) =>
+        throw new NotImplementedException("B4");
+
+    public static void SelectAppCloud(CloudLiteInfo cloud, AppInstanceInfo info, Action<bool> callback, bool quick = false) =>
+        throw new NotImplementedException("B4");
 }

@@ -24,6 +24,7 @@ namespace Android.Content.Res {
 		static readonly Dictionary<string, string> types = new () {
 			["Attribute"] = "attr", ["Boolean"] = "bool", ["Color"] = "color", ["Dimension"] = "dimen", ["Drawable"] = "drawable",
 			["Id"] = "id", ["Integer"] = "integer", ["Layout"] = "layout", ["Mipmap"] = "mipmap", ["String"] = "string", ["Style"] = "style",
+			["Animation"] = "anim", ["Menu"] = "menu", ["Raw"] = "raw",
 		};
 		// The framework's resources that the app looks up by name.
 		static readonly Dictionary<string, int> framework = new () { ["dimen/status_bar_height"] = 0x01050000, ["dimen/navigation_bar_height"] = 0x01050001 };
@@ -51,11 +52,25 @@ namespace Android.Content.Res {
 		public DisplayMetrics DisplayMetrics => new DisplayMetrics {
 			WidthPixels = Device.WidthPixels, HeightPixels = Device.HeightPixels, Density = Device.Density,
 			ScaledDensity = Device.Density, DensityDpi = (int) (Device.Density * 160),
+			Xdpi = Device.Density * 160, Ydpi = Device.Density * 160,
 		};
 
 		public Configuration Configuration => new Configuration {
 			Orientation = Device.HeightPixels >= Device.WidthPixels ? Orientation.Portrait : Orientation.Landscape,
 		};
+
+		// The activity's theme: resolves attributes of the app's theme (none on the host: nothing resolves).
+		[Register ("android/content/res/Resources$Theme", DoNotGenerateAcw = true)]
+		public class Theme : Java.Lang.Object {
+			internal Theme (Resources resources)
+			{
+				Resources = resources;
+			}
+
+			public Resources Resources { get; }
+
+			public bool ResolveAttribute (int resid, Android.Util.TypedValue outValue, bool resolveRefs) => false;
+		}
 
 		public int GetIdentifier (string name, string defType, string defPackage)
 		{

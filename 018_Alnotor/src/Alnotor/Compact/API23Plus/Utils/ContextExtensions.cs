@@ -22,4 +22,21 @@ public static class ContextExtensions
             return null;
         }
     }
+
+    /// <summary>
+    /// Unregisters a receiver; one not registered (or null) is skipped and a failure is logged, not thrown.
+    /// </summary>
+    public static void SafeUnregisterReceiver(this Context context, BroadcastReceiver receiver)
+    {
+        if (receiver == null)
+            return;
+        try
+        {
+            context.UnregisterReceiver(receiver);
+        }
+        catch (Exception ex)
+        {
+            Log.Write("SafeUnregisterReceiver", ex, Log.LogType.Verbose);
+        }
+    }
 }

@@ -1,0 +1,8 @@
+namespace Alnotor.Barcoding;
+
+/// <summary>
+/// A source of scanned barcodes.
+/// </summary>
+public interface IBarcodeSender
+{
+}

@@ -1,0 +1,13 @@
+namespace Alnotor.Barcoding;
+
+public class ScanEventArgs : EventArgs
+{
+    public ScanEventArgs(BarcodeData barcodeData)
+    {
+        BarcodeData = barcodeData;
+    }
+
+    public BarcodeData BarcodeData { get; }
+
+    public bool Handled { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace Alnotor.CompactForms.ActionBar;
+
+public enum ActionBarTheme
+{
+    SimpleGreen,
+    Custom
+}

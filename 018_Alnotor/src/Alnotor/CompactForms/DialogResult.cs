@@ -1,0 +1,10 @@
+namespace Alnotor.CompactForms;
+
+public enum DialogResult
+{
+    None,
+    OK,
+    Cancel,
+    Yes,
+    No
+}

@@ -1,0 +1,88 @@
+using Android.Content;
+using Android.OS;
+
+namespace Alnotor.CompactForms;
+
+/// <summary>
+/// The forms open over the main window, the last on top; the main window that owns them; the session's values.
+/// </summary>
+public static class FormStack
+{
+    private static readonly List<object> _stack = new();
+
+    public static MainActivity OwnerForm { get; set; }
+
+    public static Context ApplicationContext => OwnerForm?.ApplicationContext ?? Common.Context;
+
+    public static SessionStore Session { get; } = new();
+
+    public static event EventHandler Opened;
+
+    public static event EventHandler Closed;
+
+    public static int StackCount
+    {
+        get
+        {
+            lock (_stack)
+                return _stack.Count;
+        }
+    }
+
+    public static void ClearFormStack()
+    {
+        lock (_stack)
+            _stack.Clear();
+    }
+
+    /// <summary>
+    /// Opens a form of this type over the others.
+    /// </summary>
+    public static void Show(Type formType)
+    {
+        var form = formType.GetConstructor(new[] { typeof(Context) }) != null
+            ? Activator.CreateInstance(formType, ApplicationContext)
+            : Activator.CreateInstance(formType);
+        lock (_stack)
+            _stack.Add(form);
+        Opened?.Invoke(form, EventArgs.Empty);
+    }
+
+    /// <summary>
+    /// Runs an action on the main thread; from another thread, waits for it unless told not to.
+    /// </summary>
+    public static Task InvokeIfNeeded(global::System.Action action, bool wait = true)
+    {
+        if (Looper.MainLooper.IsCurrentThread)
+        {
+            action();
+            return Task.CompletedTask;
+        }
+        var done = new TaskCompletionSource();
+        new Handler(Looper.MainLooper).Post(() =>
+        {
+            try
+            {
+                action();
+                done.SetResult();
+            }
+            catch (Exception e)
+            {
+                done.SetException(e);
+            }
+        });
+        if (wait)
+            done.Task.Wait();
+        return done.Task;
+    }
+
+    /// <summary>
+    /// The forms' sizes follow the display's metrics.
+    /// </summary>
+    public static void UpdateDisplayMetricsParams() => throw new NotImplementedException("B3");
+
+    /// <summary>
+    /// Redraws all forms' views after a delay.
+    /// </summary>
+    public static void DefferedInvalidateAllViews(GeneralOptions options, int milliseconds) => throw new NotImplementedException("B3");
+}

@@ -1,0 +1,6 @@
+namespace Alnotor.CompactForms;
+
+public enum GeneralOptions
+{
+    Refresh
+}

@@ -1,0 +1,8 @@
+namespace Alnotor.CompactForms;
+
+public enum MessageBoxButtons
+{
+    OK,
+    YesNo,
+    YesNoCancel
+}

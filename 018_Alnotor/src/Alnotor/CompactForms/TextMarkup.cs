@@ -1,0 +1,23 @@
+using Android.Views;
+
+namespace Alnotor.CompactForms;
+
+/// <summary>
+/// The forms' text markup (styles of the database's CSS folder) and its touch handling.
+/// </summary>
+public static class TextMarkup
+{
+    /// <summary>
+    /// Whether a form shows marked-up text that follows touches.
+    /// </summary>
+    public static bool HasMarkuper { get; set; }
+
+    /// <summary>
+    /// The database's style folder.
+    /// </summary>
+    public static string CssStyleFolder { get; private set; }
+
+    public static void UpdateCssStyleFolderDB(string directory) => CssStyleFolder = directory;
+
+    public static void OnGlobalTouchEvent(MotionEvent e) => throw new NotImplementedException("B8");
+}

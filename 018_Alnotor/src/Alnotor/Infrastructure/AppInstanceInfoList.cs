@@ -1,0 +1,6 @@
+namespace Alnotor.Infrastructure;
+
+public class AppInstanceInfoList : List<AppInstanceInfo>
+{
+    public AppInstanceInfo FindById(string id) => Find(a => a.Id == id);
+}

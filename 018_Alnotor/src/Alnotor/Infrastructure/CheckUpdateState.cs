@@ -1,0 +1,7 @@
+namespace Alnotor.Infrastructure;
+
+public enum CheckUpdateState
+{
+    NotUpdate,
+    NewVersion
+}

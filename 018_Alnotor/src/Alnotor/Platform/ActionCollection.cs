@@ -1,0 +1,5 @@
+namespace Alnotor.Platform;
+
+public class ActionCollection : List<Action>
+{
+}

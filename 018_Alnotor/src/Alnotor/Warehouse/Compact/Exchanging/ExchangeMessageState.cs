@@ -1,0 +1,7 @@
+namespace Alnotor.Warehouse.Compact.Exchanging;
+
+public enum ExchangeMessageState
+{
+    Waiting,
+    MessageTransferred
+}

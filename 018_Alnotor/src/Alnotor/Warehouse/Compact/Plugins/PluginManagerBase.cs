@@ -1,0 +1,31 @@
+using Android.Content;
+using Android.Content.PM;
+
+namespace Alnotor.Warehouse.Compact.Plugins;
+
+/// <summary>
+/// The plugin apps: finding, downloading and installing them.
+/// </summary>
+public static class PluginManagerBase
+{
+    public const string PluginsAssetsDir = "Plugins";
+
+    /// <summary>
+    /// Whether a plugin app answering this intent is installed.
+    /// </summary>
+    public static bool FindPlugins(string intentName) =>
+        Android.App.Application.Context.PackageManager.QueryIntentServices(new Intent(intentName), PackageInfoFlags.MatchAll)?.Count > 0;
+
+    /// <summary>
+    /// The service of that name in any installed package; null when none.
+    /// </summary>
+    public static object FindServiceInAllPackages(string serviceName) =>
+        Android.App.Application.Context.PackageManager.GetInstalledPackages(PackageInfoFlags.Services)
+            .SelectMany(p => p.Services ?? Array.Empty<ServiceInfo>()).FirstOrDefault(s => s.Name == serviceName);
+
+    public static bool DeployPluginFromUrl(string url, Context context) => throw new NotImplementedException("B2");
+
+    public static string[] NotFoundPlugins() => throw new NotImplementedException("B4");
+
+    public static bool IsPluginFileInMainApp(string name) => throw new NotImplementedException("B4");
+}

@@ -1,0 +1,6 @@
+namespace Alnotor.Warehouse;
+
+public class UserCollection : List<User>
+{
+    public User FindById(string id) => Find(u => u.Id == id);
+}

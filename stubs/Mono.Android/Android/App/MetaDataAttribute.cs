@@ -1,0 +1,16 @@
+// Stand-in of Mono.Android's Android.App.MetaDataAttribute: a meta-data entry of a component's manifest entry.
+using System;
+
+namespace Android.App {
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = true, Inherited = false)]
+	public sealed class MetaDataAttribute : Attribute {
+		public MetaDataAttribute (string name)
+		{
+			Name = name;
+		}
+
+		public string Name { get; }
+		public string Value { get; set; }
+		public string Resource { get; set; }
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in of Mono.Android's Android.Content.PM.Permission: whether a permission is granted.
+namespace Android.Content.PM {
+	public enum Permission {
+		Denied = -1,
+		Granted = 0,
+	}
+}

@@ -1,0 +1,15 @@
+// Stand-in of Mono.Android's Android.Media.AudioManager: the audio service (an alias target; nothing is called).
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Media {
+	[Register ("android/media/AudioManager", DoNotGenerateAcw = true)]
+	public partial class AudioManager : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/media/AudioManager", typeof (AudioManager));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+		protected AudioManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
