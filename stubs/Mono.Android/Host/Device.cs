@@ -32,6 +32,9 @@ namespace Android.Host {
 		public static int StatusBarHeight { get; set; } = 72;
 		public static int NavigationBarHeight { get; set; } = 144;
 		public static int SdkInt { get => (int) Build.VERSION.SdkInt; set => Build.VERSION.SdkInt = (BuildVersionCodes) value; }
+		public static string Manufacturer { get => Build.Manufacturer; set => Build.Manufacturer = value; }
+		public static string Model { get => Build.Model; set => Build.Model = value; }
+		public static string Brand { get => Build.Brand; set => Build.Brand = value; }
 		/// <summary>The shared (external) storage of the device: a folder on this machine.</summary>
 		public static string Storage { get; set; } = Path.Combine (Path.GetTempPath (), "android-device-" + System.Environment.ProcessId);
 
@@ -157,6 +160,18 @@ namespace Android.Host {
 
 		internal static void Post (Action action) => Main.Enqueue (action, 0);
 
+		internal static string [] LogLines ()
+		{
+			lock (gate)
+				return Log.ToArray ();
+		}
+
+		internal static void AddLog (string line)
+		{
+			lock (gate)
+				Log.Add (line);
+		}
+
 		internal static Exception Fail (string javaClass, string message) => Jvm.Surface (new JavaThrow (javaClass, message));
 
 		// ---- Runtime permissions.
@@ -191,6 +206,14 @@ namespace Android.Host {
 				.SetPositiveButton ("Allow", (s, e) => Answer (true))
 				.SetNegativeButton ("Don't allow", (s, e) => Answer (false))
 				.Show ());
+		}
+
+		// ---- Alarms.
+		/// <summary>Sends the pending intent when the time comes (Rtc: wall-clock milliseconds; elapsed: since the device started).</summary>
+		internal static void Alarm (AlarmType type, long triggerAtMillis, PendingIntent operation)
+		{
+			long now = type is AlarmType.Rtc or AlarmType.RtcWakeup ? DateTimeOffset.UtcNow.ToUnixTimeMilliseconds () : System.Environment.TickCount64;
+			Main.Enqueue (operation.Send, Math.Max (0, triggerAtMillis - now));
 		}
 
 		// ---- Activities.

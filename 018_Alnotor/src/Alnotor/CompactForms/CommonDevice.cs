@@ -15,7 +15,7 @@ public static class CommonDevice
 
     public static DeviceIntegration CurrentIntegration { get; set; }
 
-    public static bool IsArrows => Current?.HasArrows ?? false;
+    public static bool IsArrows { get; set; }
 
     /// <summary>
     /// The device's id for licences: made once and kept in the app's preferences.

@@ -53,7 +53,7 @@ public static class FormStack
     /// </summary>
     public static Task InvokeIfNeeded(global::System.Action action, bool wait = true)
     {
-        if (Looper.MainLooper.IsCurrentThread)
+        if (Looper.MyLooper() == Looper.MainLooper)
         {
             action();
             return Task.CompletedTask;

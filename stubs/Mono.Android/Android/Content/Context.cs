@@ -23,16 +23,19 @@ namespace Android.Content {
 		// The installed package this context belongs to (null for a context of no app).
 		internal Package package;
 
+		public const string AlarmService = "alarm";
 		public const string DevicePolicyService = "device_policy";
 		public const string LayoutInflaterService = "layout_inflater";
 		public const string NotificationService = "notification";
 
 		public virtual string PackageName => Device.PackageOf (this).Name;
+		public Android.OS.Looper MainLooper => Android.OS.Looper.MainLooper;
 		public virtual PackageManager PackageManager => new PackageManager (Device.PackageOf (this));
 		public virtual Resources Resources => Device.PackageOf (this).Resources;
 		public virtual Context ApplicationContext => Device.PackageOf (this).Application;
 
 		public virtual Java.Lang.Object GetSystemService (string name) => name switch {
+			AlarmService => new AlarmManager (),
 			DevicePolicyService => new DevicePolicyManager (this),
 			LayoutInflaterService => new LayoutInflater (this),
 			NotificationService => new NotificationManager (this),

@@ -20,6 +20,8 @@ namespace Android.Graphics {
 		}
 
 		internal string Source { get; }
+
+		public static Bitmap CreateScaledBitmap (Bitmap src, int dstWidth, int dstHeight, bool filter) => new Bitmap (src.Source, dstWidth, dstHeight);
 		public int Width { get; }
 		public int Height { get; }
 

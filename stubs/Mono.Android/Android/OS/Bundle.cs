@@ -33,6 +33,7 @@ namespace Android.OS {
 		public int Size () => map.Count;
 
 		public string GetString (string key) => Get<string> (key, null);
+		public string GetString (string key, string defaultValue) => Get (key, defaultValue);
 		public bool GetBoolean (string key) => Get (key, false);
 		public bool GetBoolean (string key, bool defaultValue) => Get (key, defaultValue);
 		public int GetInt (string key, int defaultValue) => Get (key, defaultValue);

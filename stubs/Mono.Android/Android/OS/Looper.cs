@@ -43,6 +43,8 @@ namespace Android.OS {
 
 		internal bool IsCurrentThread => System.Threading.Thread.CurrentThread == thread;
 
+		public Java.Lang.Thread Thread => Java.Lang.Thread.Of (thread);
+
 		internal void Enqueue (Action run, long delayMillis)
 		{
 			lock (gate) {

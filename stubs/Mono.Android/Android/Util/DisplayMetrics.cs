@@ -18,7 +18,7 @@ namespace Android.Util {
 		public int HeightPixels { get; set; }
 		public float Density { get; set; }
 		public float ScaledDensity { get; set; }
-		public int DensityDpi { get; set; }
+		public DisplayMetricsDensity DensityDpi { get; set; }
 		public float Xdpi { get; set; }
 		public float Ydpi { get; set; }
 	}

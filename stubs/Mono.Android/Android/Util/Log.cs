@@ -13,6 +13,7 @@ namespace Android.Util {
 		{
 			var line = $"{level}/{tag}: {msg}";
 			Console.Error.WriteLine (line);
+			Android.Host.Device.AddLog (line);
 			return line.Length;
 		}
 	}

@@ -5,8 +5,13 @@ using Android.Runtime;
 namespace Android.Views {
 	[Register ("android/view/MenuItem", "", "Android.Views.IMenuItemInvoker")]
 	public interface IMenuItem : IJavaObject {
+		int GroupId { get; }
 		int ItemId { get; }
+		int Order { get; }
 		string TitleFormatted { get; }
+		Drawable Icon { get; }
+		bool HasSubMenu { get; }
+		bool IsVisible { get; }
 		IMenuItem SetIcon (Drawable icon);
 		IMenuItem SetVisible (bool visible);
 		void SetShowAsAction (ShowAsAction actionEnum);

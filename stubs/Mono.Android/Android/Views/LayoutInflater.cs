@@ -41,10 +41,17 @@ namespace Android.Views {
 			return root;
 		}
 
+		// A view class named in full: a bound class by its Java name, or an app's view by its lower-cased namespace and name.
+		static Type ByJavaName (string name) => AppDomain.CurrentDomain.GetAssemblies ().SelectMany (a => {
+			try { return a.GetTypes (); } catch (System.Reflection.ReflectionTypeLoadException x) { return x.Types.Where (t => t != null); }
+		}).FirstOrDefault (t => typeof (View).IsAssignableFrom (t) && (
+			t.GetCustomAttributes (typeof (Android.Runtime.RegisterAttribute), false).OfType<Android.Runtime.RegisterAttribute> ().Any (r => r.Name == name.Replace ('.', '/'))
+			|| (t.Namespace ?? "").ToLowerInvariant () + "." + t.Name == name));
+
 		View Create (XElement e, Resources res, ViewGroup parent)
 		{
 			var name = e.Name.LocalName;
-			var type = name.Contains ('.') ? null : typeof (View).Assembly.GetType ("Android.Widget." + name) ?? typeof (View).Assembly.GetType ("Android.Views." + name);
+			var type = name.Contains ('.') ? ByJavaName (name) : typeof (View).Assembly.GetType ("Android.Widget." + name) ?? typeof (View).Assembly.GetType ("Android.Views." + name);
 			if (type == null || !typeof (View).IsAssignableFrom (type))
 				throw Android.Host.Device.Fail ("android/view/InflateException", "Error inflating class " + name);
 			var v = (View) Activator.CreateInstance (type, context);

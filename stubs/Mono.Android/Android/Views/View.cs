@@ -34,6 +34,8 @@ namespace Android.Views {
 		public float Elevation { get; set; }
 		public TextAlignment TextAlignment { get; set; }
 		public Color? BackgroundColor { get; private set; }
+		public string ContentDescription { get; set; }
+		public Android.Graphics.Drawables.Drawable Background { get; set; }
 		public int PaddingLeft { get; private set; }
 		public int PaddingTop { get; private set; }
 		public int PaddingRight { get; private set; }

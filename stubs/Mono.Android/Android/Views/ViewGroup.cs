@@ -37,6 +37,13 @@ namespace Android.Views {
 			children.Add (child);
 		}
 
+		public virtual void AddView (View child, int index, LayoutParams @params)
+		{
+			AddView (child, @params);
+			children.Remove (child);
+			children.Insert (Math.Min (index, children.Count), child);
+		}
+
 		public virtual void RemoveView (View view)
 		{
 			if (children.Remove (view))
@@ -86,6 +93,8 @@ namespace Android.Views {
 			public int TopMargin { get; set; }
 			public int RightMargin { get; set; }
 			public int BottomMargin { get; set; }
+
+			public LayoutDirection LayoutDirection { get; set; }
 
 			public void SetMargins (int left, int top, int right, int bottom)
 			{

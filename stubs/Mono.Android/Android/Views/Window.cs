@@ -34,6 +34,7 @@ namespace Android.Views {
 		public bool StatusBarContrastEnforced { get; set; }
 
 		public void AddFlags (WindowManagerFlags flags) => Attributes.Flags |= flags;
+		public void SetBackgroundDrawable (Android.Graphics.Drawables.Drawable drawable) => decor.Background = drawable;
 		public void ClearFlags (WindowManagerFlags flags) => Attributes.Flags &= ~flags;
 		public void SetStatusBarColor (Color color) => StatusBarColor = color.ToArgb ();
 

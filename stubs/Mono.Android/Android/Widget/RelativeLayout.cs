@@ -22,6 +22,11 @@ namespace Android.Widget {
 		[Register ("android/widget/RelativeLayout$LayoutParams", DoNotGenerateAcw = true)]
 		public new class LayoutParams : ViewGroup.MarginLayoutParams {
 			public LayoutParams (int width, int height) : base (width, height) {}
+
+			public System.Collections.Generic.Dictionary<LayoutRules, int> Rules { get; } = new ();
+
+			public void AddRule (LayoutRules verb) => Rules [verb] = -1;
+			public void AddRule (LayoutRules verb, int subject) => Rules [verb] = subject;
 		}
 	}
 }

@@ -18,6 +18,8 @@ namespace Android.Widget {
 
 		public TextView (Context context) : base (context) {}
 
+		public TextView (Context context, Android.Util.IAttributeSet attrs) : base (context) {}
+
 		public virtual string Text { get; set; }
 		// The text size in pixels.
 		public float TextSize { get; private set; } = 14 * Android.Host.Device.Density;

@@ -12,6 +12,8 @@ namespace Java.Lang {
 		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Boolean (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		public Boolean (bool value) : base (Jvm.NewRef (value), JniHandleOwnership.TransferLocalRef) {}
+
 		public bool BooleanValue () => (bool) Jvm.ToClr (Jvm.Deref (Handle), typeof (bool));
 	}
 }

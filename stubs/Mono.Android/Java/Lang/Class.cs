@@ -21,5 +21,11 @@ namespace Java.Lang {
 		internal Type Type { get; }
 
 		public static Class FromType (Type type) => new Class (type);
+
+		// On the host, the methods of the managed type.
+		public Java.Lang.Reflect.Method [] GetDeclaredMethods () =>
+			Array.ConvertAll (Type.GetMethods (System.Reflection.BindingFlags.DeclaredOnly | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic), m => new Java.Lang.Reflect.Method (m));
+
+		public Java.Lang.Reflect.Method [] GetMethods () => Array.ConvertAll (Type.GetMethods (), m => new Java.Lang.Reflect.Method (m));
 	}
 }

@@ -31,6 +31,11 @@ namespace Java.Lang {
 		}
 
 		public IntPtr Handle => handle;
+
+		public static explicit operator string (Java.Lang.Object value) => value?.ToString ();
+
+		// On the host, the class of the peer's managed type.
+		public Java.Lang.Class Class => Java.Lang.Class.FromType (GetType ());
 		public override JniPeerMembers JniPeerMembers => _members;
 		protected virtual IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
 		protected virtual Type ThresholdType => _members.ManagedPeerType;

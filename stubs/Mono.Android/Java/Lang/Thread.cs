@@ -13,7 +13,7 @@ namespace Java.Lang {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected Thread (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		[ThreadStatic] static Thread current;
+		static readonly System.Runtime.CompilerServices.ConditionalWeakTable<System.Threading.Thread, Thread> threads = new ();
 		readonly System.Threading.Thread thread;
 
 		Thread (System.Threading.Thread thread)
@@ -21,7 +21,9 @@ namespace Java.Lang {
 			this.thread = thread;
 		}
 
-		public static Thread CurrentThread () => current ??= new Thread (System.Threading.Thread.CurrentThread);
+		internal static Thread Of (System.Threading.Thread t) => threads.GetValue (t, x => new Thread (x));
+
+		public static Thread CurrentThread () => Of (System.Threading.Thread.CurrentThread);
 
 		public string Name {
 			get => thread.Name;

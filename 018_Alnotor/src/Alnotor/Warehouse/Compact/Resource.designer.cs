@@ -5,34 +5,97 @@ namespace Alnotor.Warehouse.Compact
 {
 	public partial class Resource
 	{
+		public partial class Animation
+		{
+			public const int slide_down = 2131034112;
+			public const int slide_up = 2131034113;
+		}
 		public partial class Dimension
 		{
-			public const int splash_progress_height = 2130968577;
-			public const int splash_text_size = 2130968576;
+			public const int splash_progress_height = 2131165185;
+			public const int splash_text_size = 2131165184;
 		}
 		public partial class Drawable
 		{
-			public const int alnotor_logotype_r_1080 = 2130837504;
-			public const int alnotor_logotype_r_720 = 2130837505;
+			public const int add = 2130837504;
+			public const int alnotor_logotype_r_1080 = 2130837505;
+			public const int alnotor_logotype_r_720 = 2130837506;
+			public const int AppInfo = 2130837507;
+			public const int btn_default_material = 2130837508;
+			public const int btn_focused = 2130837509;
+			public const int btn_pressed = 2130837510;
+			public const int camera = 2130837511;
+			public const int card_background_cyan = 2130837512;
+			public const int card_background_green = 2130837513;
+			public const int check_box_background = 2130837514;
+			public const int checklist = 2130837515;
+			public const int CheckUpdate = 2130837516;
+			public const int collapse_expand_bkgnd = 2130837517;
+			public const int demo_green_bkgnd = 2130837518;
+			public const int floating_btn_check = 2130837519;
+			public const int green_button = 2130837520;
+			public const int ic_add_white_36dp = 2130837521;
+			public const int ic_back = 2130837522;
+			public const int ic_search = 2130837523;
+			public const int iconMain = 2130837524;
+			public const int iconOriginal = 2130837525;
+			public const int iconSmall = 2130837526;
+			public const int listview_select_big = 2130837527;
+			public const int manual_scan = 2130837528;
+			public const int SettingsGear = 2130837529;
+			public const int SettingsScanner = 2130837530;
+			public const int textbox_manual_scan = 2130837531;
+			public const int toggle_drawer_menu = 2130837532;
 		}
 		public partial class Id
 		{
-			public const int copyrightLabel = 2131099653;
-			public const int logoimage = 2131099649;
-			public const int namelabel = 2131099654;
-			public const int progressBar = 2131099651;
-			public const int progressInfo = 2131099650;
-			public const int relativeLayout = 2131099648;
-			public const int versionlabel = 2131099652;
+			public const int copyrightLabel = 2131230735;
+			public const int logoimage = 2131230731;
+			public const int namelabel = 2131230736;
+			public const int panel_header_exit_button = 2131230726;
+			public const int panel_header_image = 2131230723;
+			public const int panel_header_subtitle = 2131230725;
+			public const int panel_header_title = 2131230724;
+			public const int progressBar = 2131230733;
+			public const int progressInfo = 2131230732;
+			public const int relativeLayout = 2131230730;
+			public const int root_drawer_layout = 2131230727;
+			public const int search_close_btn = 2131230722;
+			public const int search_mag_icon = 2131230721;
+			public const int search_src_text = 2131230720;
+			public const int segmented_content = 2131230729;
+			public const int toolbar = 2131230728;
+			public const int versionlabel = 2131230734;
 		}
 		public partial class Layout
 		{
-			public const int Splash_Logo = 2130903040;
-			public const int Splash_Logo_LogoText = 2130903041;
+			public const int panel_header = 2130968576;
+			public const int pp_drawer_main_layout = 2130968577;
+			public const int pp_main_layout = 2130968578;
+			public const int Splash_Logo = 2130968579;
+			public const int Splash_Logo_LogoText = 2130968580;
+		}
+		public partial class Menu
+		{
+			public const int navigation_menu_items = 2131361792;
+		}
+		public partial class Mipmap
+		{
+			public const int ic_action_more_horiz = 2130903040;
+		}
+		public partial class Raw
+		{
+			public const int barcode_beep = 2131099648;
+			public const int batteryrunout = 2131099649;
+			public const int cell = 2131099650;
+			public const int error = 2131099651;
+			public const int incoming = 2131099652;
+			public const int newmessage = 2131099653;
+			public const int rfid_beep = 2131099654;
 		}
 		public partial class String
 		{
-			public const int ApplicationName = 2131034112;
+			public const int ApplicationName = 2131296256;
 		}
 	}
 }

@@ -16,5 +16,7 @@ namespace Android.Content.PM {
 
 		public string PackageName { get; set; }
 		public string VersionName { get; set; }
+		public string [] RequestedPermissions { get; set; }
+		public ServiceInfo [] Services { get; set; }
 	}
 }

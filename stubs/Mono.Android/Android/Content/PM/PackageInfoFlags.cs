@@ -6,6 +6,7 @@ namespace Android.Content.PM {
 		Receivers = 2,
 		Services = 4,
 		Providers = 8,
+		Permissions = 4096,
 		MatchAll = 131072,
 	}
 }

@@ -27,8 +27,26 @@ namespace Android.Content.PM {
 			Device.Query<Service> (intent).Select (c => new ResolveInfo { ServiceInfo = new ServiceInfo { PackageName = c.Package.Name, Name = c.Name } }).ToList ();
 
 		public PackageInfo GetPackageInfo (string packageName, PackageInfoFlags flags) =>
-			Device.Find (packageName) is { } p ? new PackageInfo { PackageName = p.Name, VersionName = p.VersionName }
-				: throw Device.Fail ("android/content/pm/PackageManager$NameNotFoundException", packageName);
+			Device.Find (packageName) is { } p ? Info (p, flags) : throw Device.Fail ("android/content/pm/PackageManager$NameNotFoundException", packageName);
+
+		public IList<PackageInfo> GetInstalledPackages (PackageInfoFlags flags)
+		{
+			return Device.Packages.ToArray ().Select (p => Info (p, flags)).ToList ();
+		}
+
+		/// <summary>The intent that starts a package's launcher activity; null when it has none.</summary>
+		public Intent GetLaunchIntentForPackage (string packageName)
+		{
+			var c = Device.Find (packageName)?.Components.FirstOrDefault (x => x.MainLauncher);
+			return c == null ? null : new Intent (Intent.ActionMain).AddCategory (Intent.CategoryLauncher).SetComponent (new ComponentName (packageName, c.Name)).AddFlags (ActivityFlags.NewTask);
+		}
+
+		static PackageInfo Info (Package p, PackageInfoFlags flags) => new PackageInfo {
+			PackageName = p.Name, VersionName = p.VersionName,
+			RequestedPermissions = (flags & PackageInfoFlags.Permissions) != 0 ? p.Permissions.ToArray () : null,
+			Services = (flags & PackageInfoFlags.Services) != 0
+				? p.Components.Where (c => c.Is<Service> ()).Select (c => new ServiceInfo { PackageName = p.Name, Name = c.Name }).ToArray () : null,
+		};
 
 		[Register ("android/content/pm/PackageManager$NameNotFoundException", DoNotGenerateAcw = true)]
 		public class NameNotFoundException : Java.Lang.Exception {

@@ -15,5 +15,13 @@ namespace Android.Content.Res {
 		public Configuration () {}
 
 		public Orientation Orientation { get; set; }
+		public Java.Util.Locale Locale { get; set; }
+		public Android.Views.LayoutDirection LayoutDirection { get; set; }
+
+		public void SetLocale (Java.Util.Locale loc) => Locale = loc;
+
+		// Right to left for the languages written so.
+		public void SetLayoutDirection (Java.Util.Locale loc) =>
+			LayoutDirection = loc?.Language is "ar" or "fa" or "he" or "iw" or "ur" ? Android.Views.LayoutDirection.Rtl : Android.Views.LayoutDirection.Ltr;
 	}
 }

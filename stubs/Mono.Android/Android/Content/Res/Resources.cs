@@ -27,7 +27,9 @@ namespace Android.Content.Res {
 			["Animation"] = "anim", ["Menu"] = "menu", ["Raw"] = "raw",
 		};
 		// The framework's resources that the app looks up by name.
-		static readonly Dictionary<string, int> framework = new () { ["dimen/status_bar_height"] = 0x01050000, ["dimen/navigation_bar_height"] = 0x01050001 };
+		static readonly Dictionary<string, int> framework = new () {
+			["dimen/app_icon_size"] = Android.Resource.Dimension.AppIconSize, ["dimen/status_bar_height"] = 0x0105000c, ["dimen/navigation_bar_height"] = 0x0105000d,
+		};
 
 		readonly Package package;
 		readonly Dictionary<int, (string Type, string Name)> entries = new ();
@@ -36,11 +38,11 @@ namespace Android.Content.Res {
 		internal Resources (Package package)
 		{
 			this.package = package;
-			foreach (var nested in package.ResourceClass?.GetNestedTypes () ?? new System.Type [0])
+			foreach (var nested in package.ResourceClass?.GetNestedTypes () ?? new global::System.Type [0])
 				if (types.TryGetValue (nested.Name, out var type))
 					foreach (var f in nested.GetFields (BindingFlags.Public | BindingFlags.Static).Where (f => f.FieldType == typeof (int)))
 						entries [(int) f.GetValue (null)] = (type, f.Name);
-			var dir = package.ResourceDir == null ? null : System.IO.Path.Combine (package.ResourceDir, "values");
+			var dir = package.ResourceDir == null ? null : global::System.IO.Path.Combine (package.ResourceDir, "values");
 			if (Directory.Exists (dir))
 				foreach (var file in Directory.GetFiles (dir, "*.xml"))
 					foreach (var e in XDocument.Load (file).Root.Elements ())
@@ -51,13 +53,29 @@ namespace Android.Content.Res {
 
 		public DisplayMetrics DisplayMetrics => new DisplayMetrics {
 			WidthPixels = Device.WidthPixels, HeightPixels = Device.HeightPixels, Density = Device.Density,
-			ScaledDensity = Device.Density, DensityDpi = (int) (Device.Density * 160),
+			ScaledDensity = Device.Density, DensityDpi = (DisplayMetricsDensity) (int) (Device.Density * 160),
 			Xdpi = Device.Density * 160, Ydpi = Device.Density * 160,
 		};
 
+		// The locale and layout direction set by UpdateConfiguration.
+		Java.Util.Locale locale;
+		Android.Views.LayoutDirection layoutDirection;
+
 		public Configuration Configuration => new Configuration {
 			Orientation = Device.HeightPixels >= Device.WidthPixels ? Orientation.Portrait : Orientation.Landscape,
+			Locale = locale ?? Java.Util.Locale.Default, LayoutDirection = layoutDirection,
 		};
+
+		public void UpdateConfiguration (Configuration config, DisplayMetrics metrics)
+		{
+			if (config == null)
+				return;
+			locale = config.Locale;
+			layoutDirection = config.LayoutDirection;
+		}
+
+		/// <summary>The framework's resources.</summary>
+		public static Resources System => Device.Find ("android").Resources;
 
 		// The activity's theme: resolves attributes of the app's theme (none on the host: nothing resolves).
 		[Register ("android/content/res/Resources$Theme", DoNotGenerateAcw = true)]
@@ -97,6 +115,8 @@ namespace Android.Content.Res {
 				return Device.StatusBarHeight;
 			if (id == framework ["dimen/navigation_bar_height"])
 				return Device.NavigationBarHeight;
+			if (id == framework ["dimen/app_icon_size"])
+				return (int) (48 * Device.Density);
 			var (type, name) = Entry (id);
 			return values.TryGetValue (type + "/" + name, out var v) ? Pixels (v) : throw Device.Fail ("android/content/res/Resources$NotFoundException", "Resource ID #0x" + id.ToString ("x"));
 		}
@@ -123,7 +143,7 @@ namespace Android.Content.Res {
 		internal XElement Layout (int id)
 		{
 			var (type, name) = Entry (id);
-			return XDocument.Load (System.IO.Path.Combine (package.ResourceDir, type, name + ".xml")).Root;
+			return XDocument.Load (global::System.IO.Path.Combine (package.ResourceDir, type, name + ".xml")).Root;
 		}
 
 		// The file of a drawable, from drawable (or mipmap) folders.

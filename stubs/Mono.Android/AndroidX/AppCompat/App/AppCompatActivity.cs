@@ -13,5 +13,15 @@ namespace AndroidX.AppCompat.App {
 		protected AppCompatActivity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		public AppCompatActivity () {}
+
+		// The toolbar acting as the action bar (its menu is the options menu).
+		internal Google.Android.Material.AppBar.MaterialToolbar supportActionBar;
+
+		public void SetSupportActionBar (Google.Android.Material.AppBar.MaterialToolbar toolbar)
+		{
+			supportActionBar = toolbar;
+			if (toolbar != null)
+				OnCreateOptionsMenu (toolbar.Menu);
+		}
 	}
 }

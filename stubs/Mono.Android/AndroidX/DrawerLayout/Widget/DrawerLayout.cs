@@ -18,6 +18,11 @@ namespace AndroidX.DrawerLayout.Widget {
 		public new class LayoutParams : ViewGroup.MarginLayoutParams {
 			public LayoutParams (int width, int height) : base (width, height) {}
 
+			public LayoutParams (int width, int height, int gravity) : base (width, height)
+			{
+				Gravity = gravity;
+			}
+
 			public int Gravity { get; set; }
 		}
 	}

@@ -32,7 +32,7 @@ public static class ServiceUtils
     public static void ShowMessage(Context context, string caption, string message)
     {
         new Handler(Looper.MainLooper).Post(() =>
-            new AlertDialog.Builder(Common.ActiveContext ?? context).SetTitle(caption).SetMessage(message)
+            new AlertDialog.Builder(global::Alnotor.Common.ActiveContext ?? context).SetTitle(caption).SetMessage(message)
                 .SetPositiveButton(LR.Get("OK"), null).Show());
     }
 }

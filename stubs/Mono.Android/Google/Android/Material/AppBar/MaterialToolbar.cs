@@ -13,5 +13,7 @@ namespace Google.Android.Material.AppBar {
 		protected override Type ThresholdType => _members.ManagedPeerType;
 		protected MaterialToolbar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		public MaterialToolbar (Context context) : base (context) {}
+
+		public global::Android.Views.IMenu Menu { get; } = new global::Android.Views.Menu ();
 	}
 }

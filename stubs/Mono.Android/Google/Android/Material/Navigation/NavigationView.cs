@@ -20,6 +20,9 @@ namespace Google.Android.Material.Navigation {
 		public NavigationView (Context context) : base (context) {}
 
 		public ColorStateList ItemTextColor { get; set; }
+		public bool FitsSystemWindows { get; private set; }
+
+		public void SetFitsSystemWindows (bool fitSystemWindows) => FitsSystemWindows = fitSystemWindows;
 		public ColorStateList ItemIconTintList { get; set; }
 
 		/// <summary>Inflates a layout as a new header view, above the menu.</summary>
