@@ -1,6 +1,6 @@
 // The program's start: dotnet run --project examples/Device [-- Activity]
-// Installs the app (018 with 006) on the stand-in device, starts its launcher activity (until BaseForm builds:
-// the one named, Splash by default), prints the screen and reads adb-like commands (help lists them).
+// Installs the app (018 with 006) on the stand-in device, starts its launcher activity (BaseForm, or the one
+// named), prints the screen and reads adb-like commands (help lists them).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -33,8 +33,6 @@ static class Program {
 		HelperApps.Install ();
 		Console.WriteLine ($"Installed {package.Name} {package.VersionName} on a device with Android API {Device.SdkInt}, {Device.WidthPixels}x{Device.HeightPixels}.");
 		var launcher = args.Length > 0 ? args [0] : package.Components.FirstOrDefault (c => c.MainLauncher)?.Name ?? "Splash";
-		// What the launcher activity (BaseForm) does before it shows the splash.
-		Alnotor.Warehouse.Compact.Splash.ConfigurateProgressBar (100, 25);
 		Run ("start " + launcher);
 		string line;
 		while ((line = Console.ReadLine ()) != null) {
@@ -74,10 +72,15 @@ static class Program {
 		} catch (Exception e) when (e is ArgumentException or ArgumentOutOfRangeException or Java.Lang.Throwable or MissingMethodException) {
 			Console.WriteLine ("error: " + e.Message);
 		}
+		try {
+			Console.Write (Device.Screen ());
+		} catch (Exception e) {
+			// An exception on the app's main thread: on a device, the app's process would end here.
+			Console.WriteLine ("the app crashed: " + e.GetType ().Name + ": " + e.Message);
+		}
 		foreach (var l in Device.Log)
 			Console.WriteLine (l);
 		Device.Log.Clear ();
-		Console.Write (Device.Screen ());
 	}
 
 	static Type Type (string name) =>

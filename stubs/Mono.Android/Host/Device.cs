@@ -160,16 +160,19 @@ namespace Android.Host {
 
 		internal static void Post (Action action) => Main.Enqueue (action, 0);
 
+		// The app's logcat (Android.Util.Log lines), dumped by `logcat -d`.
+		static readonly List<string> logcat = new ();
+
 		internal static string [] LogLines ()
 		{
 			lock (gate)
-				return Log.ToArray ();
+				return logcat.ToArray ();
 		}
 
 		internal static void AddLog (string line)
 		{
 			lock (gate)
-				Log.Add (line);
+				logcat.Add (line);
 		}
 
 		internal static Exception Fail (string javaClass, string message) => Jvm.Surface (new JavaThrow (javaClass, message));
@@ -550,6 +553,7 @@ namespace Android.Host {
 				Toasts.Clear ();
 				ScannedFiles.Clear ();
 				Log.Clear ();
+				logcat.Clear ();
 				LockTaskPackages.Clear ();
 				DeviceOwner = null;
 				Packages.RemoveAll (p => p != App && p.Name != "android" && p.Name != "com.android.shell");

@@ -166,7 +166,10 @@ public static class MainApp
 
     public static void ProcessLogin() => throw new NotImplementedException("B5");
 
-    public static void RegisterDeviceId() => throw new NotImplementedException("B2");
+    /// <summary>
+    /// Fixes the device's id once its terminal is known (made and kept on first use) and logs it.
+    /// </summary>
+    public static void RegisterDeviceId() => Log.Write("Device ID registered: " + CompactForms.CommonDevice.GetDeviceId(), Log.LogType.Info);
 
     public static void UpdateBTScannerStatus(bool enabled) => throw new NotImplementedException("B9");
 

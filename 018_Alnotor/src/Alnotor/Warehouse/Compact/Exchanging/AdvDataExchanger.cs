@@ -5,7 +5,7 @@ namespace Alnotor.Warehouse.Compact.Exchanging;
 /// </summary>
 public class AdvDataExchanger
 {
-    public static AdvDataExchanger CurrentExchanger { get; set; }
+    public static AdvDataExchanger CurrentExchanger { get; set; } = new();
 
     public event EventHandler Started;
 

@@ -1,3 +1,6 @@
+using Alnotor.CompactForms;
+using Android.OS;
+
 namespace Alnotor.Warehouse.Compact.Integration;
 
 /// <summary>
@@ -5,7 +8,11 @@ namespace Alnotor.Warehouse.Compact.Integration;
 /// </summary>
 public static class AndroidMobileComputer
 {
-    public static object CreateAndroidMobile(bool integrationLoadFailed) => throw new NotImplementedException("B2");
+    /// <summary>
+    /// The device as a plain Android terminal (no hardware scanner: the camera scans).
+    /// </summary>
+    public static object CreateAndroidMobile(bool integrationLoadFailed) =>
+        new MobileComputer { DeviceName = Build.Manufacturer + " " + Build.Model, IsHardwareScanner = false };
 
     public static void InitGlobalCameraScanner() => throw new NotImplementedException("B8");
 
