@@ -30,6 +30,7 @@ internal static class AppLocker
         if (_lockReceiver is not null && _context is not null)
         {
             _context.UnregisterReceiver(_lockReceiver);
+            _lockReceiver = null;
         }
     }
 

@@ -1,5 +1,5 @@
-// Stand-in of Mono.Android's Java.Lang.Thread: the Java thread of the calling managed thread, its name and the
-// handlers of uncaught exceptions (the process default is called by the host when the main thread crashes).
+// Stand-in of Mono.Android's Java.Lang.Thread: the Java thread of a managed thread, its name and the handlers of
+// uncaught exceptions the app sets (kept; the host does not call them).
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -42,6 +42,6 @@ namespace Alnotor.Warehouse.Compact
             StartActivityForResult(new Intent(this, typeof(PrivacyPolicyActivity)), PRIVACY_POLICY_REQUEST_CODE);
         }
 
-        public void SelectApp(bool autoSelectIfOne) => SelectApp(autoSelectIfOne, null);
+        private void SelectApp(bool autoSelectIfOne) => SelectApp(autoSelectIfOne, null);
     }
 }
