@@ -822,6 +822,16 @@ namespace Com.Zebra.Rfidhost
             void IJavaPeerable.UnregisterFromRuntime () => base.UnregisterFromRuntime ();
             public IConnectionListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
+            static Delegate GetOnServiceConnectedHandler ()
+            {
+                return cb_onServiceConnected_OnServiceConnected_V ??= new _JniMarshal_PP_V (n_OnServiceConnected);
+            }
+
+            static Delegate GetOnServiceDisconnectedHandler ()
+            {
+                return cb_onServiceDisconnected_OnServiceDisconnected_V ??= new _JniMarshal_PP_V (n_OnServiceDisconnected);
+            }
+
             [global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
             static void n_OnServiceConnected (IntPtr jnienv, IntPtr native__this)
             {

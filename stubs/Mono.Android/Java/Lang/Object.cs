@@ -57,6 +57,11 @@ namespace Java.Lang {
 			handle = IntPtr.Zero;
 		}
 
+		// Java's toString (): a stand-in object's own, else the value's (a string, a boxed value).
+		public override unsafe string ToString () => handle == IntPtr.Zero ? base.ToString () : Jvm.Deref (handle) is JObject
+			? JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)
+			: Jvm.Deref (handle).ToString ();
+
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject =>
 			GetObject<T> (handle, transfer);
 

@@ -222,6 +222,62 @@ namespace Com.Zebra.LTK.Org.Llrp.Ltk.Types {
 		protected abstract global::Com.Zebra.LTK.Org.Llrp.Ltk.Types.LLRPBitList? EncodeBinarySpecific ();
 	}
 
+	// Wraps a Java message whose class has no binding (ADD_ROSPEC, ENABLE_ROSPEC... from LLRPMessageFactory).
+	[global::Android.Runtime.Register ("com/zebra/LTK/org/llrp/ltk/types/LLRPMessage", DoNotGenerateAcw=true)]
+	internal class LLRPMessageInvoker : LLRPMessage {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/zebra/LTK/org/llrp/ltk/types/LLRPMessage", typeof (LLRPMessageInvoker));
+
+		public LLRPMessageInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		public override unsafe string Name {
+			[Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getName.()Ljava/lang/String;", this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
+		public override unsafe string ResponseType {
+			[Register ("getResponseType", "()Ljava/lang/String;", "GetGetResponseTypeHandler")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getResponseType.()Ljava/lang/String;", this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
+		public override unsafe global::Com.Zebra.LTK.Org.Llrp.Ltk.Types.SignedShort TypeNum {
+			[Register ("getTypeNum", "()Lcom/zebra/LTK/org/llrp/ltk/types/SignedShort;", "GetGetTypeNumHandler")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getTypeNum.()Lcom/zebra/LTK/org/llrp/ltk/types/SignedShort;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Zebra.LTK.Org.Llrp.Ltk.Types.SignedShort> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
+		[Register ("decodeBinarySpecific", "(Lcom/zebra/LTK/org/llrp/ltk/types/LLRPBitList;)V", "GetDecodeBinarySpecific_Lcom_zebra_LTK_org_llrp_ltk_types_LLRPBitList_Handler")]
+		protected override unsafe void DecodeBinarySpecific (global::Com.Zebra.LTK.Org.Llrp.Ltk.Types.LLRPBitList? p0)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
+			_members.InstanceMethods.InvokeAbstractVoidMethod ("decodeBinarySpecific.(Lcom/zebra/LTK/org/llrp/ltk/types/LLRPBitList;)V", this, __args);
+			global::System.GC.KeepAlive (p0);
+		}
+
+		[Register ("encodeBinarySpecific", "()Lcom/zebra/LTK/org/llrp/ltk/types/LLRPBitList;", "GetEncodeBinarySpecificHandler")]
+		protected override unsafe global::Com.Zebra.LTK.Org.Llrp.Ltk.Types.LLRPBitList? EncodeBinarySpecific ()
+		{
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("encodeBinarySpecific.()Lcom/zebra/LTK/org/llrp/ltk/types/LLRPBitList;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Com.Zebra.LTK.Org.Llrp.Ltk.Types.LLRPBitList> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
 	[global::Android.Runtime.Register ("com/zebra/LTK/org/llrp/ltk/types/LLRPParameter", DoNotGenerateAcw=true)]
 	public abstract partial class LLRPParameter : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/zebra/LTK/org/llrp/ltk/types/LLRPParameter", typeof (LLRPParameter));
