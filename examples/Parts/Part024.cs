@@ -1,7 +1,13 @@
-// Part 024: the RfidHelper facade over a stand-in reader: discover and connect, inventory, tag memory, status events.
+// Part 024: the RfidHelper facade over a stand-in reader: discover and connect, inventory, tag memory, status events;
+// then LLRP to a fixed reader, a ZIOTC command as JSON and an ASCII command as text.
 using System;
+using System.Threading;
 using Android.App;
 using Com.Dalrevo.Zebralib;
+using Com.Zebra.LTK.Org.Llrp.Ltk.Generated;
+using Com.Zebra.LTK.Org.Llrp.Ltk.Generated.Messages;
+using Com.Zebra.LTK.Org.Llrp.Ltk.Net;
+using Com.Zebra.LTK.Org.Llrp.Ltk.Types;
 using Java.Vm;
 using Vendors.Zebra.Rfid;
 
@@ -12,6 +18,11 @@ static class Part024 {
 		public void OnStatusEvent (string p0, bool p1, bool p2) => Console.WriteLine ($"  status: {p0}");
 		public void OnTagReadEvent (bool p0, bool p1, bool p2, string p3, string p4, int p5, bool p6, int p7, string p8, int p9, int p10, int p11) =>
 			Console.WriteLine (p0 ? $"  access {p3}: {p8} {p4}" : $"  tag {p3} RSSI {p5} antenna {p7}");
+	}
+
+	class LlrpPrinter : Java.Lang.Object, ILLRPEndpoint {
+		public void MessageReceived (LLRPMessage m) => Console.WriteLine ("  received " + m);
+		public void ErrorOccured (string e) => Console.WriteLine ("  error " + e);
 	}
 
 	public static void Run ()
@@ -44,5 +55,29 @@ static class Part024 {
 		RfidDevice.Detach (reader);
 		Jvm.Drain ();
 		rfid.DisposeReadersAndListeners ();
+
+		Console.WriteLine ("LLRP to a fixed reader on " + Vendors.Zebra.Llrp.LlrpReader.Host + ":");
+		var fx = new RfidReader ("FX9600", "LLRP");
+		fx.Field.Add (new RfidTag ("300833B2DDD9014000000001"));
+		using (var device = new Vendors.Zebra.Llrp.LlrpReader (fx)) {
+			var llrp = new LLRPConnector (new LlrpPrinter (), Vendors.Zebra.Llrp.LlrpReader.Host, device.Port);
+			llrp.Connect ();
+			Console.WriteLine ("  " + llrp.Transact (new GET_READER_CAPABILITIES ()));
+			// ADD_ROSPEC of ROSpec 1 (all antennas) and ENABLE_ROSPEC, from their binary form.
+			Console.WriteLine ("  " + llrp.Transact (LLRPMessageFactory.CreateLLRPMessage (Convert.FromHexString ("04140000001400000001" + "00B1000A000000010000"))));
+			Console.WriteLine ("  " + llrp.Transact (LLRPMessageFactory.CreateLLRPMessage (Convert.FromHexString ("0418" + "0000000E0000000200000001"))));
+			Console.WriteLine ("  " + llrp.Transact (new START_ROSPEC { ROSpecID = new UnsignedInteger (1) }));
+			Thread.Sleep (200);
+			Jvm.Drain ();
+			llrp.Disconnect ();
+		}
+
+		var ziotc = new Com.Zebra.Rfid.ZIOTC_SDK.Command_SetRegulatory ();
+		ziotc.Setregion ("EU");
+		ziotc.Sethoppingon (true);
+		Console.WriteLine ($"ZIOTC {ziotc.GetCommand ()} {ziotc.ToJsonString ()}");
+		var ascii = new Com.Zebra.ASCII_SDK.Command_GetRegion ();
+		ascii.Setregion ("EU");
+		Console.WriteLine ("ASCII " + ascii);
 	}
 }

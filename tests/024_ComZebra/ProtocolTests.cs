@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using System.Threading;
+using Com.Zebra.Rfidhost;
+using Com.Zebra.Rfidserial;
 using Com.Zebra.LTK.Org.Llrp.Ltk.Exceptions;
 using Com.Zebra.LTK.Org.Llrp.Ltk.Generated;
 using Com.Zebra.LTK.Org.Llrp.Ltk.Generated.Messages;
@@ -11,6 +14,9 @@ using Java.Vm;
 using LlrpReader = Vendors.Zebra.Llrp.LlrpReader;
 using Vendors.Zebra.Rfid;
 using Xunit;
+using A = Com.Zebra.ASCII_SDK;
+using Application = Android.App.Application;
+using Z = Com.Zebra.Rfid.ZIOTC_SDK;
 
 namespace Tests.Part024 {
 	// The app's LLRP endpoint: the connector calls it through ILLRPEndpoint's connectors.
@@ -90,6 +96,103 @@ namespace Tests.Part024 {
 			Assert.Contains ("refused", Assert.ThrowsAny<Java.Lang.Throwable> (() => second.Connect ()).Message);
 			device.Dispose ();
 			Assert.Equal ("error connection lost", endpoint.Next ("error"));
+		}
+	}
+
+	// The app's host service listener and data listener.
+	class HostListener : Java.Lang.Object, RfidHost.IConnectionListener, IRFIDHostCallBack {
+		public readonly List<string> Calls = new ();
+		public void OnServiceConnected () => Calls.Add ("connected");
+		public void OnServiceDisconnected () => Calls.Add ("disconnected");
+		public void OnDataReceived (byte[] data) => Calls.Add (Encoding.UTF8.GetString (data));
+		public Android.OS.IBinder AsBinder () => null;
+	}
+
+	public class MessageAndTransportTests {
+		[Fact]
+		public void ZiotcCommandsGoToJsonAndBackAndRepliesAreRead ()
+		{
+			var cmd = new Z.Command_SetRegulatory ();
+			cmd.Setregion ("EU");
+			cmd.Setenabledchannels (new [] { "865.7", "866.3" });
+			cmd.Sethoppingon (true);
+			Assert.Equal ("PUT:/cloud/region", cmd.GetCommand ());
+			var back = new Z.Command_SetRegulatory ();
+			back.FromJsonString (cmd.ToJsonString ());
+			Assert.Equal (("EU", "865.7,866.3", true), (back.Getregion (), back.Getenabledchannels (), back.Gethoppingon ()));
+			Assert.Equal (("COMMAND_SETREGION", "COMMAND"), (back.CommandType.ToString (), back.MsgType.ToString ()));
+
+			var n = Assert.IsType<Z.Notification_FirmwareUpdate> (Z.NotificationFactory.GetNotificationInstance ("firmwareUpdate",
+				"{\"imageDownloadProgress\":40,\"overallUpdateProgress\":20,\"status\":\"downloading\"}"));
+			Assert.Equal ((40, 20, "downloading", "FIRMWAREUPDATE"), (n.ImageDownloadProgress, n.OverallUpdateProgress, n.Status, n.NotificationType.ToString ()));
+			var r = Z.Response_Status.FromString ("{\"command\":\"PUT:/cloud/region\",\"status\":\"failure\",\"message\":\"region not allowed\"}");
+			Assert.Equal (("PUT:/cloud/region", "failure", "region not allowed"), (r.Command, r.Status, r.Message));
+		}
+
+		[Fact]
+		public void ZiotcRejectsUnknownNotificationsAndBrokenJson ()
+		{
+			Assert.Null (Z.NotificationFactory.GetNotificationInstance ("noSuchEvent", "{}"));
+			Assert.ThrowsAny<Java.Lang.RuntimeException> (() => new Z.Command_SetRegulatory ().FromJsonString ("{\"region\":"));
+		}
+
+		[Fact]
+		public void AsciiCommandsGoToTextAndBackAndRepliesAreRead ()
+		{
+			var get = new A.Command_GetRegion ();
+			get.Setregion ("EU");
+			Assert.Equal ("GetRegion .region EU", get.ToString ());
+			var back = new A.Command_GetRegion ();
+			back.FromString ("GetRegion .region USA");
+			Assert.Equal (("USA", "COMMAND_GETREGION"), (back.Getregion (), back.CommandType.ToString ()));
+
+			var r = A.Response_RegulatoryConfig.FromString (".RegionCode EU .SupportedChannels 865.7,866.3 .HoppingConfigurable true", null);
+			Assert.Equal (("EU", "865.7,866.3", true), (r.RegionCode, r.SupportedChannels, r.HoppingConfigurable));
+			var e = A.Notification_RadioErrorEvent.FromString ("RadioErrorEvent .ErrorNumber 12 .RadioError PA over temperature");
+			Assert.Equal ((12, "PA over temperature", "RADIOERROREVENT"), (e.ErrorNumber, e.RadioError, e.NotificationType.ToString ()));
+		}
+
+		[Fact]
+		public void AsciiRejectsOtherMessagesAndReadsAFailedStatus ()
+		{
+			Assert.ThrowsAny<Java.Lang.RuntimeException> (() => new A.Command_GetRegion ().FromString ("Reset"));
+			Assert.Null (A.Notification_RadioErrorEvent.FromString ("InfoEvent .Cause x"));
+			var s = A.Response_Status.FromString (".command abort .Status unsupported");
+			Assert.Equal (("abort", "unsupported"), (s.Command, s.Status));
+		}
+
+		[Fact]
+		public void ServiceTransportsCarryCommandsToTheSledReader ()
+		{
+			RfidDevice.Reset ();
+			var sled = new RfidReader ("RFD4031", "SERVICE_SERIAL", "S77") { Region = "EU", Battery = 80 };
+			RfidDevice.Attach (sled);
+			var l = new HostListener ();
+			var host = new RfidHost (Application.Context, l);
+			Assert.True (host.BindHostService ());
+			host.AddDataListener (l);
+			Assert.Equal (("80%", "S77"), (host.BatteryStatus, host.SerialNo));
+			host.Beep (100, 50, 2);
+			Assert.Equal ((100, 50, 2), sled.Beeps.Single ());
+
+			var mgr = Com.Zebra.Rfid.RfidServiceMgr.Instance!;
+			Assert.Equal ("RFD4031", mgr.AvailableReader);
+			Assert.False (mgr.Connect ("RFD8500"));
+			Assert.True (mgr.Connect ("RFD4031"));
+			mgr.Write ("GetRegion");
+			Jvm.Drain ();
+			Assert.Equal (new [] { "connected", ".RegionCode EU" }, l.Calls);
+
+			var serial = new RfidSerial (Application.Context);
+			Assert.True (serial.BindSerialService ());
+			Assert.Null (serial.OpenPort ("RFD8500"));
+			var port = serial.OpenPort (serial.GetRFIDPortNames ()!.Single ())!;
+			Assert.True (port.Configure (115200, 8, 1, 0, 0));
+			Assert.True (port.WriteData (Encoding.ASCII.GetBytes ("abort\r\n")));
+			var buf = new byte [64];
+			Assert.Equal (".command abort .Status unsupported\r\n", Encoding.ASCII.GetString (buf, 0, port.ReadData (buf, 1000)));
+			port.ClosePort ();
+			Assert.False (port.WriteData (new byte [1]));
 		}
 	}
 }
