@@ -66,7 +66,7 @@ namespace Com.Honeywell.Rfidservice.Rfid
 {
     // Interface binding for OnTagReadListener
     [Register("com/honeywell/rfidservice/rfid/OnTagReadListener", "", "Com.Honeywell.Rfidservice.Rfid.IOnTagReadListenerInvoker")]
-    public interface IOnTagReadListener : IJavaObject, IDisposable, IJavaPeerable
+    public interface IOnTagReadListener : IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable
     {
         /// <summary>
         /// The signature passes a Java array of TagReadData, so one call can deliver several tags

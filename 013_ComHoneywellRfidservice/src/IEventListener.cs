@@ -50,6 +50,13 @@ namespace Com.Honeywell.Rfidservice {
 		{
 		}
 
+		static Delegate GetOnDeviceConnected_Ljava_lang_Object_Handler ()
+		{
+			if (cb_onDeviceConnected_OnDeviceConnected_Ljava_lang_Object__V == null)
+				cb_onDeviceConnected_OnDeviceConnected_Ljava_lang_Object__V = new _JniMarshal_PPL_V (n_OnDeviceConnected_Ljava_lang_Object_);
+			return cb_onDeviceConnected_OnDeviceConnected_Ljava_lang_Object__V;
+		}
+
 		[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_OnDeviceConnected_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
@@ -88,6 +95,13 @@ namespace Com.Honeywell.Rfidservice {
 			}
 		}
 
+		static Delegate GetOnDeviceDisconnected_Ljava_lang_Object_Handler ()
+		{
+			if (cb_onDeviceDisconnected_OnDeviceDisconnected_Ljava_lang_Object__V == null)
+				cb_onDeviceDisconnected_OnDeviceDisconnected_Ljava_lang_Object__V = new _JniMarshal_PPL_V (n_OnDeviceDisconnected_Ljava_lang_Object_);
+			return cb_onDeviceDisconnected_OnDeviceDisconnected_Ljava_lang_Object__V;
+		}
+
 		[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_OnDeviceDisconnected_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
@@ -114,6 +128,13 @@ namespace Com.Honeywell.Rfidservice {
 			} finally {
 				GC.KeepAlive (p0);
 			}
+		}
+
+		static Delegate GetOnReaderCreated_ZLcom_honeywell_rfidservice_rfid_RfidReader_Handler ()
+		{
+			if (cb_onReaderCreated_OnReaderCreated_ZLcom_honeywell_rfidservice_rfid_RfidReader__V == null)
+				cb_onReaderCreated_OnReaderCreated_ZLcom_honeywell_rfidservice_rfid_RfidReader__V = new _JniMarshal_PPBL_V (n_OnReaderCreated_ZLcom_honeywell_rfidservice_rfid_RfidReader_);
+			return cb_onReaderCreated_OnReaderCreated_ZLcom_honeywell_rfidservice_rfid_RfidReader__V;
 		}
 
 		[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
@@ -148,6 +169,13 @@ namespace Com.Honeywell.Rfidservice {
 			}
 		}
 
+		static Delegate GetOnRfidTriggered_ZHandler ()
+		{
+			if (cb_onRfidTriggered_OnRfidTriggered_Z_V == null)
+				cb_onRfidTriggered_OnRfidTriggered_Z_V = new _JniMarshal_PPB_V (n_OnRfidTriggered_Z);
+			return cb_onRfidTriggered_OnRfidTriggered_Z_V;
+		}
+
 		[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_OnRfidTriggered_Z (IntPtr jnienv, IntPtr native__this, sbyte native_p0)
 		{
@@ -171,6 +199,13 @@ namespace Com.Honeywell.Rfidservice {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
 			_members_com_honeywell_rfidservice_EventListener.InstanceMethods.InvokeAbstractVoidMethod ("onRfidTriggered.(Z)V", this, __args);
+		}
+
+		static Delegate GetOnTriggerModeSwitched_Lcom_honeywell_rfidservice_TriggerMode_Handler ()
+		{
+			if (cb_onTriggerModeSwitched_OnTriggerModeSwitched_Lcom_honeywell_rfidservice_TriggerMode__V == null)
+				cb_onTriggerModeSwitched_OnTriggerModeSwitched_Lcom_honeywell_rfidservice_TriggerMode__V = new _JniMarshal_PPL_V (n_OnTriggerModeSwitched_Lcom_honeywell_rfidservice_TriggerMode_);
+			return cb_onTriggerModeSwitched_OnTriggerModeSwitched_Lcom_honeywell_rfidservice_TriggerMode__V;
 		}
 
 		[System.Diagnostics.DebuggerDisableUserUnhandledExceptions]

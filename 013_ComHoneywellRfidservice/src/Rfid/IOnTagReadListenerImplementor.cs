@@ -23,9 +23,9 @@ namespace Com.Honeywell.Rfidservice.Rfid
 			// activating it.
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
-			var __r = ((global::Java.Interop.JavaObject) this).JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var __r = ((global::Java.Lang.Object) this).JniPeerMembers.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-			((global::Java.Interop.JavaObject) this).JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
+			((global::Java.Lang.Object) this).JniPeerMembers.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
 
 		public void OnTagRead (global::Com.Honeywell.Rfidservice.Rfid.TagReadData[] p0)

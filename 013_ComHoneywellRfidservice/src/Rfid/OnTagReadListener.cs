@@ -5,6 +5,7 @@ using Java.Interop;
 
 namespace Com.Honeywell.Rfidservice.Rfid
 {
+#if false // stands twice: the public IOnTagReadListener of ApiDefinition.cs is built
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.honeywell.rfidservice.rfid']/interface[@name='OnTagReadListener']"
 	[Register ("com/honeywell/rfidservice/rfid/OnTagReadListener", "", "Com.Honeywell.Rfidservice.Rfid.IOnTagReadListenerInvoker")]
 	partial interface IOnTagReadListener : IJavaObject, IJavaPeerable
@@ -14,6 +15,7 @@ namespace Com.Honeywell.Rfidservice.Rfid
 		void OnTagRead (global::Com.Honeywell.Rfidservice.Rfid.TagReadData[] p0);
 
 	}
+#endif
 
 	/// <summary>
 	/// Wraps a listener object implemented in Java so managed code can call it through the
@@ -47,6 +49,13 @@ namespace Com.Honeywell.Rfidservice.Rfid
 		}
 
 		public IOnTagReadListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		static Delegate GetOnTagRead_arrayLcom_honeywell_rfidservice_rfid_TagReadData_Handler ()
+		{
+			if (cb_onTagRead_OnTagRead_arrayLcom_honeywell_rfidservice_rfid_TagReadData__V == null)
+				cb_onTagRead_OnTagRead_arrayLcom_honeywell_rfidservice_rfid_TagReadData__V = new _JniMarshal_PPL_V (n_OnTagRead_arrayLcom_honeywell_rfidservice_rfid_TagReadData_);
+			return cb_onTagRead_OnTagRead_arrayLcom_honeywell_rfidservice_rfid_TagReadData__V;
+		}
 
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_OnTagRead_arrayLcom_honeywell_rfidservice_rfid_TagReadData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
