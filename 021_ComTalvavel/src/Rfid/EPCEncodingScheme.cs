@@ -173,7 +173,7 @@ namespace Com.Talvavel.Rfid {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public EPCEncodingScheme () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe EPCEncodingScheme () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A Java-side subclass may already have created the peer and bound this handle, so the
 			// constructor must not create a second Java instance.

@@ -1,0 +1,91 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Talvavel.Rfidapi {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']"
+	[global::Android.Runtime.Register ("com/talvavel/rfidapi/RfidManager", DoNotGenerateAcw=true)]
+	public partial class RfidManager : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/talvavel/rfidapi/RfidManager", typeof (RfidManager));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected RfidManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		static Delegate? cb_DeviceTriggerStatus_DeviceTriggerStatus_I;
+		static Delegate? cb_EnableDeviceTrigger_EnableDeviceTrigger_Z_I;
+		static Delegate? cb_FirmwareUpdate_FirmwareUpdate_Ljava_lang_String__I;
+		static Delegate? cb_GetAllGen2_GetAllGen2_Lcom_talvavel_rfid_AllGen2Settings__I;
+		static Delegate? cb_GetAllQValue_GetAllQValue_Lcom_talvavel_rfid_AllQValue__I;
+		static Delegate? cb_GetAllRFLink_GetAllRFLink_Lcom_talvavel_rfid_AllRFLink__I;
+		static Delegate? cb_GetBatteryLifePercent_GetBatteryLifePercent_Lcom_talvavel_rfid_DeviceVoltageInfo__I;
+		static Delegate? cb_GetContinuousInventoryTime_GetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime__I;
+		static Delegate? cb_GetDataOutputSettings_GetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration__I;
+		static Delegate? cb_GetExcludedEPCFilter_GetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter__I;
+		static Delegate? cb_GetGen2_GetGen2_Lcom_talvavel_rfid_Gen2Settings__I;
+		static Delegate? cb_GetIncludedEPCFilter_GetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter__I;
+		static Delegate? cb_GetJapanChannel_GetJapanChannel_Lcom_talvavel_rfid_JapanChannel__I;
+		static Delegate? cb_GetModuleTemperature_GetModuleTemperature_Lcom_talvavel_rfid_ModuleTemperature__I;
+		static Delegate? cb_GetNotification_GetNotification_Lcom_talvavel_rfid_NotificationParams__I;
+		static Delegate? cb_GetRecognizedEPCEncoding_GetRecognizedEPCEncoding_Lcom_talvavel_rfid_EPCEncodingScheme__I;
+		static Delegate? cb_GetServiceVersion_GetServiceVersion_Ljava_lang_String_;
+		static Delegate? cb_GetTxPower_GetTxPower_I;
+		static Delegate? cb_GetWorkMode_GetWorkMode_Lcom_talvavel_rfid_WorkMode_;
+		static Delegate? cb_KeepDeviceAlive_KeepDeviceAlive_V;
+		static Delegate? cb_RFIDDirectAuthenticateTag_RFIDDirectAuthenticateTag_arrayBLcom_talvavel_rfid_RFIDMemoryBank_IarrayBLcom_talvavel_rfid_AuthenticateSenRep_Lcom_talvavel_rfid_AuthenticateIncRepLen_arrayBI_Lcom_talvavel_rfid_DeviceResponse_;
+		static Delegate? cb_RFIDDirectCancelInventoryRound_RFIDDirectCancelInventoryRound_I;
+		static Delegate? cb_RFIDDirectKillTag_RFIDDirectKillTag_arrayBarrayB_Lcom_talvavel_rfid_DeviceResponse_;
+		static Delegate? cb_RFIDDirectLockTag_RFIDDirectLockTag_arrayBarrayBLcom_talvavel_rfid_LockTarget__Lcom_talvavel_rfid_DeviceResponse_;
+		static Delegate? cb_RFIDDirectPermanentLockTag_RFIDDirectPermanentLockTag_arrayBarrayBLcom_talvavel_rfid_LockTarget__Lcom_talvavel_rfid_DeviceResponse_;
+		static Delegate? cb_RFIDDirectReadTagByEPC_RFIDDirectReadTagByEPC_arrayBarrayBLcom_talvavel_rfid_RFIDMemoryBank_III_I;
+		static Delegate? cb_RFIDDirectReadTagByTID_RFIDDirectReadTagByTID_arrayBarrayBLcom_talvavel_rfid_RFIDMemoryBank_III_I;
+		static Delegate? cb_RFIDDirectStartInventoryRound_RFIDDirectStartInventoryRound_Lcom_talvavel_rfid_InventoryType_I_I;
+		static Delegate? cb_RFIDDirectUnlockTag_RFIDDirectUnlockTag_arrayBarrayBLcom_talvavel_rfid_LockTarget__Lcom_talvavel_rfid_DeviceResponse_;
+		static Delegate? cb_RFIDDirectUntraceableTag_RFIDDirectUntraceableTag_arrayBLcom_talvavel_rfid_RFIDMemoryBank_IarrayBLcom_talvavel_rfid_UntraceableU_ILcom_talvavel_rfid_UntraceableTID_Lcom_talvavel_rfid_UntraceableUser_Lcom_talvavel_rfid_UntraceableRange_I_Lcom_talvavel_rfid_DeviceResponse_;
+		static Delegate? cb_RFIDDirectWriteTagByEPC_RFIDDirectWriteTagByEPC_arrayBarrayBLcom_talvavel_rfid_RFIDMemoryBank_IIarrayB_Lcom_talvavel_rfid_DeviceResponse_;
+		static Delegate? cb_RFIDDirectWriteTagByTID_RFIDDirectWriteTagByTID_arrayBarrayBLcom_talvavel_rfid_RFIDMemoryBank_IIarrayB_Lcom_talvavel_rfid_DeviceResponse_;
+		static Delegate? cb_RFIDReadTagMassive_RFIDReadTagMassive_arrayBLcom_talvavel_rfid_RFIDMemoryBank_II_I;
+		static Delegate? cb_RFIDWriteTagMassive_RFIDWriteTagMassive_arrayBLcom_talvavel_rfid_RFIDMemoryBank_arrayBII_I;
+		static Delegate? cb_Release_Release_V;
+		static Delegate? cb_ResetToDefault_ResetToDefault_I;
+		static Delegate? cb_SelectMemoryBank_SelectMemoryBank_Lcom_talvavel_rfid_RFIDMemoryBank__I;
+		static Delegate? cb_SetAllGen2_SetAllGen2_Lcom_talvavel_rfid_AllGen2Settings__I;
+		static Delegate? cb_SetAllQValue_SetAllQValue_Lcom_talvavel_rfid_AllQValue__I;
+		static Delegate? cb_SetAllRFLink_SetAllRFLink_Lcom_talvavel_rfid_AllRFLink__I;
+		static Delegate? cb_SetContinuousInventoryTime_SetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime__I;
+		static Delegate? cb_SetDataOutputSettings_SetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration__I;
+		static Delegate? cb_SetDevicePowerSavingState_SetDevicePowerSavingState_I_I;
+		static Delegate? cb_SetExcludedEPCFilter_SetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter__I;
+		static Delegate? cb_SetGen2_SetGen2_Lcom_talvavel_rfid_Gen2Settings__I;
+		static Delegate? cb_SetIncludedEPCFilter_SetIncludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter__I;
+		static Delegate? cb_SetJapanChannel_SetJapanChannel_Lcom_talvavel_rfid_JapanChannel__I;
+		static Delegate? cb_SetNotification_SetNotification_Lcom_talvavel_rfid_NotificationParams__I;
+		static Delegate? cb_SetPowerMode_SetPowerMode_Lcom_talvavel_rfid_PowerMode__I;
+		static Delegate? cb_SetQValue_SetQValue_Lcom_talvavel_rfid_QValue__I;
+		static Delegate? cb_SetRFIDMode_SetRFIDMode_Lcom_talvavel_rfid_RFIDMode__I;
+		static Delegate? cb_SetRFIDSwitchStatus_SetRFIDSwitchStatus_Z_I;
+		static Delegate? cb_SetRFLink_SetRFLink_Lcom_talvavel_rfid_RFLink__I;
+		static Delegate? cb_SetRecognizedEPCEncoding_SetRecognizedEPCEncoding_Lcom_talvavel_rfid_EPCEncodingScheme__I;
+		static Delegate? cb_SetScanMode_SetScanMode_Lcom_talvavel_rfid_ScanMode__I;
+	}
+}
