@@ -398,10 +398,6 @@ namespace Com.Obbemex.BT.Control {
 
 	}
 
-	/// <summary>
-	/// The values are stored in private fields with no public accessor, so this class exposes
-	/// nothing to handlers.
-	/// </summary>
 	public class EventBarcodeEventArgs : global::System.EventArgs {
 
 		byte[] p0;
@@ -414,6 +410,18 @@ namespace Com.Obbemex.BT.Control {
 			this.p1 = p1;
 			this.p2 = p2;
 		}
+
+		public byte[] P0 {
+			get { return p0; }
+		}
+
+		public int P1 {
+			get { return p1; }
+		}
+
+		public string P2 {
+			get { return p2; }
+		}
 	}
 
 	public class EventScannerConnectErrorEventArgs : global::System.EventArgs {
@@ -423,6 +431,10 @@ namespace Com.Obbemex.BT.Control {
 		public EventScannerConnectErrorEventArgs (global::Com.Obbemex.BT.Control.Common.SuperDefs.SuperDefs_ERRORCODE p0)
 		{
 			this.p0 = p0;
+		}
+
+		public global::Com.Obbemex.BT.Control.Common.SuperDefs.SuperDefs_ERRORCODE P0 {
+			get { return p0; }
 		}
 	}
 
@@ -436,6 +448,14 @@ namespace Com.Obbemex.BT.Control {
 			this.p0 = p0;
 			this.p1 = p1;
 		}
+
+		public string P0 {
+			get { return p0; }
+		}
+
+		public global::Android.Bluetooth.BluetoothDevice P1 {
+			get { return p1; }
+		}
 	}
 
 	public class EventScannerConnecttingEventArgs : global::System.EventArgs {
@@ -445,6 +465,10 @@ namespace Com.Obbemex.BT.Control {
 		public EventScannerConnecttingEventArgs (string p0)
 		{
 			this.p0 = p0;
+		}
+
+		public string P0 {
+			get { return p0; }
 		}
 	}
 
@@ -456,6 +480,10 @@ namespace Com.Obbemex.BT.Control {
 		{
 			this.p0 = p0;
 		}
+
+		public string P0 {
+			get { return p0; }
+		}
 	}
 
 	public class EventScannerSearchEventArgs : global::System.EventArgs {
@@ -465,6 +493,10 @@ namespace Com.Obbemex.BT.Control {
 		public EventScannerSearchEventArgs (global::Android.Bluetooth.BluetoothDevice p0)
 		{
 			this.p0 = p0;
+		}
+
+		public global::Android.Bluetooth.BluetoothDevice P0 {
+			get { return p0; }
 		}
 	}
 
@@ -476,7 +508,7 @@ namespace Com.Obbemex.BT.Control {
 	internal sealed class ISdkEventListenerImplementor : global::Java.Lang.Object, IJavaObject, ISdkEventListener {
 		object sender;
 
-		public ISdkEventListenerImplementor (object sender)
+		public unsafe ISdkEventListenerImplementor (object sender)
 			: base (
 				global::System.IntPtr.Zero,
 				JniHandleOwnership.DoNotTransfer)
