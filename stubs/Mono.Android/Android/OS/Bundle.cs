@@ -36,5 +36,7 @@ namespace Android.OS {
 		public bool GetBoolean (string key) => Get (key, false);
 		public bool GetBoolean (string key, bool defaultValue) => Get (key, defaultValue);
 		public int GetInt (string key, int defaultValue) => Get (key, defaultValue);
+
+		public void PutString (string key, string value) => Put (key, value);
 	}
 }
