@@ -40,9 +40,13 @@ namespace Com.Lanrino.Scanner {
 
 		public IScannerResultInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		/// <summary>
-		/// Only reached through the wrapper below; this class has no cached delegate getter.
-		/// </summary>
+		static Delegate GetOnResult_Ljava_lang_String_Handler ()
+		{
+			if (cb_onResult_OnResult_Ljava_lang_String_ == null)
+				cb_onResult_OnResult_Ljava_lang_String_ = new _JniMarshal_PPL_V (n_OnResult_Ljava_lang_String_);
+			return cb_onResult_OnResult_Ljava_lang_String_;
+		}
+
 		[global::System.Diagnostics.DebuggerDisableUserUnhandledExceptions]
 		static void n_OnResult_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
