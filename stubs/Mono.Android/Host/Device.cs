@@ -18,7 +18,7 @@ using Android.Widget;
 using Java.Vm;
 
 namespace Android.Host {
-	public static class Device {
+	public static partial class Device {
 		static readonly object gate = new ();
 		static readonly List<Exception> crashes = new ();
 

@@ -20,7 +20,7 @@ namespace Alnotor.CompactForms;
 /// floating button), the scanner and camera hooks, permissions and activity results. The launcher activity derives
 /// from it.
 /// </summary>
-public class MainActivity : AppCompatActivity
+public partial class MainActivity : AppCompatActivity
 {
     private const int PermissionsRequestCode = 4701;
 

@@ -8,7 +8,7 @@ namespace Alnotor.Warehouse.Compact;
 /// <summary>
 /// The running app: its version, its start, its configuration and the database and user it works with.
 /// </summary>
-public static class MainApp
+public static partial class MainApp
 {
     private const string ConfigurationFile = "Alnotor.config";
 
