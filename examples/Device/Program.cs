@@ -20,7 +20,8 @@ static class Program {
   register <Receiver> <action>             register a receiver of the app at run time (as the app's main screen does)
   call <Type.Method> [args...]             run a static method of the app on the main thread
   key <Keycode>                            press a key (back, enter, ...)
-  tap <id|text>                            tap a view by its id or text, or a dialog button by its text
+  tap <id|text>                            tap a view by its id, text or description, or a dialog button by its text
+  rotate                                   turn the device (portrait <-> landscape)
   prefs <key>                              a boolean of the app's default preferences
   screen | help | quit";
 
@@ -63,6 +64,7 @@ static class Program {
 				break;
 			case "call": Call (w); break;
 			case "key": Device.PressKey (Enum.Parse<Keycode> (w [1], true)); break;
+			case "rotate": Device.Rotate (); break;
 			case "tap": if (!Device.Tap (w [1])) Console.WriteLine ("nothing to tap: " + w [1]); break;
 			case "prefs": Console.WriteLine ($"{w [1]} = {PreferenceManager.GetDefaultSharedPreferences (Application.Context).GetBoolean (w [1], false)}"); return;
 			case "screen": break;

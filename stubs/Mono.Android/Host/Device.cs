@@ -305,7 +305,7 @@ namespace Android.Host {
 			Idle ();
 		}
 
-		/// <summary>Taps a dialog button by its text, or a view of the top activity by its id name or its text.</summary>
+		/// <summary>Taps a dialog button by its text, or a view of the top activity by its id name, its text or its description.</summary>
 		public static bool Tap (string idOrText)
 		{
 			bool found = false;
@@ -319,7 +319,7 @@ namespace Android.Host {
 				}
 				var a = Top;
 				var v = a == null ? null : Views (a.Window.DecorView).FirstOrDefault (x => x.Visibility == ViewStates.Visible &&
-					(a.Resources.NameOf (x.Id) == idOrText || (x is TextView t && t.Text == idOrText)));
+					(a.Resources.NameOf (x.Id) == idOrText || (x is TextView t && t.Text == idOrText) || x.ContentDescription == idOrText));
 				found = v?.PerformClick () ?? false;
 			});
 			Idle ();

@@ -10,7 +10,12 @@ public class CheckBoxRender
     public static CheckBoxRender Instance { get; } = new();
 
     /// <summary>
-    /// Prepares the check box pictures for the display.
+    /// The side of a check box's picture in pixels (24 dp on this display).
     /// </summary>
-    public void InitializeBitmaps(Context context) => throw new NotImplementedException("B3");
+    public int Size { get; private set; }
+
+    /// <summary>
+    /// Prepares the check box pictures for the display: their size follows its density.
+    /// </summary>
+    public void InitializeBitmaps(Context context) => Size = (int)(24 * context.Resources.DisplayMetrics.Density + 0.5f);
 }

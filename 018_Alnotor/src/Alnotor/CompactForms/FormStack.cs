@@ -1,5 +1,7 @@
 using Android.Content;
 using Android.OS;
+using Android.Util;
+using Android.Views;
 
 namespace Alnotor.CompactForms;
 
@@ -77,12 +79,35 @@ public static class FormStack
     }
 
     /// <summary>
-    /// The forms' sizes follow the display's metrics.
+    /// The display's metrics the forms size themselves by.
     /// </summary>
-    public static void UpdateDisplayMetricsParams() => throw new NotImplementedException("B3");
+    public static DisplayMetrics DisplayMetrics { get; private set; }
 
     /// <summary>
-    /// Redraws all forms' views after a delay.
+    /// The forms' sizes follow the display's metrics (read again after a rotation).
     /// </summary>
-    public static void DefferedInvalidateAllViews(GeneralOptions options, int milliseconds) => throw new NotImplementedException("B3");
+    public static void UpdateDisplayMetricsParams()
+    {
+        var metrics = new DisplayMetrics();
+        OwnerForm?.WindowManager.DefaultDisplay.GetMetrics(metrics);
+        DisplayMetrics = metrics;
+    }
+
+    /// <summary>
+    /// Redraws all views of the main window after a delay.
+    /// </summary>
+    public static void DefferedInvalidateAllViews(GeneralOptions options, int milliseconds)
+    {
+        var form = OwnerForm;
+        if (form != null)
+            new Handler(Looper.MainLooper).PostDelayed(() => Invalidate(form.Window.DecorView), milliseconds);
+    }
+
+    private static void Invalidate(View view)
+    {
+        view.Invalidate();
+        if (view is ViewGroup group)
+            for (var i = 0; i < group.ChildCount; i++)
+                Invalidate(group.GetChildAt(i));
+    }
 }

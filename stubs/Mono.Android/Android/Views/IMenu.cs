@@ -7,5 +7,6 @@ namespace Android.Views {
 		IMenuItem Add (int groupId, int itemId, int order, string title);
 		IMenuItem GetItem (int index);
 		int Size ();
+		void Clear ();
 	}
 }

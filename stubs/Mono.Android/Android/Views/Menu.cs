@@ -13,8 +13,18 @@ namespace Android.Views {
 		{
 			var i = new Item (groupId, itemId, order, title);
 			items.Add (i);
+			Changed?.Invoke ();
 			return i;
 		}
+
+		public void Clear ()
+		{
+			items.Clear ();
+			Changed?.Invoke ();
+		}
+
+		// Told of added or removed items (a view showing the menu).
+		internal Action Changed;
 
 		public IMenuItem GetItem (int index) => items [index];
 		public int Size () => items.Count;

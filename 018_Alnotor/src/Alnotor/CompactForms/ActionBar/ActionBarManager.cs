@@ -1,5 +1,8 @@
+using Alnotor.Compact.API35Plus;
 using Alnotor.CompactForms.ActionBar.Animation;
 using Android.App;
+using Android.Views;
+using AndroidX.AppCompat.Content.Res;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using AndroidX.DrawerLayout.Widget;
@@ -39,14 +42,19 @@ public class ActionBarManager
 
     public Drawable Logo { get; private set; }
 
-    public bool IsInLandscapeMode =>
-        _activity.Resources.Configuration.Orientation == Android.Content.Res.Orientation.Landscape;
+    /// <summary>
+    /// The toolbar was set up beside the side panel of the landscape layout (not with a drawer).
+    /// </summary>
+    public bool IsInLandscapeMode { get; private set; }
+
+    private MaterialToolbar Toolbar => _drawerToggle?.Toolbar;
 
     public DrawerToggle GetActionBarDrawerToggle() => _drawerToggle;
 
-    public void InitializeActionBarDrawerToggle(DrawerLayout drawer, MaterialToolbar toolbar, bool rtl)
+    public void InitializeActionBarDrawerToggle(DrawerLayout drawer, MaterialToolbar toolbar, bool landscapeMode)
     {
-        _drawerToggle = new DrawerToggle(_activity, drawer, toolbar, rtl);
+        IsInLandscapeMode = landscapeMode;
+        _drawerToggle = new DrawerToggle(_activity, drawer, toolbar, landscapeMode);
     }
 
     public void SetTitle(string title)
@@ -58,21 +66,51 @@ public class ActionBarManager
     public void SetLogo(Drawable logo) => Logo = logo;
 
     /// <summary>
-    /// Shows the title on the toolbar.
+    /// Shows the title on the toolbar (without one, the toolbar keeps the activity's title).
     /// </summary>
-    public void RefreshTitle() => throw new NotImplementedException("B3");
+    public void RefreshTitle()
+    {
+        if (Toolbar != null && Title != null)
+            Toolbar.Title = Title;
+    }
 
     /// <summary>
-    /// Builds the toolbar on the window.
+    /// Builds the toolbar on the window: logo, title, colours, overflow icon and the drawer button.
     /// </summary>
-    public void Apply() => throw new NotImplementedException("B3");
+    public void Apply()
+    {
+        var toolbar = Toolbar;
+        if (toolbar == null)
+            return;
+        toolbar.Logo = Logo;
+        toolbar.OverflowIcon = AppCompatResources.GetDrawable(_activity, OverflowIcon);
+        toolbar.SetBackgroundColor(HeaderColor);
+        toolbar.SetTitleTextColor(TitleTextColor.ToArgb());
+        StatusBarHelper.SetStatusBarColor(_activity, StatusBarColor);
+        RefreshTitle();
+        _drawerToggle.SyncState();
+    }
 
     /// <summary>
-    /// The colours of a theme.
+    /// The colours of a theme: SimpleGreen (the brand's green) or Custom (the app's own: gray, white title, black
+    /// status bar).
     /// </summary>
-    public void UpdateTheme(ActionBarTheme theme) => throw new NotImplementedException("B3");
+    public void UpdateTheme(ActionBarTheme theme)
+    {
+        (HeaderColor, TitleTextColor, StatusBarColor) = theme == ActionBarTheme.SimpleGreen
+            ? (Color.ParseColor("#30541B"), Color.White, Color.ParseColor("#1E3511"))
+            : (Color.Gray, Color.White, Color.Black);
+        Apply();
+    }
 
-    public void SetActionBarVisibility(bool visible) => throw new NotImplementedException("B3");
+    public void SetActionBarVisibility(bool visible)
+    {
+        if (Toolbar != null)
+            Toolbar.Visibility = visible ? ViewStates.Visible : ViewStates.Gone;
+    }
 
-    public void SetDrawlerLockOpened() => throw new NotImplementedException("B3");
+    /// <summary>
+    /// The drawer stays open (kiosk); the side panel of the landscape layout is always shown anyway.
+    /// </summary>
+    public void SetDrawlerLockOpened() => _drawerToggle?.Drawer?.SetDrawerLockMode(DrawerLayout.LockModeLockedOpen);
 }

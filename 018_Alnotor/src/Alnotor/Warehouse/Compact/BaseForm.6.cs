@@ -689,7 +689,7 @@ namespace Alnotor.Warehouse.Compact
 				// Stores the current defaults as the user sizes, truncated to whole numbers, for
 				// example 14.5 becomes 14. Commit writes synchronously before the fonts are
 				// rebuilt.
-				var editSps = global::Android.App.Application.Context.GetSharedPreferences("fontSizes", FileCreationMode.Private).Edit();
+				var editSps = Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(global::Android.App.Application.Context).Edit();
 				editSps.PutInt("normalSmall", (int)normalSmallSize);
 				editSps.PutInt("normal", (int)normalSize);
 				editSps.PutInt("large", (int)largeSize);

@@ -257,7 +257,7 @@ namespace Alnotor.Warehouse.Compact
 				        intent.PutExtra("defaultShowActionBar", FormStack.OwnerForm.ActionBarShowDefault);
 				        intent.PutExtra("actionBarColor", headerColor.ToArgb());
 				        intent.PutExtra("actionBarTextColor", titleTextColor.ToArgb());
-				        intent.PutExtra("statusBarColor", actionBarManager.StatusBarColor.ToArgb());
+				        intent.PutExtra("statusBarColor", (actionBarManager?.StatusBarColor ?? Color.Black).ToArgb());
 				        intent.PutExtra("showOnlyScannerSettings", true);
 
 				        // The result handler is subscribed before the launch so that the result
@@ -307,7 +307,7 @@ namespace Alnotor.Warehouse.Compact
 				        intent.PutExtra("defaultShowActionBar", FormStack.OwnerForm.ActionBarShowDefault);
 				        intent.PutExtra("actionBarColor", headerColor.ToArgb());
 				        intent.PutExtra("actionBarTextColor", titleTextColor.ToArgb());
-				        intent.PutExtra("statusBarColor", actionBarManager.StatusBarColor.ToArgb());
+				        intent.PutExtra("statusBarColor", (actionBarManager?.StatusBarColor ?? Color.Black).ToArgb());
 				        intent.PutExtra("showOnlyScannerSettings", false);
 
 				        FormStack.OwnerForm.OnActivityResultEvent += OwnerForm_OnActivityResultEvent;

@@ -171,7 +171,19 @@ public static partial class MainApp
     /// </summary>
     public static void RegisterDeviceId() => Log.Write("Device ID registered: " + CompactForms.CommonDevice.GetDeviceId(), Log.LogType.Info);
 
-    public static void UpdateBTScannerStatus(bool enabled) => throw new NotImplementedException("B9");
+    /// <summary>
+    /// The Bluetooth scanner is connected when allowed here and enabled in the settings, else disconnected.
+    /// </summary>
+    public static void UpdateBTScannerStatus(bool enabled)
+    {
+        var scanner = CompactForms.CommonDevice.Current?.Scanner;
+        if (scanner == null)
+            return;
+        if (enabled && Preferences.PreferenceUtils.Instance.ExternalScannerEnabled)
+            scanner.ExternalScannerConnected = true;
+        else
+            scanner.DisconnectExternalScanner();
+    }
 
     /// <summary>
     /// The database's description as the server has it now.

@@ -48,10 +48,10 @@ public static class Rebranding
     }
 
     /// <summary>
-    /// The toolbar logo of a database (from its configuration folder).
+    /// The toolbar logo of a database (its folder under the main folder, as the splash's).
     /// </summary>
-    public static Bitmap GetBaseLogotypeCaption(string databaseConfigurationPath) =>
-        databaseConfigurationPath == null ? null : Decode(Path.Combine(databaseConfigurationPath, Folder, CaptionLogoFile));
+    public static Bitmap GetBaseLogotypeCaption(string appFolder) =>
+        appFolder == null ? null : Decode(Path.Combine(BaseFolder(appFolder), CaptionLogoFile));
 
     public static Bitmap GetLogotypeCaption() => Decode(Path.Combine(PathConfiguration.MainPath, Folder, CaptionLogoFile));
 
@@ -65,10 +65,10 @@ public static class Rebranding
             : dpi >= Android.Util.DisplayMetricsDensity.Xhigh ? original : main, options);
     }
 
-    public static bool HasBaseBrandName(string databaseConfigurationPath) => GetBaseBrandName(databaseConfigurationPath) != null;
+    public static bool HasBaseBrandName(string appFolder) => GetBaseBrandName(appFolder) != null;
 
-    public static string GetBaseBrandName(string databaseConfigurationPath) =>
-        databaseConfigurationPath == null ? null : ReadText(Path.Combine(databaseConfigurationPath, Folder, BrandNameFile));
+    public static string GetBaseBrandName(string appFolder) =>
+        appFolder == null ? null : ReadText(Path.Combine(BaseFolder(appFolder), BrandNameFile));
 
     public static bool HasBrandName => GetBrandName() != null;
 

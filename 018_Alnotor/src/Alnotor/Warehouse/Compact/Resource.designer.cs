@@ -49,31 +49,38 @@ namespace Alnotor.Warehouse.Compact
 		}
 		public partial class Id
 		{
-			public const int copyrightLabel = 2131230735;
-			public const int logoimage = 2131230731;
-			public const int namelabel = 2131230736;
-			public const int panel_header_exit_button = 2131230726;
-			public const int panel_header_image = 2131230723;
-			public const int panel_header_subtitle = 2131230725;
-			public const int panel_header_title = 2131230724;
-			public const int progressBar = 2131230733;
-			public const int progressInfo = 2131230732;
-			public const int relativeLayout = 2131230730;
-			public const int root_drawer_layout = 2131230727;
+			public const int copyrightLabel = 2131230741;
+			public const int logoimage = 2131230737;
+			public const int namelabel = 2131230742;
+			public const int panel_header_exit_button = 2131230732;
+			public const int panel_header_image = 2131230729;
+			public const int panel_header_subtitle = 2131230731;
+			public const int panel_header_title = 2131230730;
+			public const int pref_diagnostics = 2131230728;
+			public const int pref_external_scanner = 2131230724;
+			public const int pref_left_panel = 2131230726;
+			public const int pref_orientation = 2131230725;
+			public const int pref_text_size = 2131230727;
+			public const int preferences_title = 2131230723;
+			public const int progressBar = 2131230739;
+			public const int progressInfo = 2131230738;
+			public const int relativeLayout = 2131230736;
+			public const int root_drawer_layout = 2131230733;
 			public const int search_close_btn = 2131230722;
 			public const int search_mag_icon = 2131230721;
 			public const int search_src_text = 2131230720;
-			public const int segmented_content = 2131230729;
-			public const int toolbar = 2131230728;
-			public const int versionlabel = 2131230734;
+			public const int segmented_content = 2131230735;
+			public const int toolbar = 2131230734;
+			public const int versionlabel = 2131230740;
 		}
 		public partial class Layout
 		{
-			public const int panel_header = 2130968576;
-			public const int pp_drawer_main_layout = 2130968577;
-			public const int pp_main_layout = 2130968578;
-			public const int Splash_Logo = 2130968579;
-			public const int Splash_Logo_LogoText = 2130968580;
+			public const int app_preferences = 2130968576;
+			public const int panel_header = 2130968577;
+			public const int pp_drawer_main_layout = 2130968578;
+			public const int pp_main_layout = 2130968579;
+			public const int Splash_Logo = 2130968580;
+			public const int Splash_Logo_LogoText = 2130968581;
 		}
 		public partial class Menu
 		{

@@ -20,8 +20,11 @@ namespace AndroidX.AppCompat.App {
 		public void SetSupportActionBar (Google.Android.Material.AppBar.MaterialToolbar toolbar)
 		{
 			supportActionBar = toolbar;
-			if (toolbar != null)
-				OnCreateOptionsMenu (toolbar.Menu);
+			// The toolbar shows the activity's title; its menu is created later, as after invalidateOptionsMenu.
+			if (toolbar != null) {
+				toolbar.Title = Title;
+				Android.Host.Device.Post (() => OnCreateOptionsMenu (toolbar.Menu));
+			}
 		}
 	}
 }

@@ -3,5 +3,6 @@ namespace Alnotor.Warehouse.Compact.Exchanging;
 public enum ExchangeMessageState
 {
     Waiting,
-    MessageTransferred
+    MessageTransferred,
+    AnswerReceived
 }

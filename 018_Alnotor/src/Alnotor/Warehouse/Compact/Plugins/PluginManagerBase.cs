@@ -25,7 +25,13 @@ public static class PluginManagerBase
 
     public static bool DeployPluginFromUrl(string url, Context context) => throw new NotImplementedException("B2");
 
-    public static string[] NotFoundPlugins() => throw new NotImplementedException("B4");
+    /// <summary>
+    /// The plugin app the device's integration works through, when it is not installed.
+    /// </summary>
+    public static string[] NotFoundPlugins() =>
+        CompactForms.CommonDevice.CurrentIntegration is Integration.PluginDeviceIntegration { IntentName: { Length: > 0 } intent } && !FindPlugins(intent)
+            ? new[] { intent }
+            : Array.Empty<string>();
 
     public static bool IsPluginFileInMainApp(string name) => throw new NotImplementedException("B4");
 }

@@ -1,0 +1,173 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Alnotor.CompactForms;
+using Alnotor.Infrastructure;
+using Alnotor.Warehouse;
+using Alnotor.Warehouse.Compact;
+using Alnotor.Warehouse.Compact.Exchanging;
+using Alnotor.Warehouse.Compact.Preferences;
+using Android.Content.PM;
+using Android.Host;
+using Android.Views;
+using AndroidX.DrawerLayout.Widget;
+using Google.Android.Material.AppBar;
+using Google.Android.Material.Navigation;
+using Xunit;
+using Application = Android.App.Application;
+
+namespace Tests.Part018 {
+	// B3 (main window) and B9 (app menu), from the launcher activity on a 9-inch tablet whose database "b3" was opened before.
+	public class B3B9Tests : IDisposable {
+		public void Dispose () => (Device.WidthPixels, Device.HeightPixels, Device.Density) = (1080, 1920, 3f);
+
+		public B3B9Tests ()
+		{
+			Device.Install (typeof (BaseForm).Assembly);
+			Device.Reset ();
+			(Device.SdkInt, Device.WidthPixels, Device.HeightPixels, Device.Density) = (35, 1080, 1920, 1.5f);
+			if (Directory.Exists (PathConfiguration.MainPath))
+				Directory.Delete (PathConfiguration.MainPath, true);
+			var info = new AppInstanceInfo { Id = "b3" };
+			AppInstanceInfo.FillPathes (info);
+			MainApp.CurrentApp = info;
+			TextMarkup.HasMarkuper = false;
+		}
+
+		// Waits for app threads; then (unless the main thread is kept busy) until the main thread is idle.
+		static void Until (Func<bool> done, bool idle = true)
+		{
+			for (var t = DateTime.Now.AddSeconds (15); !done (); Thread.Sleep (20))
+				Assert.True (DateTime.Now < t, "timed out");
+			if (idle)
+				Device.Idle ();
+		}
+
+		// Privacy policy accepted, the camera's explanation and refusal passed; the splash closes (as the first form
+		// would close it) once the saved database is being opened.
+		static BaseForm Start ()
+		{
+			Device.StartActivity ("BaseForm");
+			Device.Tap ("Accept");
+			Until (() => Device.Screen ().Contains ("...opening the database..."));
+			if (Device.Dialogs.Count > 0) {
+				Device.Tap ("OK");
+				Device.Tap ("Don't allow");
+				Device.Tap ("OK");
+			}
+			Device.Run (() => Splash.Close (true));
+			return Assert.IsType<BaseForm> (Device.Top);
+		}
+
+		static System.Collections.Generic.IEnumerable<View> Views (View v) =>
+			new [] { v }.Concat (v is ViewGroup g ? Enumerable.Range (0, g.ChildCount).SelectMany (i => Views (g.GetChildAt (i))) : Enumerable.Empty<View> ());
+
+		static NavigationView Menu (BaseForm form) => Views (form.Window.DecorView).OfType<NavigationView> ().Single ();
+
+		[Fact]
+		public void MainWindowShowsBrandFontsDrawerAndButtonsAndTurnsToSidePanel ()
+		{
+			var brand = Path.Combine (PathConfiguration.MainPath, "b3", "Rebranding");
+			Directory.CreateDirectory (brand);
+			File.WriteAllText (Path.Combine (brand, "BrandName.txt"), "Acme Stock");
+			var form = Start ();
+
+			var screen = Device.Screen ();
+			Assert.Contains ("\"Acme Stock\"", screen);
+			Assert.Contains ("[image iconMain.png 72x72]", screen);
+			Assert.Equal (20, FormStyle.CurrentStyle.LargeFont.Size);
+			Assert.IsType<DrawerLayout> (form.FindViewById (Resource.Id.root_drawer_layout));
+			Assert.Equal (ViewStates.Invisible, Menu (form).Visibility);
+			Assert.True (Device.Tap ("Open navigation drawer"));
+			Assert.Equal (ViewStates.Visible, Menu (form).Visibility);
+			FloatingActionButton.Default.Show ();
+			Assert.Contains ("[image floating_btn_check.png", Device.Screen ());
+
+			// Turned before start-up is complete (no marked-up form yet): the layout stays; once complete, it is rebuilt.
+			Device.Rotate ();
+			Assert.NotNull (form.FindViewById (Resource.Id.root_drawer_layout));
+			Device.Rotate ();
+			TextMarkup.HasMarkuper = true;
+			Device.Rotate ();
+			Assert.Null (form.FindViewById (Resource.Id.root_drawer_layout));
+			Assert.Equal (ViewStates.Visible, Menu (form).Visibility);
+			screen = Device.Screen ();
+			Assert.Contains ("\"Acme Stock\"", screen);
+			Assert.Contains ("[image floating_btn_check.png", screen);
+			Assert.DoesNotContain ("Open navigation drawer", Views (form.Window.DecorView).Select (v => v.ContentDescription));
+		}
+
+		[Fact]
+		public async Task ServerCallBlockingTheMainThreadShowsWaitingAfterSixSeconds ()
+		{
+			Start ();
+			ActionsApplication.Current = new object ();
+			using var answer = new ManualResetEventSlim ();
+			var call = Task.Run (() => Device.Run (() => DataStorageWrapper.Call ("SHGetDocuments", () => answer.Wait (20000))));
+			bool Waiting () => Device.Dialogs.ToArray ().Any (d => d?.ToString ().Contains ("Waiting for a response from the server. Please wait...") == true);
+			Until (Waiting, idle: false);
+			answer.Set ();
+			await call;
+			Until (() => !Waiting ());
+			ActionsApplication.Current = null;
+		}
+
+		[Fact]
+		public void SettingsFromTheAppMenuAreAppliedOnReturn ()
+		{
+			var form = Start ();
+			Device.Run (form.ShowShortBurgerMenu);
+			Device.Tap ("Open navigation drawer");
+			var screen = Device.Screen ();
+			Assert.True (screen.IndexOf ("\"App info\"") < screen.IndexOf ("\"Scanner settings\"") && screen.Contains ("\"Settings\""));
+			Assert.DoesNotContain ("Check for updates", screen);
+
+			Device.Tap ("Settings");
+			Until (() => Device.Top is AppPreferencesActivity);
+			Device.Tap ("pref_orientation");
+			Device.Tap ("pref_orientation");
+			Device.Tap ("pref_text_size");
+			Assert.Contains ("\"Screen orientation: Landscape\"", Device.Screen ());
+			Device.PressKey (Keycode.Back);
+
+			Assert.Same (form, Device.Top);
+			Assert.Equal (ScreenOrientation.SensorLandscape, form.RequestedOrientation);
+			Assert.Null (form.FindViewById (Resource.Id.root_drawer_layout));
+			Assert.Equal (18, FormStyle.CurrentStyle.BiggerFont.Size);
+		}
+
+		[Fact]
+		public void ScannerSettingsShowOnlyTheScannerAndReconnectIt ()
+		{
+			var form = Start ();
+			Device.Run (form.ShowShortBurgerMenu);
+			Device.Run (form.ShowShortBurgerMenu);
+			Assert.Equal (3, form.MenuItems.Count);
+			Device.Tap ("Open navigation drawer");
+			Device.Tap ("Scanner settings");
+			Until (() => Device.Top is AppPreferencesActivity);
+			var screen = Device.Screen ();
+			Assert.Contains ("\"Bluetooth scanner: Off\"", screen);
+			Assert.DoesNotContain ("Screen orientation", screen);
+			Device.Tap ("Bluetooth scanner: Off");
+			Device.PressKey (Keycode.Back);
+
+			Assert.True (CommonDevice.Current.Scanner.ExternalScannerConnected);
+			Device.Run (form.HideShortBurgerMenu);
+			Assert.Equal (0, Menu (form).Menu.Size ());
+		}
+
+		// Restoring the default fonts (after an update) overrides sizes the user chose before.
+		[Fact]
+		public void RestoredDefaultFontsAreTheSizesReadBack ()
+		{
+			var form = Start ();
+			AndroidX.Preference.PreferenceManager.GetDefaultSharedPreferences (Application.Context).Edit ().PutInt ("normal", 30).Commit ();
+			Device.Run (() => form.ResetFonts (true));
+			Device.Run (() => form.ResetFonts (false));
+			Assert.Equal (16, FormStyle.CurrentStyle.BiggerFont.Size);
+		}
+	}
+}
