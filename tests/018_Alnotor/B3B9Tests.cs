@@ -52,11 +52,9 @@ namespace Tests.Part018 {
 			Device.StartActivity ("BaseForm");
 			Device.Tap ("Accept");
 			Until (() => Device.Screen ().Contains ("...opening the database..."));
-			if (Device.Dialogs.Count > 0) {
-				Device.Tap ("OK");
-				Device.Tap ("Don't allow");
-				Device.Tap ("OK");
-			}
+			for (int i = 0; i < 5 && Device.Dialogs.Count > 0; i++)
+				if (!Device.Tap ("OK"))
+					Device.Tap ("Don't allow");
 			Device.Run (() => Splash.Close (true));
 			return Assert.IsType<BaseForm> (Device.Top);
 		}
