@@ -9,7 +9,12 @@ namespace Alnotor.CompactForms;
 /// </summary>
 public static class CommonDevice
 {
-    public static Context Context { get; set; }
+    private static Context _context;
+
+    /// <summary>
+    /// The context of the device layer: the app's (Common.Context) unless one is set.
+    /// </summary>
+    public static Context Context { get => _context ?? Common.Context; set => _context = value; }
 
     public static MobileComputer Current { get; set; }
 

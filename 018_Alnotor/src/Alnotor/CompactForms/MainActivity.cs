@@ -139,11 +139,24 @@ public partial class MainActivity : AppCompatActivity
     /// </summary>
     public void ShowExceptionReport() => throw new NotImplementedException("B1");
 
-    public KeyEvent RemapKey(KeyEvent e) => throw new NotImplementedException("B8");
+    /// <summary>
+    /// The device's own confirm and cancel keys (FormOptions) as Enter and Escape.
+    /// </summary>
+    public KeyEvent RemapKey(KeyEvent e)
+    {
+        var code = e.KeyCode == FormOptions.EnterKey ? Keycode.Enter : e.KeyCode == FormOptions.EscapeKey ? Keycode.Escape : e.KeyCode;
+        return code == e.KeyCode ? e : new KeyEvent(e.Action, code);
+    }
 
-    public bool NeedIgnoreCancelledKey(KeyEvent e) => throw new NotImplementedException("B8");
+    /// <summary>
+    /// Whether the app handles the key itself; one the system cancelled is left to the normal path.
+    /// </summary>
+    public bool NeedIgnoreCancelledKey(KeyEvent e) => !e.IsCanceled;
 
-    public bool keyEventInternal(KeyEvent e) => throw new NotImplementedException("B8");
+    /// <summary>
+    /// A key, as the device gave it after remapping, to the window.
+    /// </summary>
+    public bool keyEventInternal(KeyEvent e) => base.DispatchKeyEvent(e);
 
     /// <summary>
     /// Whether the server's version suits the app (null: could not be checked).

@@ -53,7 +53,16 @@ public class MobileComputer : IBarcodeSender
     /// </summary>
     public virtual bool WaitForConnection(TimeSpan timeout) => IsConnected;
 
-    public virtual void Reinitialize() => throw new NotImplementedException("B2");
+    /// <summary>
+    /// Takes changed settings into use: a scanner that is on is restarted.
+    /// </summary>
+    public virtual void Reinitialize()
+    {
+        if (!Scanner.IsTurnedOn)
+            return;
+        TurnOffScanner();
+        TurnOnScanner(null);
+    }
 
     public virtual void EnterLockMode() => throw new NotImplementedException("B6");
 

@@ -19,5 +19,10 @@ public static class TextMarkup
 
     public static void UpdateCssStyleFolderDB(string directory) => CssStyleFolder = directory;
 
-    public static void OnGlobalTouchEvent(MotionEvent e) => throw new NotImplementedException("B8");
+    /// <summary>
+    /// Where the screen was touched last, for the marked-up text to find what lies under it.
+    /// </summary>
+    public static (float X, float Y) LastTouch { get; private set; }
+
+    public static void OnGlobalTouchEvent(MotionEvent e) => LastTouch = (e.X, e.Y);
 }

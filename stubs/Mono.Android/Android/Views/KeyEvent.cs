@@ -23,5 +23,7 @@ namespace Android.Views {
 		public Keycode KeyCode { get; }
 		public int RepeatCount => 0;
 		public long EventTime { get; }
+		/// <summary>The system cancelled the press (FLAG_CANCELED): only the host sets it.</summary>
+		public bool IsCanceled { get; init; }
 	}
 }

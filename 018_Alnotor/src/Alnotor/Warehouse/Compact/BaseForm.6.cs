@@ -190,7 +190,7 @@ namespace Alnotor.Warehouse.Compact
 					// dependency in that case.
 					if (assembly is null || (!string.IsNullOrEmpty(dependencies) && depAssembly is null))
 					{
-						Log.Write("Cannot load dll " + (depAssembly is null ? dependencies : dllFilename), LogType.LogDebug);
+						Log.Write("Cannot load dll " + (assembly is null ? dllFilename : dependencies), LogType.LogDebug);
 						return false;
 					}
 				}
@@ -554,7 +554,7 @@ namespace Alnotor.Warehouse.Compact
 				var remotePlugin = PluginManagerBase.FindServiceInAllPackages("com.alnotor.MobileSMARTS.RemoteUniversalService");
 				var computer = PluginBarcodeMobileComputer.ConnectPluginMobileComputer(intentName, remotePlugin);
 				Log.Write($"Computer '{(computer is null ? "null" : computer.DeviceName)}', timeout: {timeout}", LogType.LogDebug);
-				var connected = computer.WaitForConnection(timeout);
+				var connected = computer is not null && computer.WaitForConnection(timeout);
 				if (connected)
 				{
 					CommonDevice.Current = computer;
@@ -626,7 +626,7 @@ namespace Alnotor.Warehouse.Compact
 		void NotifyPluginConnectionTimedOut(string intentName, TimeSpan timeout)
 		{
 			var faqUrl = "https://kb.example/category/hardware--device-integration/";
-			Log.Write(string.Format(Alnotor.LR.Get("Failed to connect plugin '{0}' in {1:ss} sec"), intentName, timeout),
+			Log.Write(string.Format(Alnotor.LR.Get("Failed to connect plugin '{0}' in {1} sec"), intentName, timeout.TotalSeconds),
 				LogType.LogError);
 			var text = string.Format(Alnotor.LR.Get(
 				"Failed to run integration plugin for your mobile device." +

@@ -1,6 +1,7 @@
 using Alnotor.CompactForms;
 using Android.Content;
 using Android.Content.PM;
+using Android.OS;
 
 namespace Alnotor.Warehouse.Compact.Plugins;
 
@@ -9,6 +10,13 @@ namespace Alnotor.Warehouse.Compact.Plugins;
 /// </summary>
 public class PluginBarcodeMobileComputer : MobileComputer
 {
+    private readonly ManualResetEventSlim _connected = new();
+
+    /// <summary>
+    /// The plugin's service, once bound.
+    /// </summary>
+    public IBinder Service { get; private set; }
+
     /// <summary>
     /// Connects the plugin whose service answers this intent; null when none is installed.
     /// </summary>
@@ -18,6 +26,31 @@ public class PluginBarcodeMobileComputer : MobileComputer
         return services == null || services.Count == 0 ? null : ConnectPluginMobileComputer(intentName, services[0].ServiceInfo);
     }
 
-    public static PluginBarcodeMobileComputer ConnectPluginMobileComputer(string intentName, object remoteService) =>
-        throw new NotImplementedException("B2");
+    /// <summary>
+    /// Binds the plugin's service (the one given, else the one answering the intent); the terminal is connected
+    /// when the service answers. Null when there is no such service or it cannot be bound.
+    /// </summary>
+    public static PluginBarcodeMobileComputer ConnectPluginMobileComputer(string intentName, object remoteService)
+    {
+        var context = Android.App.Application.Context;
+        var service = remoteService as ServiceInfo
+            ?? context.PackageManager.QueryIntentServices(new Intent(intentName), PackageInfoFlags.MatchAll)?.FirstOrDefault()?.ServiceInfo;
+        if (service == null)
+            return null;
+        var computer = new PluginBarcodeMobileComputer { DeviceName = service.PackageName, IsHardwareScanner = true, IsConnected = false };
+        var intent = new Intent(intentName).SetComponent(new ComponentName(service.PackageName, service.Name));
+        return context.BindService(intent, new Connection(computer), Bind.AutoCreate) ? computer : null;
+    }
+
+    public override bool WaitForConnection(TimeSpan timeout) => _connected.Wait(timeout);
+
+    private sealed class Connection(PluginBarcodeMobileComputer computer) : Java.Lang.Object, IServiceConnection
+    {
+        public void OnServiceConnected(ComponentName name, IBinder service)
+        {
+            computer.Service = service;
+            computer.IsConnected = true;
+            computer._connected.Set();
+        }
+    }
 }

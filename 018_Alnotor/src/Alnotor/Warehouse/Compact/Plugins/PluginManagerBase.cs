@@ -1,3 +1,6 @@
+using Alnotor.Infrastructure;
+using Alnotor.Warehouse.Compact.Integration;
+using Alnotor.Warehouse.Compact.Preferences;
 using Android.Content;
 using Android.Content.PM;
 
@@ -23,7 +26,27 @@ public static class PluginManagerBase
         Android.App.Application.Context.PackageManager.GetInstalledPackages(PackageInfoFlags.Services)
             .SelectMany(p => p.Services ?? Array.Empty<ServiceInfo>()).FirstOrDefault(s => s.Name == serviceName);
 
-    public static bool DeployPluginFromUrl(string url, Context context) => throw new NotImplementedException("B2");
+    /// <summary>
+    /// Downloads a plugin app (a URL, or a file of the integrations' download folder) and starts installing it,
+    /// remembered by its name (the package's); false when it could not be had.
+    /// </summary>
+    public static bool DeployPluginFromUrl(string url, Context context)
+    {
+        try
+        {
+            var path = IntegrationFilesManager.Download(url, Path.Combine(MainApp.LaunchDirectory, PluginsAssetsDir));
+            if (path == null)
+                return false;
+            PreferenceUtils.Instance.InstallingPluginAPKName = Path.GetFileNameWithoutExtension(path);
+            AndroidOps.Install(context, path);
+            return true;
+        }
+        catch (Exception ex)
+        {
+            Log.Write("Cannot deploy plugin '" + url + "'", ex, Log.LogType.Error);
+            return false;
+        }
+    }
 
     public static string[] NotFoundPlugins() => throw new NotImplementedException("B4");
 
