@@ -54,7 +54,7 @@ public class MobileComputer : IBarcodeSender
     public virtual bool WaitForConnection(TimeSpan timeout) => IsConnected;
 
     /// <summary>
-    /// Takes changed settings: a scanner that is on is turned off and on again.
+    /// Takes changed settings into use: a scanner that is on is restarted.
     /// </summary>
     public virtual void Reinitialize()
     {
