@@ -1,5 +1,6 @@
 // Stand-in of the warehouse server and of the licence server for 008's SOAP clients (the real servers cannot be had):
-// SOAP 1.1 over HTTP on 127.0.0.1, document/literal as BasicHttpBinding sends it, the operation picked by SOAPAction.
+// SOAP 1.1 over HTTP on 127.0.0.1, document/literal as BasicHttpBinding sends it, the operation picked by SOAPAction;
+// a GET fetches a file it holds (an update package).
 using System.Net;
 using System.Text;
 using System.Xml.Linq;
@@ -82,6 +83,19 @@ public sealed class SoapHost : IDisposable
         }
         if (Delay > TimeSpan.Zero)
             await Task.Delay(Delay);
+        if (HttpMethods.IsGet(ctx.Request.Method))
+        {
+            byte[] file;
+            lock (Store)
+                Store.Files.TryGetValue(ctx.Request.Path.Value.TrimStart('/'), out file);
+            ctx.Response.StatusCode = file == null ? 404 : 200;
+            if (file != null)
+            {
+                ctx.Response.ContentLength = file.Length;
+                await ctx.Response.Body.WriteAsync(file);
+            }
+            return;
+        }
         var action = ctx.Request.Headers["SOAPAction"].ToString().Trim('"');
         var service = Services.FirstOrDefault(s => action.StartsWith(s.Prefix));
         var op = service.Prefix == null ? action : action[service.Prefix.Length..];

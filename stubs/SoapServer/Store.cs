@@ -30,6 +30,10 @@ public class Store
     public string SelfUpdateVersion { get; set; }
     public string MainUpdateVersion { get; set; }
     public string SelfUpdatePackage { get; set; }
+    /// <summary>The held self-update must be taken (CheckUpdateStatus says Forced).</summary>
+    public bool SelfUpdateForced { get; set; }
+    /// <summary>Files the server hands out by HTTP GET at /name (update packages).</summary>
+    public Dictionary<string, byte[]> Files { get; } = [];
     /// <summary>The labels the server printed, one line per copy: "printer: text".</summary>
     public List<string> Printed { get; } = [];
 
@@ -156,6 +160,11 @@ public class Store
         ops["IsSelfUpdate"] = c => Newer(SelfUpdateVersion, c.S("strVersion"));
         ops["IsMainUpdate"] = c => Newer(MainUpdateVersion, c.S("strVersionClient"));
         ops["PrepareSelfUpdate"] = c => SelfUpdatePackage ?? throw new SoapFault("No self-update is held");
+        // the app's check: the held self-update when newer than the Version of the invoke args
+        ops["CheckUpdateStatus"] = c => Newer(SelfUpdateVersion, (string)c.X("invokeArgsXml").Attribute("Version"))
+            ? new XElement("CheckUpdateStatus", new XAttribute("State", "NewVersion"), new XElement("SoftwareVersionDescription",
+                new XAttribute("Version", SelfUpdateVersion), new XAttribute("FilePath", SelfUpdatePackage ?? ""), new XAttribute("Forced", SelfUpdateForced)))
+            : new XElement("CheckUpdateStatus", new XAttribute("State", "NotUpdate"));
     }
 
     static bool Newer(string held, string client) =>

@@ -101,7 +101,7 @@ namespace Android.Host {
 					continue;
 				var c = new Component (p, t, name ?? JavaName (t)) { Permission = permission, MainLauncher = main, Enabled = enabled };
 				foreach (var f in attrs.OfType<IntentFilterAttribute> ())
-					c.Filters.Add (new IntentFilter (f.Actions, f.Categories));
+					c.Filters.Add (new IntentFilter (f.Actions, f.Categories, f.DataScheme));
 				// Without an explicit value a component with an intent filter is exported.
 				bool set = CustomAttributeData.GetCustomAttributes (t).Any (a => a.NamedArguments.Any (n => n.MemberName == "Exported"));
 				c.Exported = set ? exported : c.Filters.Count > 0;

@@ -1,3 +1,5 @@
+using Android.App;
+
 namespace Alnotor.CompactForms;
 
 /// <summary>
@@ -5,6 +7,8 @@ namespace Alnotor.CompactForms;
 /// </summary>
 public class ProgressMessage
 {
+    private AlertDialog _dialog;
+
     public ProgressMessage(string text, bool cancelable, bool topMost, string cancelText, global::System.Action onCancel)
     {
         Text = text;
@@ -25,7 +29,26 @@ public class ProgressMessage
 
     public int ProgressValue { get; set; }
 
-    public void Show() => throw new NotImplementedException("B7");
+    /// <summary>
+    /// Shows the dialog over the active screen (with Cancel when it may be cancelled).
+    /// </summary>
+    public void Show()
+    {
+        FormStack.InvokeIfNeeded(() =>
+        {
+            var builder = new AlertDialog.Builder(Common.ActiveContext ?? Common.Context).SetMessage(Text).SetCancelable(false);
+            if (Cancelable)
+                builder.SetNegativeButton(CancelText, (s, e) => OnCancel?.Invoke());
+            _dialog = builder.Show();
+        });
+    }
 
-    public void Hide() => throw new NotImplementedException("B7");
+    public void Hide()
+    {
+        FormStack.InvokeIfNeeded(() =>
+        {
+            _dialog?.Dismiss();
+            _dialog = null;
+        });
+    }
 }

@@ -1,4 +1,5 @@
 using Alnotor.Infrastructure;
+using Alnotor.Warehouse;
 
 namespace Alnotor.DataCollection;
 
@@ -9,5 +10,18 @@ public static class DocumentStorage
 {
     public static void Persist(Document document) => throw new NotImplementedException("B6");
 
-    public static void UpdateDescriptions(object documentTypes) => throw new NotImplementedException("B5");
+    /// <summary>
+    /// The document types whose documents the storage keeps.
+    /// </summary>
+    public static DocumentTypeCollection Descriptions { get; private set; } = new();
+
+    /// <summary>
+    /// Takes the document types the user works with; virtual ones keep no documents.
+    /// </summary>
+    public static void UpdateDescriptions(DocumentTypeCollection documentTypes)
+    {
+        var descriptions = new DocumentTypeCollection();
+        descriptions.AddRange(documentTypes.Where(t => !t.Virtual));
+        Descriptions = descriptions;
+    }
 }

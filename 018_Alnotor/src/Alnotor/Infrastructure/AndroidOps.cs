@@ -13,7 +13,25 @@ public static class AndroidOps
     public static void DeployFromAsset(Context context, string asset, string directory) => throw new NotImplementedException("B4");
 
     /// <summary>
-    /// Installs a downloaded package.
+    /// Installs a downloaded package: hands it to the system's package installer (from API 24 through the app's
+    /// file provider).
     /// </summary>
-    public static void Install(Context context, string path) => throw new NotImplementedException("B7");
+    public static void Install(Context context, string path)
+    {
+        var file = new Java.IO.File(path);
+        var intent = new Intent(Intent.ActionView);
+        Android.Net.Uri uri;
+        if ((int)Android.OS.Build.VERSION.SdkInt >= 24)
+        {
+            uri = AndroidX.Core.Content.FileProvider.GetUriForFile(context, context.PackageName + ".provider", file);
+            intent.AddFlags(ActivityFlags.GrantReadUriPermission);
+        }
+        else
+        {
+            uri = Android.Net.Uri.FromFile(file);
+        }
+        intent.SetDataAndType(uri, "application/vnd.android.package-archive");
+        intent.AddFlags(ActivityFlags.NewTask);
+        context.StartActivity(intent);
+    }
 }

@@ -1,4 +1,9 @@
 using System.ComponentModel;
+using System.Xml.Linq;
+using Alnotor.CompactForms;
+using Alnotor.Soap.DataStorage;
+using Alnotor.Warehouse.Compact;
+using Android.OS;
 
 namespace Alnotor.Infrastructure;
 
@@ -20,9 +25,77 @@ public class CheckUpdate
 
     public static event Action<AsyncCompletedEventArgs> DownloadFileCompleted;
 
-    public static void CheckUpdateAndroidClient(bool request, bool notify, bool global) => throw new NotImplementedException("B7");
+    /// <summary>
+    /// Asks the server (the custom update path unless global, else the database's data server) in the background
+    /// whether a newer version of the app is held: UpdateAvailable with its description (the package's address
+    /// taken from the server's), else UpdateUnavailable when notify asks for it.
+    /// </summary>
+    public static void CheckUpdateAndroidClient(bool request, bool notify, bool global)
+    {
+        var url = !global && !string.IsNullOrEmpty(CustomUpdatePathValue) ? CustomUpdatePathValue : MainApp.CurrentApp?.DataServerUrl;
+        ThreadPool.QueueUserWorkItem(_ =>
+        {
+            try
+            {
+                if (string.IsNullOrEmpty(url))
+                    throw new InvalidOperationException("No update server is set");
+                using var client = new DataStorageClient { Url = url };
+                var status = XElement.Parse(client.CheckUpdateStatus(
+                    new XElement("InvokeArgs", new XAttribute("Version", MainApp.ProgramVersionOnly)).ToString(),
+                    new XElement("DeviceInfo", new XAttribute("Id", CommonDevice.GetDeviceId()), new XAttribute("Name", Android.OS.Build.Model ?? "")).ToString()));
+                var version = status.Element(nameof(SoftwareVersionDescription));
+                if ((string)status.Attribute("State") == nameof(CheckUpdateState.NewVersion) && version != null)
+                    OnUpdateAvailable(new SoftwareVersionDescription
+                    {
+                        Version = Version.Parse((string)version.Attribute("Version")),
+                        ReleaseDate = (DateTime?)version.Attribute("ReleaseDate") ?? default,
+                        FilePath = new Uri(new Uri(url), (string)version.Attribute("FilePath")).ToString(),
+                        Forced = (bool?)version.Attribute("Forced") ?? false,
+                    });
+                else if (notify)
+                    OnUpdateUnavailable();
+            }
+            catch (Exception e)
+            {
+                Log.Write(nameof(CheckUpdateAndroidClient), e);
+            }
+        });
+    }
 
-    public static void DownloadFile(string url, string path) => throw new NotImplementedException("B7");
+    /// <summary>
+    /// Downloads a file in the background; progress and completion are told on the main thread.
+    /// </summary>
+    public static void DownloadFile(string url, string path)
+    {
+        Task.Run(async () =>
+        {
+            Exception error = null;
+            try
+            {
+                using var http = new HttpClient();
+                using var response = await http.GetAsync(url, HttpCompletionOption.ResponseHeadersRead);
+                response.EnsureSuccessStatusCode();
+                var total = response.Content.Headers.ContentLength ?? -1;
+                await using var source = await response.Content.ReadAsStreamAsync();
+                await using var file = File.Create(path);
+                var buffer = new byte[81920];
+                long read = 0;
+                int n;
+                while ((n = await source.ReadAsync(buffer)) > 0)
+                {
+                    await file.WriteAsync(buffer.AsMemory(0, n));
+                    read += n;
+                    var done = read;
+                    new Handler(Looper.MainLooper).Post(() => OnDownloadProgress(done, total));
+                }
+            }
+            catch (Exception e)
+            {
+                error = e;
+            }
+            new Handler(Looper.MainLooper).Post(() => OnDownloadCompleted(new AsyncCompletedEventArgs(error, false, null)));
+        });
+    }
 
     public static Version GetServerVersion(AppInstanceInfo info) => throw new NotImplementedException("B4");
 

@@ -1,4 +1,5 @@
 using Alnotor.CompactForms.ActionBar;
+using Alnotor.Platform;
 
 namespace Alnotor.Infrastructure;
 
@@ -22,9 +23,54 @@ public class Workflow
     public event EventHandler<WorkflowEventArgs> Ended;
 
     /// <summary>
-    /// Runs the steps; Ended tells how it finished.
+    /// Runs the steps; Ended tells how it finished: interrupted when a step stops it or fails.
     /// </summary>
-    public void Start() => throw new NotImplementedException("B5");
+    public void Start()
+    {
+        var state = ApplicationState.Completed;
+        try
+        {
+            if (Subject is Operation operation && !Run(operation.Actions))
+                state = ApplicationState.Interrupted;
+        }
+        catch (Exception e)
+        {
+            Log.Write(nameof(Workflow), e);
+            state = ApplicationState.Interrupted;
+        }
+        OnEnded(state);
+    }
+
+    // Steps in order: a group runs its steps, a step running an operation runs that operation's steps (an
+    // asynchronous one beside the workflow, which does not wait for it).
+    private bool Run(ActionCollection actions)
+    {
+        foreach (var action in actions ?? new ActionCollection())
+        {
+            var done = action switch
+            {
+                OperationAction { IsAsync: true, Operation: { } op } => ThreadPool.QueueUserWorkItem(_ => RunAsync(op)),
+                OperationAction { Operation: { } op } => Run(op.Actions),
+                GroupAction group => Run(group.Actions),
+                _ => action.Run(this),
+            };
+            if (!done)
+                return false;
+        }
+        return true;
+    }
+
+    private void RunAsync(Operation operation)
+    {
+        try
+        {
+            Run(operation.Actions);
+        }
+        catch (Exception e)
+        {
+            Log.Write(nameof(Workflow), e);
+        }
+    }
 
     protected void OnEnded(ApplicationState state) => Ended?.Invoke(this, new WorkflowEventArgs(state));
 }

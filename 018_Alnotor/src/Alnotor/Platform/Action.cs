@@ -9,4 +9,9 @@ public class Action
     /// Whether the step asks the user something.
     /// </summary>
     public bool Interactive { get; set; }
+
+    /// <summary>
+    /// Does the step's work in a running workflow; false stops the workflow there (interrupted).
+    /// </summary>
+    public virtual bool Run(Infrastructure.Workflow workflow) => true;
 }

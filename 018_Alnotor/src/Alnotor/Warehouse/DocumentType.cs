@@ -11,4 +11,9 @@ public class DocumentType
     /// A virtual type: its documents are not stored.
     /// </summary>
     public bool Virtual { get; set; }
+
+    /// <summary>
+    /// A type of the demo configuration.
+    /// </summary>
+    public bool Demo { get; set; }
 }

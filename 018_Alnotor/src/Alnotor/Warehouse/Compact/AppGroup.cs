@@ -5,5 +5,13 @@ namespace Alnotor.Warehouse.Compact;
 /// </summary>
 public class AppGroup
 {
-    public object GetDocumentTypes(bool hideDemo) => throw new NotImplementedException("B5");
+    /// <summary>
+    /// The document types of the configuration's environment, without the demo ones when asked.
+    /// </summary>
+    public DocumentTypeCollection GetDocumentTypes(bool hideDemo)
+    {
+        var types = new DocumentTypeCollection();
+        types.AddRange(Environment.DocumentTypes.Where(t => !hideDemo || !t.Demo));
+        return types;
+    }
 }

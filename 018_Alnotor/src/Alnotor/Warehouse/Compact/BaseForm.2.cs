@@ -711,9 +711,10 @@ namespace Alnotor.Warehouse.Compact
             {
                 if (progress != null)
                 {
-                    progress.Indeterminate = false;
-                    if (totalBytes == -1)
-                        totalBytes = 0;
+                    // With an unknown length (-1) the progress shows no percentage.
+                    progress.Indeterminate = totalBytes <= 0;
+                    if (progress.Indeterminate)
+                        return;
                     progress.ProgressValue = Convert.ToInt32(((float)totalRead * 100 / (float)totalBytes));
                     if (progress.ProgressValue > 100)
                         progress.ProgressValue = 100;

@@ -164,7 +164,10 @@ public static partial class MainApp
 
     public static void EndApp(bool restart) => throw new NotImplementedException("B6");
 
-    public static void ProcessLogin() => throw new NotImplementedException("B5");
+    /// <summary>
+    /// The main window's login (its login workflow, else the login form), on the main thread.
+    /// </summary>
+    public static void ProcessLogin() => CompactForms.FormStack.InvokeIfNeeded(() => CompactForms.FormStack.OwnerForm?.ProcessLogin());
 
     /// <summary>
     /// Fixes the device's id once its terminal is known (made and kept on first use) and logs it.

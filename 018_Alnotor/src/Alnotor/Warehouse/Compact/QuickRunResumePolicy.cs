@@ -10,5 +10,8 @@ public static class QuickRunResumePolicy
     public static bool ShouldContinueAfterSelectApp(bool opened, bool quickRun, bool quickLogin, bool restoredFromBundle, bool hasLoginPrefill) =>
         throw new NotImplementedException("B4");
 
-    public static bool ShouldRunLoginUserHandler(bool quickRun, bool restoredFromBundle) => throw new NotImplementedException("B5");
+    /// <summary>
+    /// The after-login workflow is not run again for a quick run restored from a saved bundle.
+    /// </summary>
+    public static bool ShouldRunLoginUserHandler(bool quickRun, bool restoredFromBundle) => !(quickRun && restoredFromBundle);
 }

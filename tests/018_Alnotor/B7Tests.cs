@@ -1,0 +1,81 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Alnotor.Infrastructure;
+using Alnotor.Warehouse.Compact;
+using Android.App;
+using Android.Host;
+using SoapServer;
+using Xunit;
+
+namespace Tests.Part018 {
+	// The system's package installer: takes what it is asked to install.
+	class PackageInstaller : Activity { }
+
+	public class B7Tests : IDisposable {
+		readonly SoapHost server = SoapHost.Start ();
+		readonly byte [] package = { 0x50, 0x4B, 3, 4, 42 };
+
+		// The app, a server holding version 2.0.0 of it, the licence server's stand-in (it refuses) set in the app's settings.
+		public B7Tests ()
+		{
+			StartedApp.Start ();
+			Device.Install (new Package ("com.android.packageinstaller").Add (typeof (PackageInstaller), "com.android.packageinstaller.InstallStart", actions: "android.intent.action.VIEW"));
+			server.Store.SelfUpdateVersion = "2.0.0";
+			server.Store.SelfUpdatePackage = "update-2.0.0.apk";
+			server.Store.Files ["update-2.0.0.apk"] = package;
+			MainApp.Configuration.AppSettings ["licenseServerUrl"] = server.LicensingUrl;
+			CheckUpdate.CustomUpdatePathValue = server.DataStorageUrl;
+		}
+
+		public void Dispose () => server.Dispose ();
+
+		static string CheckForUpdates ()
+		{
+			Device.Run (() => CheckUpdate.CheckUpdateAndroidClient (request: true, notify: true, global: false));
+			Assert.True (SpinWait.SpinUntil (() => Device.Dialogs.Count > 0, 20000));
+			return Device.Screen ();
+		}
+
+		[Fact]
+		public void ANewVersionIsNotOfferedWhenTheLicenceServerRefusesTheUpdateSubscription ()
+		{
+			var screen = CheckForUpdates ();
+			Assert.Contains ("A new version of the program has been released 2.0.0, but the update is not possible", screen);
+			Assert.DoesNotContain ("Download and update now?", screen);
+			Assert.IsNotType<PackageInstaller> (Device.Top);
+		}
+
+		[Fact]
+		public void AForcedUpdateIsDownloadedAndHandedToTheInstallerAsTheCodeAllowsWithoutTheSubscription ()
+		{
+			server.Store.SelfUpdateForced = true;
+			Assert.Contains ("A forced update to version 2.0.0 will be downloaded [OK]", CheckForUpdates ());
+			using var done = new ManualResetEventSlim ();
+			Action<AsyncCompletedEventArgs> completed = e => done.Set ();
+			CheckUpdate.DownloadFileCompleted += completed;
+			try {
+				Assert.True (Device.Tap ("OK"));
+				Assert.True (done.Wait (20000));
+				Device.Idle ();
+			} finally {
+				CheckUpdate.DownloadFileCompleted -= completed;
+			}
+			var installer = Assert.IsType<PackageInstaller> (Device.Top);
+			Assert.Equal ("application/vnd.android.package-archive", installer.Intent.Type);
+			var prefix = "content://com.alnotor.primary.provider/";
+			Assert.StartsWith (prefix, installer.Intent.DataString);
+			Assert.Equal (package, File.ReadAllBytes ("/" + Uri.UnescapeDataString (installer.Intent.DataString.Substring (prefix.Length))));
+			Assert.Empty (Device.Dialogs);
+		}
+
+		[Fact]
+		public void WithoutANewerVersionTheUserIsToldNoneWasFound ()
+		{
+			server.Store.SelfUpdateVersion = "1.0.0";
+			Assert.Contains ("Updating: New app version not found.", CheckForUpdates ());
+		}
+	}
+}
