@@ -15,13 +15,21 @@ using Android.Views;
 using AndroidX.DrawerLayout.Widget;
 using Google.Android.Material.AppBar;
 using Google.Android.Material.Navigation;
+using SoapServer;
 using Xunit;
 using Application = Android.App.Application;
 
 namespace Tests.Part018 {
-	// B3 (main window) and B9 (app menu), from the launcher activity on a 9-inch tablet whose database "b3" was opened before.
+	// B3 (main window) and B9 (app menu), from the launcher activity on a 9-inch tablet whose database "b3" (on the server
+	// stand-in) was opened before.
 	public class B3B9Tests : IDisposable {
-		public void Dispose () => (Device.WidthPixels, Device.HeightPixels, Device.Density) = (1080, 1920, 3f);
+		readonly SoapHost server = SoapHost.Start ();
+
+		public void Dispose ()
+		{
+			server.Dispose ();
+			(Device.WidthPixels, Device.HeightPixels, Device.Density) = (1080, 1920, 3f);
+		}
 
 		public B3B9Tests ()
 		{
@@ -30,10 +38,11 @@ namespace Tests.Part018 {
 			(Device.SdkInt, Device.WidthPixels, Device.HeightPixels, Device.Density) = (35, 1080, 1920, 1.5f);
 			if (Directory.Exists (PathConfiguration.MainPath))
 				Directory.Delete (PathConfiguration.MainPath, true);
-			var info = new AppInstanceInfo { Id = "b3" };
+			var info = new AppInstanceInfo { Id = "b3", DataServerUrl = server.DataStorageUrl };
 			AppInstanceInfo.FillPathes (info);
 			MainApp.CurrentApp = info;
 			TextMarkup.HasMarkuper = false;
+			CheckUpdate.CustomUpdatePathValue = null;
 		}
 
 		// Waits for app threads; then (unless the main thread is kept busy) until the main thread is idle.
