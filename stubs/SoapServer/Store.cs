@@ -32,6 +32,8 @@ public class Store
     public string SelfUpdatePackage { get; set; }
     /// <summary>The labels the server printed, one line per copy: "printer: text".</summary>
     public List<string> Printed { get; } = [];
+    /// <summary>The error logs the devices sent: (device id, log text).</summary>
+    public List<(string DeviceId, string Text)> ClientErrorLogs { get; } = [];
 
     static string Id(XElement e) => (string)e.Attribute("Id");
     static string Device(Call c, string name) => c.S(name) is { Length: > 0 } s ? Id(XElement.Parse(s)) : null;
@@ -52,6 +54,8 @@ public class Store
         // connect and check
         ops["GetVersion"] = c => Version;
         ops["CheckConnection"] = c => true;
+        // error logs of the devices
+        ops["SaveClientErrorLog"] = c => { ClientErrorLogs.Add((c.S("deviceId"), c.S("logText"))); return null; };
         // documents
         ops["SetDocuments"] = c => { foreach (var d in c.X("documentCollectionXml").Elements()) Upsert(_documents, new XElement(d)); return null; };
         ops["GetAllDocuments"] = c => Wrap("Documents", _documents.Where(d => OfType(d, c.S("documentTypeName"))));

@@ -156,6 +156,15 @@ namespace Android.Host {
 				crashes.Add (e);
 				Log.Add ("E/AndroidRuntime: FATAL EXCEPTION: main: " + e);
 			}
+			// As on Android, the app's handler of uncaught exceptions (the main thread's, else the default one) is told.
+			var t = Main.Thread;
+			try {
+				(t.UncaughtExceptionHandler ?? Java.Lang.Thread.DefaultUncaughtExceptionHandler)?.UncaughtException (t,
+					e as Java.Lang.Throwable ?? (Java.Lang.Throwable) Jvm.Surface (new JavaThrow ("java/lang/RuntimeException", e.ToString ())));
+			} catch (Exception x) {
+				lock (gate)
+					crashes.Add (x);
+			}
 		}
 
 		internal static void Post (Action action) => Main.Enqueue (action, 0);
@@ -257,8 +266,10 @@ namespace Android.Host {
 				}
 				var prev = Top;
 				prev?.PerformPause ();
-				lock (gate)
+				lock (gate) {
 					Activities.Add (a);
+					Log.Add ($"I/ActivityTaskManager: START u0 {{cmp={c.Package.Name}/{c.Name}}}");
+				}
 				a.PerformCreate ();
 				prev?.PerformStop ();
 			});
@@ -440,18 +451,24 @@ namespace Android.Host {
 		/// is then started again (created anew, with no intent), as Android does.</summary>
 		public static void Kill (Package package)
 		{
-			Post (() => {
-				List<Service> sticky;
-				lock (gate) {
-					Activities.RemoveAll (a => a.package == package);
-					sticky = Services.Where (s => s.package == package && s.lastResult is StartCommandResult.Sticky or StartCommandResult.StickyCompatibility).ToList ();
-					Services.RemoveAll (s => s.package == package);
-					Notifications.RemoveAll (n => n.Package == package.Name);
-					receivers.RemoveAll (r => r.Context.package == package);
-				}
-				foreach (var s in sticky)
-					Post (() => Start (s.component, null));
-			});
+			// It dies at once (nothing of it queued runs after); an activity whose start is still queued (a restart)
+			// comes up in the new process.
+			List<Service> sticky;
+			lock (gate) {
+				var dying = Activities.Where (a => a.package == package).ToList ();
+				Activities.RemoveAll (dying.Contains);
+				Dialogs.RemoveAll (d => dying.Contains (d.Context));
+				if (dying.Contains (LockedTask))
+					LockedTask = null;
+				sticky = Services.Where (s => s.package == package && s.lastResult is StartCommandResult.Sticky or StartCommandResult.StickyCompatibility).ToList ();
+				Services.RemoveAll (s => s.package == package);
+				Notifications.RemoveAll (n => n.Package == package.Name);
+				receivers.RemoveAll (r => r.Context.package == package);
+			}
+			if (package == App)
+				Java.Lang.Thread.DefaultUncaughtExceptionHandler = Main.Thread.UncaughtExceptionHandler = null;
+			foreach (var s in sticky)
+				Post (() => Start (s.component, null));
 			Idle ();
 		}
 
@@ -555,6 +572,10 @@ namespace Android.Host {
 				Log.Clear ();
 				logcat.Clear ();
 				LockTaskPackages.Clear ();
+				LockedTask = null;
+				Location = null;
+				locationListeners.Clear ();
+				Java.Lang.Thread.DefaultUncaughtExceptionHandler = Main.Thread.UncaughtExceptionHandler = null;
 				DeviceOwner = null;
 				Packages.RemoveAll (p => p != App && p.Name != "android" && p.Name != "com.android.shell");
 				App?.preferences.Clear ();

@@ -124,12 +124,14 @@ namespace Android.App {
 			return true;
 		}
 
-		// The host's lifecycle steps (on the main thread): created, started, resumed, then its window is attached.
-		internal void PerformCreate ()
+		// The host's lifecycle steps (on the main thread): created (from a saved state when recreated), started, resumed, then its window is attached.
+		internal void PerformCreate (Bundle savedState = null)
 		{
-			OnCreate (null);
+			OnCreate (savedState);
 			OnStart ();
-			OnPostCreate (null);
+			if (savedState != null)
+				OnRestoreInstanceState (savedState);
+			OnPostCreate (savedState);
 			OnResume ();
 			window.attached = true;
 			OnAttachedToWindow ();

@@ -27,6 +27,7 @@ namespace Android.Content {
 		public const string DevicePolicyService = "device_policy";
 		public const string LayoutInflaterService = "layout_inflater";
 		public const string NotificationService = "notification";
+		public const string LocationService = "location";
 
 		public virtual string PackageName => Device.PackageOf (this).Name;
 		public Android.OS.Looper MainLooper => Android.OS.Looper.MainLooper;
@@ -39,6 +40,7 @@ namespace Android.Content {
 			DevicePolicyService => new DevicePolicyManager (this),
 			LayoutInflaterService => new LayoutInflater (this),
 			NotificationService => new NotificationManager (this),
+			LocationService => new Android.Locations.LocationManager (this),
 			_ => null,
 		};
 
