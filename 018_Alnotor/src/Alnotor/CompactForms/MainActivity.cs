@@ -135,9 +135,11 @@ public partial class MainActivity : AppCompatActivity
     public void SessionDown() => ActionSession.ActiveSession = null;
 
     /// <summary>
-    /// Tells the user of the crash and asks to send its report.
+    /// Tells the user that the app was restarted after a crash and that its log goes to the server.
     /// </summary>
-    public void ShowExceptionReport() => throw new NotImplementedException("B1");
+    public void ShowExceptionReport() =>
+        MessageBox.Show(this, LR.Get("The app was closed because of an error and has been started again. Its log will be sent to the server."),
+            LR.Get("Error report"), MessageBoxButtons.OK, null, null);
 
     public KeyEvent RemapKey(KeyEvent e) => throw new NotImplementedException("B8");
 

@@ -55,7 +55,10 @@ public class MobileComputer : IBarcodeSender
 
     public virtual void Reinitialize() => throw new NotImplementedException("B2");
 
-    public virtual void EnterLockMode() => throw new NotImplementedException("B6");
+    /// <summary>
+    /// Locks the screen to the app's task (kiosk).
+    /// </summary>
+    public virtual void EnterLockMode() => FormStack.OwnerForm?.StartLockTask();
 
-    public virtual void ExitLockMode() => throw new NotImplementedException("B6");
+    public virtual void ExitLockMode() => FormStack.OwnerForm?.StopLockTask();
 }

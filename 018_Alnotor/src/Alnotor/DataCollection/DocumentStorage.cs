@@ -1,4 +1,6 @@
 using Alnotor.Infrastructure;
+using Alnotor.Warehouse;
+using Alnotor.Warehouse.Compact;
 
 namespace Alnotor.DataCollection;
 
@@ -7,7 +9,17 @@ namespace Alnotor.DataCollection;
 /// </summary>
 public static class DocumentStorage
 {
-    public static void Persist(Document document) => throw new NotImplementedException("B6");
+    /// <summary>
+    /// Keeps a document on the device: an XML file named by its id in the Documents folder of the open database's data.
+    /// </summary>
+    public static void Persist(Document document)
+    {
+        var folder = Path.Combine(PathConfiguration.DatabaseDataPath ?? MainApp.CurrentApp.GetDatabaseDataPath(), "Documents");
+        Directory.CreateDirectory(folder);
+        MainApp.InitSerializer();
+        using var stream = File.Create(Path.Combine(folder, document.Id + ".xml"));
+        MainApp.DocumentSerializer.Serialize(stream, document);
+    }
 
     public static void UpdateDescriptions(object documentTypes) => throw new NotImplementedException("B5");
 }

@@ -137,6 +137,8 @@ namespace Alnotor.Warehouse.Compact
                         if (launchIntent != null)
                         {
                             var restartIntent = Intent.MakeRestartActivityTask(launchIntent.Component);
+                            if (crash)
+                                restartIntent.PutExtra("crash", true);
                             context.StartActivity(restartIntent);
                             FinishApplication(errorCode);
                             return;

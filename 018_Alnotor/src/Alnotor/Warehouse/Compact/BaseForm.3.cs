@@ -40,7 +40,7 @@ namespace Alnotor.Warehouse.Compact
 
             // StateTime holds a tick count, as read by the DateTime(long) constructor.
             var stateSaveTime = new DateTime(bundle.GetLong("StateTime"));
-            if ((DateTime.Now - stateSaveTime).Minutes > 20)
+            if ((DateTime.Now - stateSaveTime).TotalMinutes > 20)
                 return;
 
             var hadOpenedDocument = bundle.ContainsKey("OpenedDocumentId")

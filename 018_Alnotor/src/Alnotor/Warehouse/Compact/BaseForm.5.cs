@@ -824,7 +824,7 @@ namespace Alnotor.Warehouse.Compact
 			Log.Write(logCaption, ex);
 
 			// When autorun is configured, a crash restarts the app. Otherwise the app finishes.
-			if (StartupReceiver.AutoRunSet) RestartApplication(2);
+			if (StartupReceiver.AutoRunSet) RestartApplication(2, crash: true);
 			else FinishApplication(2);
         }
 

@@ -1116,6 +1116,7 @@ namespace Alnotor.Warehouse.Compact
                     {
                         SessionDown();
                         IsCrashDetectedAskToSendLogs = true;
+                        CrashDetect.CrashDetector.CrashLogsSendingCompleteOrCanceled += CrashDetector_CrashLogsSendingCompleteOrCanceled;
                         ShowExceptionReport();
                     });
 

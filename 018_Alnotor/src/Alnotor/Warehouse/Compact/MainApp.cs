@@ -156,13 +156,34 @@ public static partial class MainApp
 
     public static void Resume() => IsPaused = false;
 
-    public static void InitSerializer() => throw new NotImplementedException("B6");
+    /// <summary>
+    /// Makes the serializer of the documents kept on the device (once).
+    /// </summary>
+    public static void InitSerializer() => DocumentSerializer ??= new System.Xml.Serialization.XmlSerializer(typeof(Document));
 
     public static void DeinitializeAllDataAndServices() => throw new NotImplementedException("B4");
 
     public static void ResetSessionFlagsForAppChange() => throw new NotImplementedException("B4");
 
-    public static void EndApp(bool restart) => throw new NotImplementedException("B6");
+    /// <summary>
+    /// Ends the app (asked by a workflow, or when no database was connected): the end flag set, the settings saved when
+    /// asked, the screen's lock left, then the main window ends the app (devices freed, process ended).
+    /// </summary>
+    public static void EndApp(bool saveConfiguration)
+    {
+        EndAppFlag = true;
+        if (saveConfiguration && Configuration != null)
+        {
+            Configuration.SaveDocument();
+            NotifyFileChanged(Configuration.FileName);
+        }
+        CompactForms.FormStack.InvokeIfNeeded(() =>
+        {
+            if (CompactForms.FormOptions.Kiosk)
+                CompactForms.CommonDevice.Current?.ExitLockMode();
+            CompactForms.FormStack.OwnerForm?.FinishApplication();
+        }, false);
+    }
 
     public static void ProcessLogin() => throw new NotImplementedException("B5");
 

@@ -5,7 +5,11 @@ namespace Alnotor.Warehouse.Compact;
 /// </summary>
 public static class QuickRunResumePolicy
 {
-    public static bool ShouldLoadAndroidSavedState(bool cameraPermission, bool hadOpenedDocument) => throw new NotImplementedException("B1");
+    /// <summary>
+    /// A saved session is resumed, except one with an open document when the camera may not be used (the permission was
+    /// taken away, which ended the app's process).
+    /// </summary>
+    public static bool ShouldLoadAndroidSavedState(bool cameraPermission, bool hadOpenedDocument) => !hadOpenedDocument || cameraPermission;
 
     public static bool ShouldContinueAfterSelectApp(bool opened, bool quickRun, bool quickLogin, bool restoredFromBundle, bool hasLoginPrefill) =>
         throw new NotImplementedException("B4");

@@ -20,6 +20,11 @@ public static class CrashDetector
     /// </summary>
     public static bool LastRunCrashed { get; private set; }
 
+    /// <summary>
+    /// Tells that the logs of a crash were sent or will not be.
+    /// </summary>
+    public static void OnCrashLogsSendingCompleteOrCanceled() => CrashLogsSendingCompleteOrCanceled?.Invoke(null, EventArgs.Empty);
+
     public static void OnApplicationStarting(Context context)
     {
         var prefs = context.GetSharedPreferences(Preferences, FileCreationMode.Private);
