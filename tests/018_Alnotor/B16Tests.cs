@@ -100,6 +100,18 @@ namespace Tests.Part018 {
 			return Device.Activities.OfType<BaseForm> ().Single ();
 		}
 
+		// The main thread dies of an exception nobody caught: the Java runtime hands it to the handler the app set.
+		static void Crash ()
+		{
+			Java.Lang.Throwable e = null;
+			try {
+				Java.Lang.Runtime.GetRuntime ().Exec (new [] { "crash" });
+			} catch (Java.Lang.Throwable t) {
+				e = t;
+			}
+			Device.Run (() => Java.Lang.Thread.DefaultUncaughtExceptionHandler.UncaughtException (Java.Lang.Thread.CurrentThread (), e));
+		}
+
 		// The app's process ends; the start's thread, let go, finds no device and ends too.
 		void End ()
 		{
@@ -229,12 +241,12 @@ namespace Tests.Part018 {
 			Device.Tap ("Don't allow");
 			Until (() => Java.Lang.Thread.DefaultUncaughtExceptionHandler != null && Held ());
 
-			Assert.Throws<InvalidOperationException> (() => Device.Run (() => throw new InvalidOperationException ("boom")));
+			Crash ();
 			var restarted = Device.Activities.OfType<BaseForm> ().Single ();
 			Assert.True (restarted.Intent.GetBooleanExtra ("crash", false));
 			// The restarted app asks for the phone state again; meanwhile it tells of the crash and sends the log.
 			Until (() => Dialog ().Contains ("Error report: The app was closed because of an error") && server.Store.ClientErrorLogs.Count == 1);
-			Assert.Matches ("UncaughtException: .*System.InvalidOperationException: boom", server.Store.ClientErrorLogs [0].Text);
+			Assert.Matches ("UncaughtException: .*Cannot run program \"crash\"", server.Store.ClientErrorLogs [0].Text);
 			End ();
 		}
 
@@ -243,7 +255,7 @@ namespace Tests.Part018 {
 		{
 			var form = StartAccepted ();
 			Until (() => Java.Lang.Thread.DefaultUncaughtExceptionHandler == form);
-			Assert.Throws<InvalidOperationException> (() => Device.Run (() => throw new InvalidOperationException ("boom")));
+			Crash ();
 			Assert.Empty (Device.Activities);
 			Assert.Null (CommonDevice.Current);
 			Assert.Equal (1, Started ("BaseForm"));

@@ -101,7 +101,7 @@ namespace Android.Host {
 					continue;
 				var c = new Component (p, t, name ?? JavaName (t)) { Permission = permission, MainLauncher = main, Enabled = enabled };
 				foreach (var f in attrs.OfType<IntentFilterAttribute> ())
-					c.Filters.Add (new IntentFilter (f.Actions, f.Categories));
+					c.Filters.Add (new IntentFilter (f.Actions, f.Categories, f.DataScheme));
 				// Without an explicit value a component with an intent filter is exported.
 				bool set = CustomAttributeData.GetCustomAttributes (t).Any (a => a.NamedArguments.Any (n => n.MemberName == "Exported"));
 				c.Exported = set ? exported : c.Filters.Count > 0;
@@ -155,15 +155,6 @@ namespace Android.Host {
 			lock (gate) {
 				crashes.Add (e);
 				Log.Add ("E/AndroidRuntime: FATAL EXCEPTION: main: " + e);
-			}
-			// As on Android, the app's handler of uncaught exceptions (the main thread's, else the default one) is told.
-			var t = Main.Thread;
-			try {
-				(t.UncaughtExceptionHandler ?? Java.Lang.Thread.DefaultUncaughtExceptionHandler)?.UncaughtException (t,
-					e as Java.Lang.Throwable ?? (Java.Lang.Throwable) Jvm.Surface (new JavaThrow ("java/lang/RuntimeException", e.ToString ())));
-			} catch (Exception x) {
-				lock (gate)
-					crashes.Add (x);
 			}
 		}
 

@@ -141,11 +141,24 @@ public partial class MainActivity : AppCompatActivity
         MessageBox.Show(this, LR.Get("The app was closed because of an error and has been started again. Its log will be sent to the server."),
             LR.Get("Error report"), MessageBoxButtons.OK, null, null);
 
-    public KeyEvent RemapKey(KeyEvent e) => throw new NotImplementedException("B8");
+    /// <summary>
+    /// The device's own confirm and cancel keys (FormOptions) as Enter and Escape.
+    /// </summary>
+    public KeyEvent RemapKey(KeyEvent e)
+    {
+        var code = e.KeyCode == FormOptions.EnterKey ? Keycode.Enter : e.KeyCode == FormOptions.EscapeKey ? Keycode.Escape : e.KeyCode;
+        return code == e.KeyCode ? e : new KeyEvent(e.Action, code);
+    }
 
-    public bool NeedIgnoreCancelledKey(KeyEvent e) => throw new NotImplementedException("B8");
+    /// <summary>
+    /// Whether the app handles the key itself; one the system cancelled is left to the normal path.
+    /// </summary>
+    public bool NeedIgnoreCancelledKey(KeyEvent e) => !e.IsCanceled;
 
-    public bool keyEventInternal(KeyEvent e) => throw new NotImplementedException("B8");
+    /// <summary>
+    /// A key, as the device gave it after remapping, to the window.
+    /// </summary>
+    public bool keyEventInternal(KeyEvent e) => base.DispatchKeyEvent(e);
 
     /// <summary>
     /// Whether the server's version suits the app (null: could not be checked).

@@ -21,5 +21,18 @@ public static class DocumentStorage
         MainApp.DocumentSerializer.Serialize(stream, document);
     }
 
-    public static void UpdateDescriptions(object documentTypes) => throw new NotImplementedException("B5");
+    /// <summary>
+    /// The document types whose documents the storage keeps.
+    /// </summary>
+    public static DocumentTypeCollection Descriptions { get; private set; } = new();
+
+    /// <summary>
+    /// Takes the document types the user works with; virtual ones keep no documents.
+    /// </summary>
+    public static void UpdateDescriptions(DocumentTypeCollection documentTypes)
+    {
+        var descriptions = new DocumentTypeCollection();
+        descriptions.AddRange(documentTypes.Where(t => !t.Virtual));
+        Descriptions = descriptions;
+    }
 }
