@@ -35,6 +35,7 @@ namespace Tests.Part018 {
 			MainApp.CurrentApp = new AppInstanceInfo { Id = "base1" };
 			MainApp.CurrentUser = null;
 			MainApp.IsTemporaryAppExit = MainApp.ChangeUserFlag = AuthorizationService.IsPendingAuth = false;
+			FormOptions.Kiosk = FormOptions.KioskModeLockNeeded = false;
 			Environment.OnLoginHandler = Environment.AfterLoginHandler = null;
 			return form;
 		}
