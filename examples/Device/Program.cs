@@ -15,6 +15,7 @@ using AndroidX.Preference;
 static class Program {
 	const string Help = @"commands:
   start <Activity>                         start an activity (class or component name)
+  view <uri>                               open a link (am start -a VIEW -d <uri>)
   startservice <Service>                   start a service of the app
   broadcast <action> [key=value...] [--from <package>]   send a broadcast (default sender: the shell; android = the system)
   register <Receiver> <action>             register a receiver of the app at run time (as the app's main screen does)
@@ -52,6 +53,7 @@ static class Program {
 		try {
 			switch (w [0]) {
 			case "start": Device.StartActivity (w [1]); break;
+			case "view": Device.View (w [1]); break;
 			case "startservice":
 				var s = Device.FindComponent<Service> (w [1]) ?? throw new ArgumentException ("No service " + w [1]);
 				Device.Run (() => Application.Context.StartService (new Intent ().SetComponent (new ComponentName (s.Package.Name, s.Name))));

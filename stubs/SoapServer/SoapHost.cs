@@ -1,4 +1,4 @@
-// Stand-in of the warehouse server and of the licence server for 008's SOAP clients (the real servers cannot be had):
+// Stand-in of the warehouse server (its data storage, update and manager services) and of the licence server for 008's SOAP clients (the real servers cannot be had):
 // SOAP 1.1 over HTTP on 127.0.0.1, document/literal as BasicHttpBinding sends it, the operation picked by SOAPAction.
 using System.Net;
 using System.Text;
@@ -37,7 +37,7 @@ public sealed class SoapHost : IDisposable
     public const string Ns = "http://alnotor.ru/EasyWarehouse";
     static readonly XNamespace Env = "http://schemas.xmlsoap.org/soap/envelope/";
     static readonly (string Prefix, string Ns)[] Services =
-        [(Ns + "/DataStorage/", Ns), (Ns + "/UpdateServiceSoap/", Ns), ("http://tempuri.org/LicensingSoap/", "http://tempuri.org/")];
+        [(Ns + "/DataStorage/", Ns), (Ns + "/UpdateServiceSoap/", Ns), ("http://tempuri.org/LicensingSoap/", "http://tempuri.org/"), (Ns + "/", Ns)];
 
     readonly WebApplication _app;
     readonly Dictionary<string, Func<Call, object>> _ops = new();

@@ -30,6 +30,8 @@ public class Store
     public string SelfUpdateVersion { get; set; }
     public string MainUpdateVersion { get; set; }
     public string SelfUpdatePackage { get; set; }
+    /// <summary>The bases the manager service knows: each an AppInstanceInfo element (Id, DataServerUrl...) as the app reads it.</summary>
+    public List<XElement> Bases { get; } = [];
     /// <summary>The labels the server printed, one line per copy: "printer: text".</summary>
     public List<string> Printed { get; } = [];
 
@@ -52,6 +54,9 @@ public class Store
         // connect and check
         ops["GetVersion"] = c => Version;
         ops["CheckConnection"] = c => true;
+        // manager service
+        ops["Ping"] = c => null;
+        ops["GetServerAppInstanceById"] = c => Bases.FirstOrDefault(b => (string)b.Element("Id") == c.S("id")) ?? throw new SoapFault($"No base '{c.S("id")}'");
         // documents
         ops["SetDocuments"] = c => { foreach (var d in c.X("documentCollectionXml").Elements()) Upsert(_documents, new XElement(d)); return null; };
         ops["GetAllDocuments"] = c => Wrap("Documents", _documents.Where(d => OfType(d, c.S("documentTypeName"))));

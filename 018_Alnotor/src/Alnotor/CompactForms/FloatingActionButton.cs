@@ -32,7 +32,15 @@ public class FloatingActionButton
     /// <summary>
     /// Adds the button to a layout, above the view anchorId.
     /// </summary>
-    public void Create(Context context, RelativeLayout layout, int anchorId, int image, int index = 0) => throw new NotImplementedException("B3");
+    public void Create(Context context, RelativeLayout layout, int anchorId, int image, int index = 0)
+    {
+        var button = new ImageButton(context) { Visibility = IsShown ? Android.Views.ViewStates.Visible : Android.Views.ViewStates.Gone };
+        button.Click += (s, e) => RaiseFloatingButtonClickEvent();
+        var lp = new RelativeLayout.LayoutParams(Android.Views.ViewGroup.LayoutParams.WrapContent, Android.Views.ViewGroup.LayoutParams.WrapContent);
+        lp.AddRule(LayoutRules.Above, anchorId);
+        lp.AddRule(LayoutRules.AlignParentRight);
+        layout.AddView(button, lp);
+    }
 
     public void SetFloatingButtonDrawable(Drawable drawable) => FloatingButtonDrawable = drawable;
 

@@ -6,7 +6,7 @@ namespace Alnotor.CompactForms;
 /// <summary>
 /// The forms open over the main window, the last on top; the main window that owns them; the session's values.
 /// </summary>
-public static class FormStack
+public static partial class FormStack
 {
     private static readonly List<object> _stack = new();
 

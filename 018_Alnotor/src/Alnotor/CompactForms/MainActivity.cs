@@ -146,9 +146,9 @@ public partial class MainActivity : AppCompatActivity
     public bool keyEventInternal(KeyEvent e) => throw new NotImplementedException("B8");
 
     /// <summary>
-    /// Whether the server's version suits the app (null: could not be checked).
+    /// Whether the server's version suits the app (null: could not be checked); the launcher activity checks it.
     /// </summary>
-    public bool? CheckVersionCompability(AppInstanceInfo info) => throw new NotImplementedException("B4");
+    public virtual bool? CheckVersionCompability(AppInstanceInfo info) => null;
 
     // The main window's behaviour, given by the launcher activity.
     public virtual bool? ActionBarHidingConfigured => null;

@@ -8,9 +8,10 @@ namespace Alnotor.Infrastructure;
 public static class AndroidOps
 {
     /// <summary>
-    /// Copies an asset folder of the app into a folder.
+    /// Installs a package the app ships (the file asset in the folder directory of its main folder).
     /// </summary>
-    public static void DeployFromAsset(Context context, string asset, string directory) => throw new NotImplementedException("B4");
+    public static void DeployFromAsset(Context context, string asset, string directory) =>
+        Install(context, Path.Combine(Warehouse.PathConfiguration.MainPath, directory, asset));
 
     /// <summary>
     /// Installs a downloaded package.

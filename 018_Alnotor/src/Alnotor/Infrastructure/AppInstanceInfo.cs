@@ -1,5 +1,8 @@
 using Alnotor.Connectivity.CloudLite;
+using System.Xml.Serialization;
 using Alnotor.Warehouse;
+using Alnotor.Warehouse.Compact;
+using BuildConfig = Alnotor.Warehouse.Compact.Config.Config;
 
 namespace Alnotor.Infrastructure;
 
@@ -8,6 +11,8 @@ namespace Alnotor.Infrastructure;
 /// </summary>
 public class AppInstanceInfo
 {
+    private const string InfoFile = "AppInstanceInfo.xml";
+
     public string Id { get; set; }
 
     public string DatabasePath { get; set; }
@@ -63,17 +68,47 @@ public class AppInstanceInfo
     }
 
     /// <summary>
-    /// The data server's URL, asked from the manager service when the connection needs it.
+    /// The data server's URL; when it does not answer, the manager service is asked for the database's present one.
     /// </summary>
-    public string GetDataServerUrlWithCheckConnectionIfNeeded() => throw new NotImplementedException("B4");
+    public string GetDataServerUrlWithCheckConnectionIfNeeded()
+    {
+        if (!string.IsNullOrEmpty(MSServerAddress) && !DataExchanging.CheckConnection(DataServerUrl))
+            DataServerUrl = MainApp.RefreshAppInfo(this, false).DataServerUrl;
+        return DataServerUrl;
+    }
 
     /// <summary>
-    /// Saves the database's description on the device.
+    /// Saves the database's description in its folder.
     /// </summary>
-    public void Save() => throw new NotImplementedException("B4");
+    public void Save()
+    {
+        Directory.CreateDirectory(GetDatabasePath());
+        using var stream = File.Create(Path.Combine(DatabasePath, InfoFile));
+        new XmlSerializer(typeof(AppInstanceInfo)).Serialize(stream, this);
+    }
 
     /// <summary>
-    /// The databases connected before (all, or only those usable now).
+    /// The databases connected before (their descriptions in the main folder): all, or only those the build lets the app open.
     /// </summary>
-    public static AppInstanceInfoList SearchEarlyConnectedApps(bool all) => throw new NotImplementedException("B4");
+    public static AppInstanceInfoList SearchEarlyConnectedApps(bool all)
+    {
+        var list = new AppInstanceInfoList();
+        if (!Directory.Exists(PathConfiguration.MainPath))
+            return list;
+        foreach (var file in Directory.GetDirectories(PathConfiguration.MainPath).Order().Select(d => Path.Combine(d, InfoFile)).Where(File.Exists))
+        {
+            try
+            {
+                using var stream = File.OpenRead(file);
+                var info = (AppInstanceInfo)new XmlSerializer(typeof(AppInstanceInfo)).Deserialize(stream);
+                if (all || !BuildConfig.Instance.IsAppFiltered(info))
+                    list.Add(info);
+            }
+            catch (Exception e)
+            {
+                Log.Write("Cannot read " + file, e, Log.LogType.Warnings);
+            }
+        }
+        return list;
+    }
 }

@@ -24,9 +24,27 @@ public class CheckUpdate
 
     public static void DownloadFile(string url, string path) => throw new NotImplementedException("B7");
 
-    public static Version GetServerVersion(AppInstanceInfo info) => throw new NotImplementedException("B4");
+    /// <summary>
+    /// The version of the database's data server, asked from the server.
+    /// </summary>
+    public static Version GetServerVersion(AppInstanceInfo info) =>
+        Version.Parse(Warehouse.Compact.DataExchanging.Call(info.DataServerUrl, c => c.GetVersion()));
 
-    public static bool IsCriticalVersionDifferenceWith(CheckEntry entry, AppInstanceInfo info, Version serverVersion) => throw new NotImplementedException("B4");
+    /// <summary>
+    /// Whether the server's version and the app's differ where they must not: the API in the major number, the
+    /// configuration's scripts in the minor one; AppVersion: either.
+    /// </summary>
+    public static bool IsCriticalVersionDifferenceWith(CheckEntry entry, AppInstanceInfo info, Version serverVersion)
+    {
+        var app = new Version(Warehouse.Compact.MainApp.ProgramVersionOnly);
+        bool api = app.Major != serverVersion.Major, js = app.Minor != serverVersion.Minor;
+        return entry switch
+        {
+            CheckEntry.AppApi => api,
+            CheckEntry.AppJs => js,
+            _ => api || js,
+        };
+    }
 
     protected static void OnUpdateAvailable(SoftwareVersionDescription description) => UpdateAvailable?.Invoke(description, EventArgs.Empty);
 

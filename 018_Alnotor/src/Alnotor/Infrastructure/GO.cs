@@ -1,3 +1,7 @@
+using System.Security.Cryptography;
+using System.Text;
+using Alnotor.CompactForms;
+
 namespace Alnotor.Infrastructure;
 
 /// <summary>
@@ -5,5 +9,14 @@ namespace Alnotor.Infrastructure;
 /// </summary>
 public static class GO
 {
-    public static string DecryptForDevice(string value) => throw new NotImplementedException("B4");
+    /// <summary>
+    /// A value encrypted for this device: base64 of the IV and the AES-CBC cipher text, keyed by the SHA-256 of the device's id.
+    /// </summary>
+    public static string DecryptForDevice(string value)
+    {
+        var data = Convert.FromBase64String(value);
+        using var aes = Aes.Create();
+        aes.Key = SHA256.HashData(Encoding.UTF8.GetBytes(CommonDevice.GetDeviceId()));
+        return Encoding.UTF8.GetString(aes.DecryptCbc(data.AsSpan(16), data.AsSpan(0, 16)));
+    }
 }

@@ -22,7 +22,8 @@ public class CloudLiteHelper
     /// <summary>
     /// The exchange mode the cloud server offers (asked from the server).
     /// </summary>
-    public string GetServerInternetExchangeMode() => throw new NotImplementedException("B4");
+    public string GetServerInternetExchangeMode() =>
+        Warehouse.Compact.DataExchanging.Call(ConnectionUrl, c => c.GetCustomAppInstanceSettingsValue("InternetExchangeMode"));
 
     public void ClearSettings()
     {

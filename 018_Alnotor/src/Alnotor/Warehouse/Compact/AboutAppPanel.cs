@@ -16,24 +16,27 @@ public class AboutAppPanel
     {
         _context = context;
         _layout = layout;
+        BaseCodeTextView = new TextView(context) { Text = string.Empty };
     }
 
-    public TextView BaseCodeTextView { get; private set; }
+    /// <summary>
+    /// The code of the database in use; empty while none is shown.
+    /// </summary>
+    public TextView BaseCodeTextView { get; }
 
     public void AddDeviceId() => _layout.AddView(new TextView(_context) { Text = "ID: " + CommonDevice.GetDeviceId() });
 
     public void AddBaseCode()
     {
-        RemoveBaseCode();
-        BaseCodeTextView = new TextView(_context) { Text = Common.AppBaseId };
-        _layout.AddView(BaseCodeTextView);
+        BaseCodeTextView.Text = Common.AppBaseId ?? string.Empty;
+        if (BaseCodeTextView.Parent == null)
+            _layout.AddView(BaseCodeTextView);
     }
 
     public void RemoveBaseCode()
     {
-        if (BaseCodeTextView == null)
-            return;
-        _layout.RemoveView(BaseCodeTextView);
-        BaseCodeTextView = null;
+        BaseCodeTextView.Text = string.Empty;
+        if (BaseCodeTextView.Parent != null)
+            _layout.RemoveView(BaseCodeTextView);
     }
 }

@@ -127,7 +127,7 @@ namespace Alnotor.Warehouse.Compact
 				if (list != null)
 				{
 					var wantNextApp = list.FindById(wantSelectAppId);
-					if (wantSelectAppId != null && !Config.Config.Instance.IsAppFiltered(wantNextApp))
+					if (wantNextApp != null && !Config.Config.Instance.IsAppFiltered(wantNextApp))
 					{
 						CallSelectApp(wantNextApp, callback, false);
 						return;

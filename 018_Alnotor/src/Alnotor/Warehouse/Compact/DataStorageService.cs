@@ -5,5 +5,13 @@ namespace Alnotor.Warehouse.Compact;
 /// </summary>
 public class DataStorageService
 {
-    public void ResetDataService() => throw new NotImplementedException("B4");
+    /// <summary>
+    /// The data server's URL the service works with (the database's, read when it was last reset).
+    /// </summary>
+    public string Url { get; private set; }
+
+    /// <summary>
+    /// Points the service at the data server of the database now in use.
+    /// </summary>
+    public void ResetDataService() => Url = MainApp.CurrentApp?.DataServerUrl;
 }

@@ -63,7 +63,7 @@ public static partial class MainApp
     /// </summary>
     public static event EventHandler OnlineChanged;
 
-    public static DataStorageService DataStorageService { get; set; }
+    public static DataStorageService DataStorageService { get; set; } = new();
 
     public static DebuggerHost Debugger { get; set; }
 
@@ -113,8 +113,6 @@ public static partial class MainApp
             StartTime = DateTime.Now;
     }
 
-    public static AppInstanceInfo GetAppInfo() => CurrentApp;
-
     /// <summary>
     /// The first start-up step: the context and the app's settings.
     /// </summary>
@@ -158,10 +156,6 @@ public static partial class MainApp
 
     public static void InitSerializer() => throw new NotImplementedException("B6");
 
-    public static void DeinitializeAllDataAndServices() => throw new NotImplementedException("B4");
-
-    public static void ResetSessionFlagsForAppChange() => throw new NotImplementedException("B4");
-
     public static void EndApp(bool restart) => throw new NotImplementedException("B6");
 
     public static void ProcessLogin() => throw new NotImplementedException("B5");
@@ -171,19 +165,5 @@ public static partial class MainApp
     /// </summary>
     public static void RegisterDeviceId() => Log.Write("Device ID registered: " + CompactForms.CommonDevice.GetDeviceId(), Log.LogType.Info);
 
-    public static void UpdateBTScannerStatus(bool enabled) => throw new NotImplementedException("B9");
-
-    /// <summary>
-    /// The database's description as the server has it now.
-    /// </summary>
-    public static AppInstanceInfo RefreshAppInfo(AppInstanceInfo info, bool checkConnection) => throw new NotImplementedException("B4");
-
-    /// <summary>
-    /// Opens a database; the callback tells whether it opened.
-    /// </summary>
-    public static void SelectApp(AppInstanceInfo info, Action<bool> callback, bool quick = false, bool hasConnectionToServer = false) =>
-        throw new NotImplementedException("B4");
-
-    public static void SelectAppCloud(CloudLiteInfo cloud, AppInstanceInfo info, Action<bool> callback, bool quick = false) =>
-        throw new NotImplementedException("B4");
+    public static void UpdateBTScannerStatus(bool enabled) => Log.Write("Bluetooth scanner status: " + (enabled ? "on" : "off"), Log.LogType.Trace);
 }

@@ -7,8 +7,12 @@ public static class QuickRunResumePolicy
 {
     public static bool ShouldLoadAndroidSavedState(bool cameraPermission, bool hadOpenedDocument) => throw new NotImplementedException("B1");
 
+    /// <summary>
+    /// An opened database goes on to the start workflow or the login (the quick-run state only changes how the login
+    /// signs in); one that did not open stays with the diagnostics shown instead.
+    /// </summary>
     public static bool ShouldContinueAfterSelectApp(bool opened, bool quickRun, bool quickLogin, bool restoredFromBundle, bool hasLoginPrefill) =>
-        throw new NotImplementedException("B4");
+        opened;
 
     public static bool ShouldRunLoginUserHandler(bool quickRun, bool restoredFromBundle) => throw new NotImplementedException("B5");
 }

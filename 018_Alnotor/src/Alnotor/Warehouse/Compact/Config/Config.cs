@@ -35,7 +35,19 @@ public class Config
     /// </summary>
     public static void LoadAssetsExtentions() => _instance = Read();
 
-    public static void ExtractDemoConfig() => throw new NotImplementedException("B4");
+    /// <summary>
+    /// Makes the demo database from the demo shipped in the main folder (Demo.zip): its configuration and description.
+    /// </summary>
+    public static void ExtractDemoConfig()
+    {
+        var zip = Path.Combine(PathConfiguration.MainPath, "Demo.zip");
+        if (!File.Exists(zip))
+            return;
+        var demo = new AppInstanceInfo { Id = "Demo", IsDemo = true };
+        AppInstanceInfo.FillPathes(demo);
+        System.IO.Compression.ZipFile.ExtractToDirectory(zip, demo.DatabaseConfigurationPath, true);
+        demo.Save();
+    }
 
     private static Config Read()
     {

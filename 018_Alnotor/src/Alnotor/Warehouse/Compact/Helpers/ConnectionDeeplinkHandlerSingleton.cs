@@ -19,7 +19,12 @@ public class ConnectionDeeplinkHandlerSingleton
         context is Activity a && a.Intent?.Action == Intent.ActionView && a.Intent.Data?.Scheme == Scheme;
 
     /// <summary>
-    /// The database the link's query names.
+    /// The database the link's query names (its manager service's address, http(s)://host:port/base): kept as the code
+    /// the database is opened over, which the open's result reports.
     /// </summary>
-    public void SetAppInfoFromDeeplink(string query) => throw new NotImplementedException("B4");
+    public void SetAppInfoFromDeeplink(string query)
+    {
+        if (Uri.TryCreate(query, UriKind.Absolute, out var uri) && (uri.Scheme == "http" || uri.Scheme == "https"))
+            Alnotor.CompactForms.FormStack.Session["currentAppQRCode"] = query;
+    }
 }

@@ -9,9 +9,16 @@ public class ManagerServiceWrapper : IDisposable
 
     public ManagerServiceProxy ManagerService { get; set; }
 
-    public static ManagerServiceWrapper GetService(string url) => throw new NotImplementedException("B4");
+    /// <summary>
+    /// The service at this address (http://host:port/...); null when it is no address.
+    /// </summary>
+    public static ManagerServiceWrapper GetService(string url) =>
+        Uri.TryCreate(url, UriKind.Absolute, out var uri) && uri.Scheme.StartsWith("http", StringComparison.Ordinal)
+            ? new ManagerServiceWrapper { AddressPort = uri.Authority, ManagerService = new ManagerServiceProxy(url) }
+            : null;
 
     public void Dispose()
     {
+        ManagerService?.Dispose();
     }
 }

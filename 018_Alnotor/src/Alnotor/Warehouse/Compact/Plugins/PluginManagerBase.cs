@@ -1,5 +1,6 @@
 using Android.Content;
 using Android.Content.PM;
+using Alnotor.Warehouse.Compact.Integration;
 
 namespace Alnotor.Warehouse.Compact.Plugins;
 
@@ -25,7 +26,16 @@ public static class PluginManagerBase
 
     public static bool DeployPluginFromUrl(string url, Context context) => throw new NotImplementedException("B2");
 
-    public static string[] NotFoundPlugins() => throw new NotImplementedException("B4");
+    /// <summary>
+    /// The plugin app the device's integration needs and no installed app answers (named as its package file).
+    /// </summary>
+    public static string[] NotFoundPlugins() =>
+        CompactForms.CommonDevice.CurrentIntegration is PluginDeviceIntegration p && !string.IsNullOrEmpty(p.IntentName) && !FindPlugins(p.IntentName)
+            ? new[] { Path.GetFileNameWithoutExtension(p.DownloadUrl ?? p.IntentName) }
+            : Array.Empty<string>();
 
-    public static bool IsPluginFileInMainApp(string name) => throw new NotImplementedException("B4");
+    /// <summary>
+    /// Whether the app ships the plugin's package (Plugins/name.apk in its main folder).
+    /// </summary>
+    public static bool IsPluginFileInMainApp(string name) => File.Exists(Path.Combine(PathConfiguration.MainPath, PluginsAssetsDir, name + ".apk"));
 }

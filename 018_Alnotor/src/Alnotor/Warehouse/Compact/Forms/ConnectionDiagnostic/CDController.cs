@@ -1,3 +1,4 @@
+using Alnotor.CompactForms;
 using Alnotor.Infrastructure;
 
 namespace Alnotor.Warehouse.Compact.Forms.ConnectionDiagnostic;
@@ -11,6 +12,12 @@ public class CDController
 
     public static bool DiagnosticProcessIsRun { get; set; }
 
-    public void StartDiagnosticForm(bool useWebService, string msServerAddress, string dataServerUrl, AppInstanceInfo appInstanceInfo, object extra = null) =>
-        throw new NotImplementedException("B4");
+    /// <summary>
+    /// Shows what answers of the database's servers (the manager service too when useWebService) until the user closes it.
+    /// </summary>
+    public void StartDiagnosticForm(bool useWebService, string msServerAddress, string dataServerUrl, AppInstanceInfo appInstanceInfo, object extra = null)
+    {
+        DiagnosticProcessIsRun = true;
+        FormStack.Show(new CDCommon.CDCommonForm(useWebService, msServerAddress, dataServerUrl, appInstanceInfo));
+    }
 }

@@ -1,3 +1,4 @@
+using Alnotor.CompactForms;
 using Alnotor.Infrastructure;
 
 namespace Alnotor.Warehouse.Compact.Infrastructure.AppSelection;
@@ -13,7 +14,15 @@ public class AppsOps
 
     public event EventHandler<WorkflowEventArgs> OpenConnectToBaseEnd;
 
-    public void OpenConnectionToBaseForm() => throw new NotImplementedException("B4");
+    /// <summary>
+    /// Shows the connect form (AppSelectionForm).
+    /// </summary>
+    public void OpenConnectionToBaseForm()
+    {
+        var form = new AppSelectionForm(FormStack.ApplicationContext);
+        FormStack.Show(form);
+        form.Start();
+    }
 
-    protected void OnOpenConnectToBaseEnd(ApplicationState state) => OpenConnectToBaseEnd?.Invoke(this, new WorkflowEventArgs(state));
+    internal void OnOpenConnectToBaseEnd(ApplicationState state) => OpenConnectToBaseEnd?.Invoke(this, new WorkflowEventArgs(state));
 }
