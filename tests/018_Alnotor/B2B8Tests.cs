@@ -54,6 +54,7 @@ namespace Tests.Part018 {
 			Device.Reset ();
 			Device.SdkInt = 35;
 			(Device.Manufacturer, Device.Model) = ("Acme", "T1");
+			AppProcess.Reset ();
 			if (Directory.Exists (PathConfiguration.MainPath))
 				Directory.Delete (PathConfiguration.MainPath, true);
 			(CommonDevice.Current, CommonDevice.CurrentIntegration, CameraDevice.Current) = (null, null, null);
@@ -91,7 +92,8 @@ namespace Tests.Part018 {
 			var form = Device.Activities.OfType<BaseForm> ().Single ();
 			var layout = typeof (MainActivity).GetField ("_layoutMain", BindingFlags.NonPublic | BindingFlags.Instance);
 			Assert.True (SpinWait.SpinUntil (() => layout.GetValue (form) != null, 20000));
-			Settle (() => Device.Idle ());
+			// The start then goes on to the database: with none connected, the connect form opens (B4).
+			Assert.True (SpinWait.SpinUntil (() => { var s = ""; Settle (() => s = Device.Screen ()); return s.Contains ("Connect to a database"); }, 20000));
 			return form;
 		}
 

@@ -15,18 +15,12 @@ using SoapServer;
 using Xunit;
 
 namespace Tests.Part018 {
-	// B4: the database opened at start (the last one, the only one, or the one chosen in the connect form, or the one a
-	// link names, asked from the manager service), its server's version checked; the app runs as examples/Device runs it.
-	public class B4Tests : IDisposable {
-		readonly SoapHost server = SoapHost.Start ();
-		const BindingFlags Static = BindingFlags.Static | BindingFlags.NonPublic;
-
-		public B4Tests ()
+	// The app's static state, which a real process death would drop (Device.Reset keeps it): no database, form, session
+	// value or listener of an earlier main window is left.
+	static class AppProcess {
+		public static void Reset ()
 		{
-			Device.Install (typeof (BaseForm).Assembly);
-			Device.Reset ();
-			Device.SdkInt = 35;
-			// A new process: no database, form, session value or listener of an earlier main window is left.
+			const BindingFlags Static = BindingFlags.Static | BindingFlags.NonPublic;
 			typeof (FormStack).GetField ("Opened", Static).SetValue (null, null);
 			typeof (FormStack).GetField ("Closed", Static).SetValue (null, null);
 			FormStack.ClearFormStack ();
@@ -36,6 +30,20 @@ namespace Tests.Part018 {
 			MainApp.NeedOpenAppFromDeeplink = false;
 			MainApp.Configuration = null;
 			Alnotor.Warehouse.Compact.Forms.ConnectionDiagnostic.CDController.DiagnosticProcessIsRun = false;
+		}
+	}
+
+	// B4: the database opened at start (the last one, the only one, or the one chosen in the connect form, or the one a
+	// link names, asked from the manager service), its server's version checked; the app runs as examples/Device runs it.
+	public class B4Tests : IDisposable {
+		readonly SoapHost server = SoapHost.Start ();
+
+		public B4Tests ()
+		{
+			Device.Install (typeof (BaseForm).Assembly);
+			Device.Reset ();
+			Device.SdkInt = 35;
+			AppProcess.Reset ();
 			if (Directory.Exists (PathConfiguration.MainPath))
 				Directory.Delete (PathConfiguration.MainPath, true);
 		}
