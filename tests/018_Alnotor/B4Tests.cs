@@ -13,6 +13,7 @@ using Alnotor.Warehouse.Compact.ManagerServiceClient;
 using Android.Host;
 using SoapServer;
 using Xunit;
+using Environment = Alnotor.Warehouse.Environment;
 
 namespace Tests.Part018 {
 	// The app's static state, which a real process death would drop (Device.Reset keeps it): no database, form, session
@@ -26,7 +27,10 @@ namespace Tests.Part018 {
 			FormStack.ClearFormStack ();
 			((IDictionary) typeof (SessionStore).GetField ("_values", BindingFlags.Instance | BindingFlags.NonPublic).GetValue (FormStack.Session)).Clear ();
 			MainApp.CurrentApp = null;
+			MainApp.CurrentUser = null;
 			MainApp.ApplicationId = null;
+			Environment.Users = new ();
+			Environment.OnStartHandler = Environment.BeforeOnStartInternal = Environment.OnLoginHandler = Environment.AfterLoginHandler = Environment.OnExitHandler = null;
 			MainApp.NeedOpenAppFromDeeplink = false;
 			MainApp.Configuration = null;
 			Alnotor.Warehouse.Compact.Forms.ConnectionDiagnostic.CDController.DiagnosticProcessIsRun = false;
