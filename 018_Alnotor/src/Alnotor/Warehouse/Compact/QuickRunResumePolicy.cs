@@ -11,8 +11,12 @@ public static class QuickRunResumePolicy
     /// </summary>
     public static bool ShouldLoadAndroidSavedState(bool cameraPermission, bool hadOpenedDocument) => !hadOpenedDocument || cameraPermission;
 
+    /// <summary>
+    /// An opened database goes on to the start workflow or the login (the quick-run state only changes how the login
+    /// signs in); one that did not open stays with the diagnostics shown instead.
+    /// </summary>
     public static bool ShouldContinueAfterSelectApp(bool opened, bool quickRun, bool quickLogin, bool restoredFromBundle, bool hasLoginPrefill) =>
-        throw new NotImplementedException("B4");
+        opened;
 
     /// <summary>
     /// The after-login workflow is not run again for a quick run restored from a saved bundle.
