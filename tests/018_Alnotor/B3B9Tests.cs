@@ -54,17 +54,16 @@ namespace Tests.Part018 {
 				Device.Idle ();
 		}
 
-		// Privacy policy accepted, the camera's explanation and refusal passed; the splash closes (as the first form
-		// would close it) once the saved database is being opened.
+		// Privacy policy accepted; started once the saved database is open and the first form has closed the splash; the
+		// camera's explanation and refusal passed.
 		static BaseForm Start ()
 		{
 			Device.StartActivity ("BaseForm");
 			Device.Tap ("Accept");
-			Until (() => Device.Screen ().Contains ("...opening the database..."));
+			Until (() => Device.Top is BaseForm form && form.ActionBarManager?.Logo != null);
 			for (int i = 0; i < 5 && Device.Dialogs.Count > 0; i++)
 				if (!Device.Tap ("OK"))
 					Device.Tap ("Don't allow");
-			Device.Run (() => Splash.Close (true));
 			return Assert.IsType<BaseForm> (Device.Top);
 		}
 

@@ -63,7 +63,7 @@ public static partial class MainApp
     /// </summary>
     public static event EventHandler OnlineChanged;
 
-    public static DataStorageService DataStorageService { get; set; }
+    public static DataStorageService DataStorageService { get; set; } = new();
 
     public static DebuggerHost Debugger { get; set; }
 
@@ -113,8 +113,6 @@ public static partial class MainApp
             StartTime = DateTime.Now;
     }
 
-    public static AppInstanceInfo GetAppInfo() => CurrentApp;
-
     /// <summary>
     /// The first start-up step: the context and the app's settings.
     /// </summary>
@@ -161,10 +159,6 @@ public static partial class MainApp
     /// </summary>
     public static void InitSerializer() => DocumentSerializer ??= new System.Xml.Serialization.XmlSerializer(typeof(Document));
 
-    public static void DeinitializeAllDataAndServices() => throw new NotImplementedException("B4");
-
-    public static void ResetSessionFlagsForAppChange() => throw new NotImplementedException("B4");
-
     /// <summary>
     /// Ends the app (asked by a workflow, or when no database was connected): the end flag set, the settings saved when
     /// asked, the screen's lock left, then the main window ends the app (devices freed, process ended).
@@ -208,18 +202,4 @@ public static partial class MainApp
         else
             scanner.DisconnectExternalScanner();
     }
-
-    /// <summary>
-    /// The database's description as the server has it now.
-    /// </summary>
-    public static AppInstanceInfo RefreshAppInfo(AppInstanceInfo info, bool checkConnection) => throw new NotImplementedException("B4");
-
-    /// <summary>
-    /// Opens a database; the callback tells whether it opened.
-    /// </summary>
-    public static void SelectApp(AppInstanceInfo info, Action<bool> callback, bool quick = false, bool hasConnectionToServer = false) =>
-        throw new NotImplementedException("B4");
-
-    public static void SelectAppCloud(CloudLiteInfo cloud, AppInstanceInfo info, Action<bool> callback, bool quick = false) =>
-        throw new NotImplementedException("B4");
 }
