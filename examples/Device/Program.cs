@@ -79,7 +79,8 @@ static class Program {
 		try {
 			Console.Write (Device.Screen ());
 		} catch (Exception e) {
-			// An exception on the app's main thread: on a device, the app's process would end here.
+			// An exception on the app's main thread: the app's handler of uncaught exceptions was told (it ends the app, or
+			// restarts it when autorun is on).
 			Console.WriteLine ("the app crashed: " + e.GetType ().Name + ": " + e.Message);
 		}
 		foreach (var l in Device.Log)

@@ -29,6 +29,8 @@ namespace Android.Host {
 		public static int WidthPixels { get; set; } = 1080;
 		public static int HeightPixels { get; set; } = 1920;
 		public static float Density { get; set; } = 3f;
+		/// <summary>Whether the device has a connected network (Wi-Fi or mobile data).</summary>
+		public static bool NetworkConnected { get; set; } = true;
 		public static int StatusBarHeight { get; set; } = 72;
 		public static int NavigationBarHeight { get; set; } = 144;
 		public static int SdkInt { get => (int) Build.VERSION.SdkInt; set => Build.VERSION.SdkInt = (BuildVersionCodes) value; }
@@ -155,6 +157,15 @@ namespace Android.Host {
 			lock (gate) {
 				crashes.Add (e);
 				Log.Add ("E/AndroidRuntime: FATAL EXCEPTION: main: " + e);
+			}
+			// As on Android, the app's handler of uncaught exceptions (the main thread's, else the default one) is told.
+			var t = Main.Thread;
+			try {
+				(t.UncaughtExceptionHandler ?? Java.Lang.Thread.DefaultUncaughtExceptionHandler)?.UncaughtException (t,
+					e as Java.Lang.Throwable ?? (Java.Lang.Throwable) Jvm.Surface (new JavaThrow ("java/lang/RuntimeException", e.ToString ())));
+			} catch (Exception x) {
+				lock (gate)
+					crashes.Add (x);
 			}
 		}
 
@@ -565,6 +576,7 @@ namespace Android.Host {
 				LockTaskPackages.Clear ();
 				LockedTask = null;
 				Location = null;
+				NetworkConnected = true;
 				locationListeners.Clear ();
 				Java.Lang.Thread.DefaultUncaughtExceptionHandler = Main.Thread.UncaughtExceptionHandler = null;
 				DeviceOwner = null;

@@ -1,3 +1,6 @@
+using Android.Content;
+using Android.Net;
+
 namespace Alnotor.CompactForms;
 
 /// <summary>
@@ -5,5 +8,9 @@ namespace Alnotor.CompactForms;
 /// </summary>
 public class NetworkInfo
 {
-    public bool Active { get; set; }
+    /// <summary>
+    /// Whether the device has a connected network (the system's connectivity service says).
+    /// </summary>
+    public bool Active =>
+        (Android.App.Application.Context?.GetSystemService(Context.ConnectivityService) as ConnectivityManager)?.ActiveNetworkInfo?.IsConnected == true;
 }

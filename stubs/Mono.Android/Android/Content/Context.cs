@@ -28,6 +28,7 @@ namespace Android.Content {
 		public const string LayoutInflaterService = "layout_inflater";
 		public const string NotificationService = "notification";
 		public const string LocationService = "location";
+		public const string ConnectivityService = "connectivity";
 
 		public virtual string PackageName => Device.PackageOf (this).Name;
 		public Android.OS.Looper MainLooper => Android.OS.Looper.MainLooper;
@@ -41,6 +42,7 @@ namespace Android.Content {
 			LayoutInflaterService => new LayoutInflater (this),
 			NotificationService => new NotificationManager (this),
 			LocationService => new Android.Locations.LocationManager (this),
+			ConnectivityService => new Android.Net.ConnectivityManager (),
 			_ => null,
 		};
 
