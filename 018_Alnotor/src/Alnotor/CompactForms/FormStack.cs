@@ -40,15 +40,10 @@ public static partial class FormStack
     /// <summary>
     /// Opens a form of this type over the others.
     /// </summary>
-    public static void Show(Type formType)
-    {
-        var form = formType.GetConstructor(new[] { typeof(Context) }) != null
+    public static void Show(Type formType) =>
+        Show(formType.GetConstructor(new[] { typeof(Context) }) != null
             ? Activator.CreateInstance(formType, ApplicationContext)
-            : Activator.CreateInstance(formType);
-        lock (_stack)
-            _stack.Add(form);
-        Opened?.Invoke(form, EventArgs.Empty);
-    }
+            : Activator.CreateInstance(formType));
 
     /// <summary>
     /// Runs an action on the main thread; from another thread, waits for it unless told not to.

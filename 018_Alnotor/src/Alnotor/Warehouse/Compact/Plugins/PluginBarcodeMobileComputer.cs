@@ -20,11 +20,8 @@ public class PluginBarcodeMobileComputer : MobileComputer
     /// <summary>
     /// Connects the plugin whose service answers this intent; null when none is installed.
     /// </summary>
-    public static PluginBarcodeMobileComputer ConnectPluginMobileComputerByIntent(string intentName, bool forceConnectUsbDevice)
-    {
-        var services = Android.App.Application.Context.PackageManager.QueryIntentServices(new Intent(intentName), PackageInfoFlags.MatchAll);
-        return services == null || services.Count == 0 ? null : ConnectPluginMobileComputer(intentName, services[0].ServiceInfo);
-    }
+    public static PluginBarcodeMobileComputer ConnectPluginMobileComputerByIntent(string intentName, bool forceConnectUsbDevice) =>
+        ConnectPluginMobileComputer(intentName, null);
 
     /// <summary>
     /// Binds the plugin's service (the one given, else the one answering the intent); the terminal is connected

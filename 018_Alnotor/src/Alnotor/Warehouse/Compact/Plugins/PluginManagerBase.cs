@@ -3,7 +3,6 @@ using Alnotor.Warehouse.Compact.Integration;
 using Alnotor.Warehouse.Compact.Preferences;
 using Android.Content;
 using Android.Content.PM;
-using Alnotor.Warehouse.Compact.Integration;
 
 namespace Alnotor.Warehouse.Compact.Plugins;
 
