@@ -43,15 +43,10 @@ namespace Tests.Part018 {
 
 	public class AppStartTests {
 		const string Helper = "com.alnotor.android.AdminInstallHelper";
-		readonly Package app = Device.Install (typeof (Splash).Assembly);
+		readonly Package app = AppProcess.Start ();
 
 		public AppStartTests ()
 		{
-			Device.Reset ();
-			Device.SdkInt = 35;
-			if (Directory.Exists (PathConfiguration.MainPath))
-				Directory.Delete (PathConfiguration.MainPath, true);
-			MainApp.CurrentApp = null;
 			HelperReceiver.Asked.Clear ();
 			HelperService.Started.Clear ();
 			HelperReceiver.Answer = true;

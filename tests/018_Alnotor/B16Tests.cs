@@ -35,24 +35,13 @@ namespace Tests.Part018 {
 	// B1 start-up (with R1, the boot receiver) and B6 exit, restart, crash, state.
 	public class B16Tests {
 		const string Storage = "android.permission.WRITE_EXTERNAL_STORAGE";
-		readonly Package app = Device.Install (typeof (BaseForm).Assembly);
+		readonly Package app = AppProcess.Start ();
 		// A terminal not connected yet: the start's own thread waits for it (at most 10 s), so the start stays where
 		// these jobs end, whatever the later jobs do.
 		readonly MobileComputer terminal = new () { IsConnected = false };
 
 		public B16Tests ()
 		{
-			Device.Reset ();
-			Device.SdkInt = 35;
-			if (Directory.Exists (PathConfiguration.MainPath))
-				Directory.Delete (PathConfiguration.MainPath, true);
-			Alnotor.Warehouse.Compact.Config.Config.LoadAssetsExtentions ();
-			// What a new process starts with.
-			foreach (var key in new [] { "QuickRun", "QuickRunRestoredFromBundle", "AppId", "UserId", "OpenedDocumentId", "IntentRun", "IntentReply" })
-				FormStack.Session.Remove (key);
-			(MainApp.CurrentApp, MainApp.CurrentUser, ActionSession.ActiveSession, MainApp.Configuration) = (null, null, null, null);
-			(MainApp.EndAppFlag, PathConfiguration.DatabaseDataPath) = (false, null);
-			AutoRun (false);
 			AppMetricaBackend.Reset ();
 			LifeMonitor.Starts = 0;
 			CommonDevice.Current = terminal;
@@ -100,17 +89,9 @@ namespace Tests.Part018 {
 			return Device.Activities.OfType<BaseForm> ().Single ();
 		}
 
-		// The main thread dies of an exception nobody caught: the Java runtime hands it to the handler the app set.
-		static void Crash ()
-		{
-			Java.Lang.Throwable e = null;
-			try {
-				Java.Lang.Runtime.GetRuntime ().Exec (new [] { "crash" });
-			} catch (Java.Lang.Throwable t) {
-				e = t;
-			}
-			Device.Run (() => Java.Lang.Thread.DefaultUncaughtExceptionHandler.UncaughtException (Java.Lang.Thread.CurrentThread (), e));
-		}
+		// The main thread dies of an exception nobody caught: the host hands it to the handler the app set, as Android does.
+		static void Crash () =>
+			Assert.ThrowsAny<Java.Lang.Throwable> (() => Device.Run (() => Java.Lang.Runtime.GetRuntime ().Exec (new [] { "crash" })));
 
 		// The app's process ends; the start's thread, let go, finds no device and ends too.
 		void End ()

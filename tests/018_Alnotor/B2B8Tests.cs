@@ -50,17 +50,9 @@ namespace Tests.Part018 {
 
 		public B2B8Tests ()
 		{
-			Device.Install (typeof (BaseForm).Assembly);
-			Device.Reset ();
-			Device.SdkInt = 35;
+			AppProcess.Start ();
 			(Device.Manufacturer, Device.Model) = ("Acme", "T1");
-			AppProcess.Reset ();
-			if (Directory.Exists (PathConfiguration.MainPath))
-				Directory.Delete (PathConfiguration.MainPath, true);
-			(CommonDevice.Current, CommonDevice.CurrentIntegration, CameraDevice.Current) = (null, null, null);
-			FormOptions.EnterKey = Keycode.Enter;
 			KeyTerminal.Keys.Clear ();
-			typeof (BaseForm).GetField ("_integrationInitialized", BindingFlags.NonPublic | BindingFlags.Static).SetValue (null, false);
 		}
 
 		// A downloaded integrations file, as the background download leaves it.
@@ -93,17 +85,8 @@ namespace Tests.Part018 {
 			var layout = typeof (MainActivity).GetField ("_layoutMain", BindingFlags.NonPublic | BindingFlags.Instance);
 			Assert.True (SpinWait.SpinUntil (() => layout.GetValue (form) != null, 20000));
 			// The start then goes on to the database: with none connected, the connect form opens (B4).
-			Assert.True (SpinWait.SpinUntil (() => { var s = ""; Settle (() => s = Device.Screen ()); return s.Contains ("Connect to a database"); }, 20000));
+			Assert.True (SpinWait.SpinUntil (() => Device.Screen ().Contains ("Connect to a database"), 20000));
 			return form;
-		}
-
-		// Runs a host step; what another job has not written yet (its placeholder) is let pass.
-		static void Settle (Action step)
-		{
-			try {
-				step ();
-			} catch (NotImplementedException e) when (e.Message is not ("B2" or "B8")) {
-			}
 		}
 
 		// B2: the integration of this model names a driver DLL: it is taken from the downloads and loaded by reflection.
@@ -169,10 +152,10 @@ namespace Tests.Part018 {
 			Assert.True (form.IsTurnedOnScanner);
 			Assert.Same (CommonDevice.Current, form.BarcodeSender);
 			// The key goes to the main window (the splash stays over it until a form opens).
-			Settle (() => Device.Run (() => {
+			Device.Run (() => {
 				form.DispatchKeyEvent (new KeyEvent (KeyEventActions.Down, Keycode.DpadCenter));
 				form.DispatchKeyEvent (new KeyEvent (KeyEventActions.Up, Keycode.DpadCenter));
-			}));
+			});
 			Assert.Equal (new [] { (KeyEventActions.Down, Keycode.Enter), (KeyEventActions.Up, Keycode.Enter) },
 				KeyTerminal.Keys.Select (k => (k.Action, k.KeyCode)));
 		}

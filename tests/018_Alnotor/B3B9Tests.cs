@@ -33,16 +33,11 @@ namespace Tests.Part018 {
 
 		public B3B9Tests ()
 		{
-			Device.Install (typeof (BaseForm).Assembly);
-			Device.Reset ();
-			(Device.SdkInt, Device.WidthPixels, Device.HeightPixels, Device.Density) = (35, 1080, 1920, 1.5f);
-			if (Directory.Exists (PathConfiguration.MainPath))
-				Directory.Delete (PathConfiguration.MainPath, true);
+			AppProcess.Start ();
+			Device.Density = 1.5f;
 			var info = new AppInstanceInfo { Id = "b3", DataServerUrl = server.DataStorageUrl };
 			AppInstanceInfo.FillPathes (info);
 			MainApp.CurrentApp = info;
-			TextMarkup.HasMarkuper = false;
-			CheckUpdate.CustomUpdatePathValue = null;
 		}
 
 		// Waits for app threads; then (unless the main thread is kept busy) until the main thread is idle.

@@ -1,8 +1,6 @@
 using System;
-using System.Collections;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Xml.Linq;
 using Alnotor.CompactForms;
@@ -13,44 +11,14 @@ using Alnotor.Warehouse.Compact.ManagerServiceClient;
 using Android.Host;
 using SoapServer;
 using Xunit;
-using Environment = Alnotor.Warehouse.Environment;
 
 namespace Tests.Part018 {
-	// The app's static state, which a real process death would drop (Device.Reset keeps it): no database, form, session
-	// value or listener of an earlier main window is left.
-	static class AppProcess {
-		public static void Reset ()
-		{
-			const BindingFlags Static = BindingFlags.Static | BindingFlags.NonPublic;
-			typeof (FormStack).GetField ("Opened", Static).SetValue (null, null);
-			typeof (FormStack).GetField ("Closed", Static).SetValue (null, null);
-			FormStack.ClearFormStack ();
-			((IDictionary) typeof (SessionStore).GetField ("_values", BindingFlags.Instance | BindingFlags.NonPublic).GetValue (FormStack.Session)).Clear ();
-			MainApp.CurrentApp = null;
-			MainApp.CurrentUser = null;
-			MainApp.ApplicationId = null;
-			Environment.Users = new ();
-			Environment.OnStartHandler = Environment.BeforeOnStartInternal = Environment.OnLoginHandler = Environment.AfterLoginHandler = Environment.OnExitHandler = null;
-			MainApp.NeedOpenAppFromDeeplink = false;
-			MainApp.Configuration = null;
-			Alnotor.Warehouse.Compact.Forms.ConnectionDiagnostic.CDController.DiagnosticProcessIsRun = false;
-		}
-	}
-
 	// B4: the database opened at start (the last one, the only one, or the one chosen in the connect form, or the one a
 	// link names, asked from the manager service), its server's version checked; the app runs as examples/Device runs it.
 	public class B4Tests : IDisposable {
 		readonly SoapHost server = SoapHost.Start ();
 
-		public B4Tests ()
-		{
-			Device.Install (typeof (BaseForm).Assembly);
-			Device.Reset ();
-			Device.SdkInt = 35;
-			AppProcess.Reset ();
-			if (Directory.Exists (PathConfiguration.MainPath))
-				Directory.Delete (PathConfiguration.MainPath, true);
-		}
+		public B4Tests () => AppProcess.Start ();
 
 		public void Dispose () => server.Dispose ();
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Alnotor;
 using Alnotor.CompactForms;
 using Alnotor.DataCollection;
@@ -10,18 +11,17 @@ using Alnotor.Platform;
 using Alnotor.Warehouse;
 using Alnotor.Warehouse.Compact;
 using Android.Host;
+using SoapServer;
 using Xunit;
 using Environment = Alnotor.Warehouse.Environment;
 
 namespace Tests.Part018 {
-	// The launcher as the start leaves it once the privacy policy is accepted and a database is open (that start is
-	// B1's to B4's): the main window owns the forms, is the app's context and is in front; nobody signed in.
 	static class StartedApp {
+		// The launcher as the start leaves it once the privacy policy is accepted and a database is open (for the rules
+		// of B5 and B7): the main window owns the forms, is the app's context and is in front; nobody signed in.
 		public static BaseForm Start ()
 		{
-			Device.Install (typeof (BaseForm).Assembly);
-			Device.Reset ();
-			Device.SdkInt = 35;
+			AppProcess.Start ();
 			Device.StartActivity ("BaseForm");
 			var form = Device.Activities.OfType<BaseForm> ().Single ();
 			Device.Run (() => {
@@ -29,15 +29,26 @@ namespace Tests.Part018 {
 				MainApp.Context = Common.Context = Common.ActiveContext = form;
 				MainApp.Configuration = AppConfiguration.Load (Path.Combine (Device.Storage, "test.config"));
 			});
-			FormStack.ClearFormStack ();
-			foreach (var key in new [] { "currentUser", "QuickRun", "QuickRunRestoredFromBundle", "UserId" })
-				FormStack.Session.Remove (key);
 			MainApp.CurrentApp = new AppInstanceInfo { Id = "base1" };
-			MainApp.CurrentUser = null;
-			MainApp.IsTemporaryAppExit = MainApp.ChangeUserFlag = AuthorizationService.IsPendingAuth = false;
-			FormOptions.Kiosk = FormOptions.KioskModeLockNeeded = false;
-			Environment.OnLoginHandler = Environment.AfterLoginHandler = null;
 			return form;
+		}
+
+		// The start as examples/Device runs it (the camera allowed before), on the only database, b1 of the server
+		// stand-in, whose configuration (as loaded) has the sole user Anna without a password: the privacy policy
+		// accepted, it returns once a main form opened.
+		public static BaseForm FromStart (SoapHost server, List<object> opened)
+		{
+			var info = new AppInstanceInfo { Id = "b1", DataServerUrl = server.DataStorageUrl };
+			AppInstanceInfo.FillPathes (info);
+			info.Save ();
+			Environment.Users = new UserCollection { new () { Id = "u1", Name = "Anna", Password = "" } };
+			Device.App.RuntimeGranted.Add ("android.permission.CAMERA");
+			FormStack.Opened += (form, e) => { lock (opened) opened.Add (form); };
+			Device.StartActivity ("BaseForm");
+			Assert.True (Device.Tap ("Accept"));
+			Assert.True (SpinWait.SpinUntil (() => { lock (opened) return opened.Any (f => f is MainForm); }, 20000));
+			Device.Idle ();
+			return Device.Activities.OfType<BaseForm> ().Single ();
 		}
 	}
 
@@ -61,29 +72,23 @@ namespace Tests.Part018 {
 		public void Dispose () => FormStack.Opened -= Opened;
 		void Opened (object form, EventArgs e) => opened.Add (form.GetType ());
 
-		static Operation Op (params Alnotor.Platform.Action [] steps)
+		internal static Operation Op (params Alnotor.Platform.Action [] steps)
 		{
 			var op = new Operation ();
 			op.Actions.AddRange (steps);
 			return op;
 		}
 
+		// At sign-in the group's document types are taken: without the demo ones when the settings say so, none virtual.
 		[Fact]
-		public void TheSoleUserWithoutPasswordSignsInTheAfterLoginWorkflowRunsAndMainFormOpens ()
+		public void SignInTakesTheGroupsDocumentTypesWithoutDemoOrVirtualOnes ()
 		{
 			Environment.Users = new UserCollection { anna };
-			Environment.AfterLoginHandler = Op (new Step (ran, "after login"));
 			Environment.DocumentTypes = new DocumentTypeCollection { new () { Name = "Receipt" }, new () { Name = "Demo", Demo = true }, new () { Name = "Draft", Virtual = true } };
 			MainApp.Configuration.AppSettings ["hideDemoDocumentTypes"] = "true";
 			MainApp.CurrentGroup = new AppGroup ();
-
 			Device.Run (form.ProcessSilentLogin);
-
-			Assert.Same (anna, MainApp.CurrentUser);
-			Assert.Equal (new [] { "after login" }, ran);
-			Assert.Equal (new [] { typeof (MainForm) }, opened);
 			Assert.Equal (new [] { "Receipt" }, DocumentStorage.Descriptions.Select (t => t.Name));
-			Assert.Empty (Device.Dialogs);
 		}
 
 		[Fact]
@@ -179,6 +184,36 @@ namespace Tests.Part018 {
 
 			Assert.Equal (new [] { "a", "b", "c", "d" }, ran);
 			Assert.Equal (ApplicationState.Interrupted, state);
+		}
+	}
+
+	// B5 from the start, with B6's exit: the configuration's workflows (start, after login, exit) run around the sign-in.
+	public class B5StartTests {
+		readonly List<string> ran = new ();
+
+		public B5StartTests () => AppProcess.Start ();
+
+		[Fact]
+		public void TheSoleUserSignsInBetweenTheWorkflowsAndClosingMainFormToEndRunsTheExitWorkflow ()
+		{
+			using var server = SoapHost.Start ();
+			var opened = new List<object> ();
+			Environment.OnStartHandler = B5Tests.Op (new Step (ran, "start"));
+			Environment.AfterLoginHandler = B5Tests.Op (new Step (ran, "after login"));
+			Environment.OnExitHandler = B5Tests.Op (new Step (ran, "exit"));
+			StartedApp.FromStart (server, opened);
+
+			Assert.Equal ("Anna", MainApp.CurrentUser.Name);
+			Assert.Equal (new [] { "start", "after login" }, ran);
+			Assert.DoesNotContain (opened, f => f is BarcodeLoginForm);
+			Assert.IsType<BaseForm> (Device.Top);
+
+			// The main form closes once the end of the app is asked.
+			MainApp.EndAppFlag = true;
+			Device.Run (() => FormStack.Close (opened.OfType<MainForm> ().Single ()));
+			Assert.Equal (new [] { "start", "after login", "exit" }, ran);
+			Assert.Empty (Device.Activities);
+			Assert.Equal ("b1", AppConfiguration.Load (MainApp.Configuration.FileName).AppSettings ["lastAppId"]);
 		}
 	}
 }

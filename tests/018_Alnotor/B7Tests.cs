@@ -40,15 +40,6 @@ namespace Tests.Part018 {
 		}
 
 		[Fact]
-		public void ANewVersionIsNotOfferedWhenTheLicenceServerRefusesTheUpdateSubscription ()
-		{
-			var screen = CheckForUpdates ();
-			Assert.Contains ("A new version of the program has been released 2.0.0, but the update is not possible", screen);
-			Assert.DoesNotContain ("Download and update now?", screen);
-			Assert.IsNotType<PackageInstaller> (Device.Top);
-		}
-
-		[Fact]
 		public void AForcedUpdateIsDownloadedAndHandedToTheInstallerAsTheCodeAllowsWithoutTheSubscription ()
 		{
 			server.Store.SelfUpdateForced = true;
@@ -76,6 +67,32 @@ namespace Tests.Part018 {
 		{
 			server.Store.SelfUpdateVersion = "1.0.0";
 			Assert.Contains ("Updating: New app version not found.", CheckForUpdates ());
+		}
+	}
+
+	// B7 from the start, reached from the app menu (B9) which the main form shows: "Check for updates" is offered where
+	// the settings name an update path; the server holds a newer version, and the licence server's stand-in refuses the
+	// update subscription, so no download is offered.
+	public class B7StartTests {
+		[Fact]
+		public void CheckForUpdatesInTheAppMenuFindsANewVersionButTheLicenceRefusesIt ()
+		{
+			AppProcess.Start ();
+			using var server = SoapHost.Start ();
+			server.Store.SelfUpdateVersion = "2.0.0";
+			var config = AppConfiguration.Load (Path.Combine (MainApp.LaunchDirectory, "Alnotor.config"));
+			config.AppSettings ["licenseServerUrl"] = server.LicensingUrl;
+			config.SaveDocument ();
+			CheckUpdate.CustomUpdatePathValue = server.DataStorageUrl;
+			var form = StartedApp.FromStart (server, new ());
+
+			Device.Run (form.ShowShortBurgerMenu);
+			Assert.True (Device.Tap ("Open navigation drawer"));
+			Assert.True (Device.Tap ("Check for updates"));
+			Assert.True (SpinWait.SpinUntil (() => Device.Dialogs.Count > 0, 20000));
+			var screen = Device.Screen ();
+			Assert.Contains ("A new version of the program has been released 2.0.0, but the update is not possible", screen);
+			Assert.DoesNotContain ("Download and update now?", screen);
 		}
 	}
 }

@@ -4,12 +4,7 @@ using Xunit;
 
 namespace Tests.Part018 {
 	public class BaseFormStartTests {
-		public BaseFormStartTests ()
-		{
-			Device.Install (typeof (BaseForm).Assembly);
-			Device.Reset ();
-			Device.SdkInt = 35;
-		}
+		public BaseFormStartTests () => AppProcess.Start ();
 
 		// The launcher activity asks for the privacy policy first; declining it tells why and closes the app.
 		[Fact]
