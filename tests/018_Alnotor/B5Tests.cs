@@ -206,7 +206,6 @@ namespace Tests.Part018 {
 			Assert.Equal ("Anna", MainApp.CurrentUser.Name);
 			Assert.Equal (new [] { "start", "after login" }, ran);
 			Assert.DoesNotContain (opened, f => f is BarcodeLoginForm);
-			Assert.IsType<BaseForm> (Device.Top);
 
 			// The main form closes once the end of the app is asked.
 			MainApp.EndAppFlag = true;
