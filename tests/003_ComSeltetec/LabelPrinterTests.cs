@@ -100,7 +100,9 @@ namespace Tests.Part003 {
 
 		int SetUp ()
 		{
-			Assert.Equal ("SLP-T400", printer.Connect (bt.BluetoothAddress));
+			var found = Assert.Single (printer.FindBluetoothPrinters ());
+			Assert.Equal ((bt.BluetoothAddress, "SLP-T400"), (found.Address, found.Name));
+			Assert.Equal ("SLP-T400", printer.Connect (found.Address));
 			return printer.SetWidth (800) | printer.SetLength (400, 24, 0, 0) | printer.SetSpeed (5) | printer.SetDensity (12);
 		}
 
@@ -196,14 +198,14 @@ namespace Tests.Part003 {
 			SetUp ();
 			bt.FreeMemory = 100;
 			var cb = new Transfer ();
-			var failed = 0;
-			printer.Failed += (s, e) => failed++;
+			var failed = new List<int> ();
+			printer.Failed += (s, e) => failed.Add (e.Result);
 			Assert.Equal (Result.NO_FILE, printer.TransferFile ("/no/such/file", cb));
 			printer.TransferFile (TempFile (new string ('x', 101)), cb);
 			printer.TransferFile (files [0]);
 			Jvm.Drain ();
 			Assert.Equal (new [] { "failed " + Result.MEMORY_FULL }, cb.Calls);
-			Assert.Equal (1, failed);
+			Assert.Equal (new [] { Result.MEMORY_FULL }, failed);
 			Assert.Empty (bt.Files);
 		}
 

@@ -93,13 +93,15 @@ namespace Tests.Part013 {
 		{
 			var (reader, _) = Open ();
 			var senders = new List<object> ();
-			EventHandler<TagReadEventArgs> h = (s, e) => senders.Add (s);
+			var tags = new List<string> ();
+			EventHandler<TagReadEventArgs> h = (s, e) => { senders.Add (s); tags.AddRange (e.P0.Select (t => t.EpcHexStr)); };
 			reader.TagRead += h;
 			Assert.True (reader.Read (new TagReadOption ()));
 			Jvm.Drain ();
 			reader.StopRead ();
 			reader.TagRead -= h;
 			Assert.Equal (new object [] { reader }, senders);
+			Assert.Equal (new [] { A, B }, tags);
 			Assert.False (reader.Read (new TagReadOption ()));   // no listener left
 		}
 

@@ -73,6 +73,25 @@ namespace Tests.Part016 {
 		}
 
 		[Fact]
+		public void OnlyTheConnectedScannersBarcodesReachTheApp ()
+		{
+			var got = new List<string> ();
+			manager.EventBarcode += (s, e) => got.Add (e.P2);
+			manager.EventScannerDisconnected += (s, e) => got.Add ("disconnected " + e.P0);
+			manager.Connect ("00:11:22:33:44:01", "BS-30", Application.Context);
+			Jvm.Drain ();
+			manager.Connect ("00:11:22:33:44:55", "BS-80", Application.Context);
+			Jvm.Drain ();
+			other.Read ("1");
+			scanner.Read ("2");
+			Jvm.Drain ();
+			manager.Disconnect ();
+			other.Read ("3");
+			Jvm.Drain ();
+			Assert.Equal (new [] { "disconnected BS-30", "BS-80", "disconnected BS-80" }, got);
+		}
+
+		[Fact]
 		public void WritesTheBytesToTheConnectedScanner ()
 		{
 			manager.Write (new byte [] { 0x16, 0x4d });
@@ -92,7 +111,7 @@ namespace Tests.Part016 {
 			Assert.Equal (0, manager.ConnectionState);
 			Assert.Equal ("error ERRORCODE_BLE_SEARCH_TIMEOUT", listener.Got.Last ());
 			listener.Got.Clear ();
-			manager.Connect (listener.Found [1]);
+			manager.Connect (listener.Found.Single (d => d.Address == "00:11:22:33:44:55" && d.Name == "BS-80"));
 			Jvm.Drain ();
 			scanner.Read ("ABC-1");
 			Jvm.Drain ();

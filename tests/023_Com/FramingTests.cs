@@ -52,8 +52,8 @@ namespace Tests.Part023 {
 			var events = new List<string> ();
 			var helper = RFIDReaderHelper.DefaultHelper;
 			helper.SetReader (input, output, new AppParser (), process);
-			helper.ReciveData += (s, e) => events.Add ("received");
-			helper.SendData += (s, e) => events.Add ("sent");
+			helper.ReciveData += (s, e) => events.Add ("received " + System.Convert.ToHexString (e.P0));
+			helper.SendData += (s, e) => events.Add ("sent " + System.Convert.ToHexString (e.P0));
 			helper.LostConnect += (s, e) => events.Add ("lost");
 			helper.StartWith ();
 			Jvm.Drain ();
@@ -62,7 +62,7 @@ namespace Tests.Part023 {
 			Assert.Equal (0, helper.SendCommand (a));
 			Jvm.Drain ();
 			Assert.Equal (a, output.ToArray ());
-			Assert.Equal (new [] { "received", "sent", "lost" }, events);
+			Assert.Equal (new [] { "received A00402311019A00A02210100000000000032", "sent A00402311019", "lost" }, events);
 			Assert.False (helper.IsAlive);
 		}
 	}

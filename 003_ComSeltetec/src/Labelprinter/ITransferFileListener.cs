@@ -17,6 +17,10 @@ partial class SeltetecLabelPrinter {
 		}
 
 		int result;
+
+		public int Result {
+			get { return result; }
+		}
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.seltetec.labelprinter']/class[@name='SeltetecLabelPrinter']/interface[@name='SeltetecLabelPrinter.TransferFileListener']"

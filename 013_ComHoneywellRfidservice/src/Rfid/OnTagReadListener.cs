@@ -144,6 +144,10 @@ namespace Com.Honeywell.Rfidservice.Rfid
 		{
 			this.p0 = p0;
 		}
+
+		public global::Com.Honeywell.Rfidservice.Rfid.TagReadData[] P0 {
+			get { return p0; }
+		}
 	}
 
 }

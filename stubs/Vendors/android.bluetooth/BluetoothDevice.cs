@@ -5,7 +5,7 @@ namespace Vendors.Android.Bluetooth {
 	[JavaClass ("android/bluetooth/BluetoothDevice")]
 	public class JavaBluetoothDevice : JObject {
 		public JavaBluetoothDevice (string address, string name) { Address = address; Name = name; }
-		public string Address { get; }
-		public string Name { get; }
+		public string Address { [JavaMethod ("getAddress", "()Ljava/lang/String;")] get; }
+		public string Name { [JavaMethod ("getName", "()Ljava/lang/String;")] get; }
 	}
 }

@@ -49,6 +49,7 @@ namespace Vendors.Obbemex.BT {
 		[JavaMethod ("connect", "(Landroid/bluetooth/BluetoothDevice;)V")]
 		public void Connect (JavaBluetoothDevice device)
 		{
+			DisconnectScannerInternal ();
 			state = Connecting;
 			Jvm.Post (() => Open (device.Name, BleScanner.InRange.FirstOrDefault (s => s.Address == device.Address), device));
 		}
@@ -57,6 +58,7 @@ namespace Vendors.Obbemex.BT {
 		[JavaMethod ("connect", "(Ljava/lang/String;Ljava/lang/String;Landroid/content/Context;)V")]
 		public void Connect (string address, string devicename, JObject context)
 		{
+			DisconnectScannerInternal ();
 			state = Connecting;
 			Jvm.Post (() => {
 				JavaBluetoothDevice found = null;

@@ -10,6 +10,10 @@ namespace Com.Module.Interaction {
 			this.p0 = p0;
 		}
 		byte[]? p0;
+
+		public byte[]? P0 {
+			get { return p0; }
+		}
 	}
 
 	public class SendDataEventArgs : global::System.EventArgs {
@@ -19,6 +23,10 @@ namespace Com.Module.Interaction {
 			this.p0 = p0;
 		}
 		byte[]? p0;
+
+		public byte[]? P0 {
+			get { return p0; }
+		}
 	}
 
 	/// <summary>
