@@ -25,6 +25,16 @@ namespace Tests.P007
 		}
 
 		[Fact]
+		public void Ean8RoundTripAsGtin8()
+		{
+			// A GTIN-8 takes the company 00000 and its first 3 digits (TDS example 95010939: 00000950.01093).
+			var ean8 = Epc.FromSGTIN(0, "96385074", "1");
+			Assert.Equal(("00000096385074", "urn:epc:id:sgtin:00000963.08507.1"), (ean8.GTIN, ean8.URI));
+			Assert.Equal("30100001E1884EC000000001", Hex(ean8));
+			Assert.Equal("96385074", Epc.Decode(Hex(ean8)).SGTIN.EAN8);
+		}
+
+		[Fact]
 		public void EpcFromGs1128Barcode()
 		{
 			Assert.Equal(Sgtin96, Hex(api.EPCfromBarcode("(01)80614141123458(21)6789", 3)));
@@ -42,6 +52,16 @@ namespace Tests.P007
 			Assert.Equal(new[] { "3174257BF4499602D2000000", "2C74257BF460720000000190", "3374257BF40C0E400000162E", "3474257BF40000000000162E" },
 				Array.ConvertAll(epcs, Hex));
 			Assert.Equal("4074F4E4E40C0E40820000000F6C", Hex(Epc.FromITIP(3, "04012345123456", 1, 2, "987")));
+		}
+
+		[Fact]
+		public void GraiAssetTypeHas12MinusCompanyDigitsGiaiIsUnpadded()
+		{
+			var grai = Epc.Decode(Hex(Epc.FromGRAI(3, 4606453, 77, "123456")));
+			Assert.Equal(("urn:epc:id:grai:4606453.00077.123456", "urn:epc:tag:grai-96:3.4606453.00077.123456"), (grai.URI, grai.EPCTagURI));
+			var giai = Epc.Decode(Hex(Epc.FromGIAI(3, 4606453, 9876543210)));
+			Assert.Equal(("urn:epc:id:giai:4606453.9876543210", "urn:epc:tag:giai-96:3.4606453.9876543210"), (giai.URI, giai.EPCTagURI));
+			Assert.Equal("urn:epc:id:giai:401234567890.1234567890123", Epc.Decode(Hex(Epc.FromGIAI(0, 401234567890, 1234567890123))).URI);
 		}
 
 		[Fact]

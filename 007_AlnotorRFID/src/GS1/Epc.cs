@@ -681,7 +681,7 @@ namespace Alnotor.RFID.GS1
                 internal class PartitionCoding
                 {
                     public PartitionCoding(byte partition,
-                        int companyPrefixLength, int itemReferenceLength)
+                        int companyPrefixLength, int itemReferenceLength, int itemReferenceDigits = -1, bool padded = true)
                     {
                         this.Partition = partition;
                         this.CompanyPrefixLength = companyPrefixLength;
@@ -694,9 +694,10 @@ namespace Alnotor.RFID.GS1
                         this.ItemReferenceLength = itemReferenceLength;
                         // The same rule applies to the item reference, e.g. 4 bits (max 15) gives
                         // 1 digit and 20 bits gives 6 digits. With 0 bits, Log10(1) is 0 digits
-                        // and the format string is empty.
-                        this.ItemReferenceDigits = (int)Math.Log10(1L << itemReferenceLength);
-                        this.ItemReferenceFormatString = new string('0', this.ItemReferenceDigits);
+                        // and the format string is empty. Where the TDS table gives other digits
+                        // (GRAI-96, GIAI-96) they are passed; a GIAI asset reference is unpadded.
+                        this.ItemReferenceDigits = itemReferenceDigits >= 0 ? itemReferenceDigits : (int)Math.Log10(1L << itemReferenceLength);
+                        this.ItemReferenceFormatString = new string('0', padded ? this.ItemReferenceDigits : 0);
                     }
 
                     public byte Partition { get; private set; }
@@ -992,8 +993,8 @@ namespace Alnotor.RFID.GS1
 
                             // The digit count of the reference is compared with the capacity
                             // digits, not the bit width. A reference of 99999 fits 5 digits even
-                            // where the 17-bit field could hold more.
-                            if (epc.reference.ToString().Length <= coding.ItemReferenceDigits)
+                            // where the 17-bit field could hold more. A field of 0 digits holds 0.
+                            if (epc.reference == 0 || epc.reference.ToString().Length <= coding.ItemReferenceDigits)
                             {
                                 referenceOk = true;
                                 partitionCoding = coding;
@@ -1162,22 +1163,22 @@ namespace Alnotor.RFID.GS1
                     new CodingScheme.PartitionCoding(6, 20, 38));
                 BinaryCoding.giai96 = new CodingScheme(
                     HeaderValue.GIAI96, 0,
-                    new CodingScheme.PartitionCoding(0, 40, 42),
-                    new CodingScheme.PartitionCoding(1, 37, 45),
-                    new CodingScheme.PartitionCoding(2, 34, 48),
-                    new CodingScheme.PartitionCoding(3, 30, 52),
-                    new CodingScheme.PartitionCoding(4, 27, 55),
-                    new CodingScheme.PartitionCoding(5, 24, 58),
-                    new CodingScheme.PartitionCoding(6, 20, 62));
+                    new CodingScheme.PartitionCoding(0, 40, 42, 13, false),
+                    new CodingScheme.PartitionCoding(1, 37, 45, 14, false),
+                    new CodingScheme.PartitionCoding(2, 34, 48, 15, false),
+                    new CodingScheme.PartitionCoding(3, 30, 52, 16, false),
+                    new CodingScheme.PartitionCoding(4, 27, 55, 17, false),
+                    new CodingScheme.PartitionCoding(5, 24, 58, 18, false),
+                    new CodingScheme.PartitionCoding(6, 20, 62, 19, false));
                 BinaryCoding.grai96 = new CodingScheme(
                     HeaderValue.GRAI96, 38,
-                    new CodingScheme.PartitionCoding(0, 40, 4),
-                    new CodingScheme.PartitionCoding(1, 37, 7),
-                    new CodingScheme.PartitionCoding(2, 34, 10),
-                    new CodingScheme.PartitionCoding(3, 30, 14),
-                    new CodingScheme.PartitionCoding(4, 27, 17),
-                    new CodingScheme.PartitionCoding(5, 24, 20),
-                    new CodingScheme.PartitionCoding(6, 20, 24));
+                    new CodingScheme.PartitionCoding(0, 40, 4, 0),
+                    new CodingScheme.PartitionCoding(1, 37, 7, 1),
+                    new CodingScheme.PartitionCoding(2, 34, 10, 2),
+                    new CodingScheme.PartitionCoding(3, 30, 14, 3),
+                    new CodingScheme.PartitionCoding(4, 27, 17, 4),
+                    new CodingScheme.PartitionCoding(5, 24, 20, 5),
+                    new CodingScheme.PartitionCoding(6, 20, 24, 6));
                 BinaryCoding.itip110 = new ItipCodingScheme(
                     HeaderValue.ITIP110, 38,
                     new CodingScheme.PartitionCoding(0, 40, 4),
@@ -1746,9 +1747,9 @@ namespace Alnotor.RFID.GS1
 					}
 					else
 					{
-						// In other cases the first 3 digits are the company (digit count raised to
-						// 6 by SetCompany) and 4 digits are the reference.
-						company.SetCompany(value.Substring(0, 3));
+						// In other cases the company is 00000 and the first 3 digits (8 digits, as
+						// the TDS takes a GTIN-8) and 4 digits are the reference.
+						company.SetCompany("00000" + value.Substring(0, 3));
 						reference = uint.Parse(value.Substring(3, 4));
 					}
 					this.Reference = reference;
@@ -2018,7 +2019,9 @@ namespace Alnotor.RFID.GS1
 
 			public string GetCompanyEAN8PrefixString()
 			{
-				return GetCompanyEANPrefixString(3);
+				// An EAN-8 is the 13-digit body without its 5 leading zeros.
+				var prefix = GetCompanyEANPrefixString(3);
+				return prefix.StartsWith("00000") ? prefix.Substring(5) : prefix;
 			}
 
 			private string GetCompanyEANPrefixString(int defaultLen)
