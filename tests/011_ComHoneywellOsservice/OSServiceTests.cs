@@ -86,14 +86,18 @@ namespace Tests.Part011 {
 		public void DeviceInfoAndSettings ()
 		{
 			(OSDevice.DockType, OSDevice.SerialPorts) = ("CT60_HOME_BASE", new [] { "/dev/ttyHSL1" });
+			(OSDevice.Imei, OSDevice.InternalTemperature, OSDevice.Touchscreen) = ("356938035643809", "41.5", false);
 			var device = Manager<DeviceManager> (DeviceManager.Create);
+			Assert.Equal (("356938035643809", "41.5", false), (device.IMEI, device.InternalTemperature, device.TouchscreenStatus));
 			device.AssetNumber = "WH-7";
 			device.ActiveTouchProfile = device.GetTouchProfiles () [1];
 			Assert.Equal (("WH-7", "GLOVE"), (device.AssetNumber, OSDevice.ActiveTouchProfile));
 			var misc = Manager<MiscManager> (MiscManager.Create);
-			misc.CapsLockStatus = 1;
-			Assert.Equal ((1, 1), (misc.CapsLockStatus, OSDevice.CapsLock));
+			(misc.CapsLockStatus, misc.KeypadBacklightStatus, misc.PowerMode) = (1, 1, 2);
+			Assert.Equal ((1, 1, 2), (OSDevice.CapsLock, OSDevice.KeypadBacklight, OSDevice.PowerMode));
+			Assert.Equal ((1, 1, 2), (misc.CapsLockStatus, misc.KeypadBacklightStatus, misc.PowerMode));
 			var peripherals = Manager<PeripheralManager> (PeripheralManager.Create);
+			Assert.True (peripherals.IsReady);
 			Assert.Equal ("CT60_HOME_BASE", peripherals.DockType);
 			Assert.Equal (OSDevice.SerialPorts, peripherals.GetSerialPortInfo ());
 		}
@@ -111,6 +115,21 @@ namespace Tests.Part011 {
 			Assert.Equal ("com.acme.pick/.Main", JNIEnv.GetString (remaps [0].Remapped.Handle, JniHandleOwnership.DoNotTransfer));
 			keyboard.ClearKeyRemap (59);
 			Assert.Equal ("F1", OSDevice.Press (59));
+		}
+
+		[Fact]
+		public void ClearAllRemapsAndWakeupKeys ()
+		{
+			var keyboard = Manager<KeyboardManager> (KeyboardManager.Create);
+			Assert.Equal (4, keyboard.SupportKeyInfo.Count);
+			keyboard.RemapToKey (59, 158);
+			keyboard.RemapToActivity (2, "com.acme.pick/.Main");
+			keyboard.ClearAllKeyRemaps ();
+			Assert.Empty (keyboard.KeyRemappedInfo);
+			keyboard.SetWakeupKeyEnable (59, true);
+			OSDevice.Asleep = true;
+			Assert.Null (OSDevice.Press (2));
+			Assert.Equal (("F1", false, "1"), (OSDevice.Press (59), OSDevice.Asleep, OSDevice.Press (2)));
 		}
 
 		static IOSCommonService Bind ()

@@ -11,6 +11,9 @@ namespace Vendors.Honeywell.OSService {
 		[JavaMethod ("getAssetNumber", "()Ljava/lang/String;")] public string GetAssetNumber () { Check (); return OSDevice.AssetNumber; }
 		[JavaMethod ("setAssetNumber", "(Ljava/lang/String;)V")] public void SetAssetNumber (string n) { Check (); OSDevice.AssetNumber = n; }
 		[JavaMethod ("getTouchProfiles", "()[Ljava/lang/String;")] public string[] GetTouchProfiles () { Check (); return (string[]) OSDevice.TouchProfiles.Clone (); }
+		[JavaMethod ("getIMEI", "()Ljava/lang/String;")] public string GetIMEI () { Check (); return OSDevice.Imei; }
+		[JavaMethod ("getInternalTemperature", "()Ljava/lang/String;")] public string GetInternalTemperature () { Check (); return OSDevice.InternalTemperature; }
+		[JavaMethod ("getTouchscreenStatus", "()Z")] public bool GetTouchscreenStatus () { Check (); return OSDevice.Touchscreen; }
 		[JavaMethod ("getActiveTouchProfile", "()Ljava/lang/String;")] public string GetActiveTouchProfile () { Check (); return OSDevice.ActiveTouchProfile; }
 
 		[JavaMethod ("setActiveTouchProfile", "(Ljava/lang/String;)V")]
@@ -29,12 +32,17 @@ namespace Vendors.Honeywell.OSService {
 		[JavaMethod ("close", "()V")] public void Close () => Release ();
 		[JavaMethod ("getCapsLockStatus", "()I")] public int GetCapsLockStatus () { Check (); return OSDevice.CapsLock; }
 		[JavaMethod ("setCapsLockStatus", "(I)V")] public void SetCapsLockStatus (int on) { Check (); OSDevice.CapsLock = on; }
+		[JavaMethod ("getKeypadBacklightStatus", "()I")] public int GetKeypadBacklightStatus () { Check (); return OSDevice.KeypadBacklight; }
+		[JavaMethod ("setKeypadBacklightStatus", "(I)V")] public void SetKeypadBacklightStatus (int on) { Check (); OSDevice.KeypadBacklight = on; }
+		[JavaMethod ("getPowerMode", "()I")] public int GetPowerMode () { Check (); return OSDevice.PowerMode; }
+		[JavaMethod ("setPowerMode", "(I)V")] public void SetPowerMode (int mode) { Check (); OSDevice.PowerMode = mode; }
 	}
 
 	[JavaClass ("com/honeywell/osservice/sdk/PeripheralManager")]
 	public class JavaPeripheralManager : OSManager {
 		[JavaMethod ("create", CreateSig)] public static void Create (JObject context, JObject listener) => Create<JavaPeripheralManager> (listener);
 		[JavaMethod ("close", "()V")] public void Close () => Release ();
+		[JavaMethod ("isReady", "()Z")] public bool IsReady () => !Closed && OSDevice.ServiceRunning;
 		[JavaMethod ("getDockType", "()Ljava/lang/String;")] public string GetDockType () { Check (); return OSDevice.DockType; }
 		[JavaMethod ("getSerialPortInfo", "()[Ljava/lang/String;")] public string[] GetSerialPortInfo () { Check (); return (string[]) OSDevice.SerialPorts.Clone (); }
 	}

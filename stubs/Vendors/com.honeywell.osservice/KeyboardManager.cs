@@ -39,6 +39,24 @@ namespace Vendors.Honeywell.OSService {
 		}
 
 		[JavaMethod ("clearKeyRemap", "(I)V")] public void ClearKeyRemap (int code) { CheckKey (code); OSDevice.Remaps.Remove (code); }
+		[JavaMethod ("clearAllKeyRemaps", "()V")] public void ClearAllKeyRemaps () { Check (); OSDevice.Remaps.Clear (); }
+
+		[JavaMethod ("setWakeupKeyEnable", "(IZ)V")]
+		public void SetWakeupKeyEnable (int code, bool on)
+		{
+			CheckKey (code);
+			if (on)
+				OSDevice.WakeupKeys.Add (code);
+			else
+				OSDevice.WakeupKeys.Remove (code);
+		}
+
+		[JavaMethod ("getSupportKeyInfo", "()Ljava/util/List;")]
+		public List<JObject> GetSupportKeyInfo ()
+		{
+			Check ();
+			return OSDevice.Keys.Keys.Select (k => (JObject) new JavaKeyInfo (k)).ToList ();
+		}
 
 		[JavaMethod ("getKeyRemappedInfo", "()Ljava/util/List;")]
 		public List<JObject> GetKeyRemappedInfo ()

@@ -10,31 +10,41 @@ namespace Vendors.Honeywell.OSService {
 		public static bool ServiceRunning;
 		public static int Boots, Clients;   // Clients: managers handed out and not closed
 		public static bool Asleep, Nitz;
-		public static string SerialNumber, AssetNumber, ActiveTouchProfile, DockType;
-		public static int CapsLock;
+		public static string SerialNumber, AssetNumber, ActiveTouchProfile, DockType, Imei, InternalTemperature;
+		public static int CapsLock, KeypadBacklight, PowerMode;
+		public static bool Touchscreen;
 		public static string[] TouchProfiles, SerialPorts;
 		public static readonly Dictionary<string, string> SystemProperties = new ();
 		/// <summary>The keyboard: key code -> key name.</summary>
 		public static readonly SortedDictionary<int, string> Keys = new ();
 		/// <summary>Remapped keys: key code -> new key code (int) or activity (string).</summary>
 		public static readonly SortedDictionary<int, object> Remaps = new ();
+		/// <summary>The keys that wake the device up.</summary>
+		public static readonly SortedSet<int> WakeupKeys = new ();
 
 		public static void Reset ()
 		{
 			ServiceRunning = true;
-			(Boots, Clients, Asleep, Nitz, CapsLock) = (0, 0, false, false, 0);
-			(SerialNumber, AssetNumber, ActiveTouchProfile, DockType) = (null, null, null, "DOCK_NOT_CONNECT");
+			(Boots, Clients, Asleep, Nitz, CapsLock, KeypadBacklight, PowerMode, Touchscreen) = (0, 0, false, false, 0, 0, 0, true);
+			(SerialNumber, AssetNumber, ActiveTouchProfile, DockType, Imei, InternalTemperature) = (null, null, null, "DOCK_NOT_CONNECT", null, null);
 			(TouchProfiles, SerialPorts) = (new string [0], new string [0]);
 			SystemProperties.Clear ();
 			Keys.Clear ();
 			Remaps.Clear ();
+			WakeupKeys.Clear ();
 		}
 
 		static OSDevice () => Reset ();
 
-		/// <summary>What pressing a key does: the name of the key it sends, or the activity it starts.</summary>
-		public static string Press (int code) =>
-			Remaps.TryGetValue (code, out var to) ? (to is int k ? Keys [k] : "start " + to) : Keys [code];
+		/// <summary>What pressing a key does: the name of the key it sends, or the activity it starts; asleep, only a
+		/// wake-up key does anything (it wakes the device first), others give null.</summary>
+		public static string Press (int code)
+		{
+			if (Asleep && !WakeupKeys.Contains (code))
+				return null;
+			Asleep = false;
+			return Remaps.TryGetValue (code, out var to) ? (to is int k ? Keys [k] : "start " + to) : Keys [code];
+		}
 	}
 
 	[JavaClass ("com/honeywell/osservice/sdk/HonOSException")]
