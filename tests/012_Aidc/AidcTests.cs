@@ -108,6 +108,19 @@ namespace Tests.Part012 {
 		}
 
 		[Fact]
+		public void RemovedListenerIsToldNoMore ()
+		{
+			var m = Create ();
+			var (gone, kept) = (new Connections (), new Connections ());
+			m.AddBarcodeDeviceListener (gone);
+			m.AddBarcodeDeviceListener (kept);
+			m.RemoveBarcodeDeviceListener (gone);
+			AidcDevice.Connect ("ring");
+			Jvm.Drain ();
+			Assert.Equal ((0, 1), (gone.Events.Count, kept.Events.Count));
+		}
+
+		[Fact]
 		public void RawMessageReadsAndSetsServiceProperties ()
 		{
 			AidcDevice.Properties ["volume"] = "3";

@@ -45,6 +45,14 @@ namespace Vendors.Honeywell.Aidc {
 				listeners.Add (listener ?? throw new JavaThrow ("java/lang/NullPointerException", "listener"));
 		}
 
+		[JavaMethod ("removeBarcodeDeviceListener", "(Lcom/honeywell/aidc/AidcManager$BarcodeDeviceListener;)V")]
+		public void RemoveBarcodeDeviceListener (JObject listener)
+		{
+			Check ();
+			lock (listeners)
+				listeners.Remove (listener);
+		}
+
 		internal void Notify (Scanner s)
 		{
 			var e = new JavaBarcodeDeviceConnectionEvent (s.Info, s.Connected ? AidcDevice.Connected : AidcDevice.Disconnected);
