@@ -149,6 +149,39 @@ namespace Tests.Part015 {
 		}
 
 		[Fact]
+		public void ServiceSuspendsAndResumesAndTheInnerCallbackIsReplaced ()
+		{
+			Init ();
+			var other = new Texts ();
+#pragma warning disable CS0618
+			XcBarcodeScanner.RegisterInnerCallback (other);
+#pragma warning restore CS0618
+			XcBarcodeScanner.SuspendScanService ();
+			Assert.True (XcBarcodeScanner.IsScanServiceSuspending);
+			Scan ("A-17", "CODE_128");
+			Assert.Empty (other.Got);
+			XcBarcodeScanner.ResumeScanService ();
+			Assert.False (XcBarcodeScanner.IsScanServiceSuspending);
+			XcBarcodeScanner.StartScan ();
+			Jvm.Drain ();
+			Assert.Equal ((0, "A-17"), (texts.Got.Count, string.Join ("|", other.Got)));
+		}
+
+		[Fact]
+		public void ServiceConfigurationThroughXcBarcodeScanner ()
+		{
+			Init ();
+			XcBarcodeScanner.UseAimidInResult = true;
+			XcBarcodeScanner.SetDecoderTag (0x1a, 3);
+			XcBarcodeScanner.SetScanRegionSize (40);
+			XcBarcodeScanner.SetEffectiveProfile (true, false, "picking", "aisle scans", null, null, null);
+			Scan ("A-17", "CODE_128");
+			Assert.Equal ((true, 3, "]C0A-17"), (XcBarcodeScanner.UseAimidInResult, XcBarcodeScanner.GetDecoderTagValue (0x1a), texts.Got [0]));
+			var (enable, mandatory, description, settings) = ScanDevice.Profiles ["picking"];
+			Assert.Equal ((true, false, "aisle scans", "40"), (enable, mandatory, description, settings ["scanRegionSize"]));
+		}
+
+		[Fact]
 		public void LastDecodeImageIsTheDecodedFrame ()
 		{
 			ScanDevice.EngineSerial = "XC-0042";

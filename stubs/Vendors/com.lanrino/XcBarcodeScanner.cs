@@ -72,6 +72,16 @@ namespace Vendors.Lanrino.Scanner {
 			public void OnResult (string symbology, string text) { if (symResult != null) Jvm.Call (symResult, "onResult", SS, symbology, text); }
 		}
 
+		[JavaMethod ("registerInnerCallback", "(Lcom/lanrino/scanner/ScannerResult;)V")]
+		public static void RegisterInnerCallback (JObject callback)
+		{
+			result = callback;
+			A ("registerInnerCallback", "(Lcom/lanrino/scanner/IScannerCallBack;)V", callback == null ? null : new ResultForwarder ());
+		}
+
+		[JavaMethod ("suspendScanService", "()V")] public static void SuspendScanService () => A ("suspendScanService", "()V");
+		[JavaMethod ("resumeScanService", "()V")] public static void ResumeScanService () => A ("resumeScanService", "()V");
+		[JavaMethod ("isScanServiceSuspending", "()Z")] public static bool IsScanServiceSuspending () => (bool) A ("isScanServiceSuspending", "()Z");
 		[JavaMethod ("startScan", "()V")] public static void StartScan () => A ("startScan", "()V");
 		[JavaMethod ("stopScan", "()V")] public static void StopScan () => A ("stopScan", "()V");
 		[JavaMethod ("startLoopScan", "()V")] public static void StartLoopScan () => A ("startLoopScan", "()V");
@@ -79,6 +89,8 @@ namespace Vendors.Lanrino.Scanner {
 		[JavaMethod ("isLoopScanRunning", "()Z")] public static bool IsLoopScanRunning () => (bool) A ("isLoopScanRunning", "()Z");
 		[JavaMethod ("setLoopScanInterval", I)] public static void SetLoopScanInterval (int ms) => A ("setLoopScanInterval", I, ms);
 		[JavaMethod ("setTimeout", I)] public static void SetTimeout (int ms) => A ("setTimeout", I, ms);
+		[JavaMethod ("setDecoderTag", "(II)V")] public static void SetDecoderTag (int tag, int value) => A ("setDecoderTag", "(II)V", tag, value);
+		[JavaMethod ("getDecoderTagValue", "(I)I")] public static int GetDecoderTagValue (int tag) => (int) A ("getDecoderTagValue", "(I)I", tag);
 		[JavaMethod ("enableBarcodeType", "(Ljava/lang/String;Z)V")]
 		public static void EnableBarcodeType (string type, bool on) => A (on ? "enableBarcodeType" : "disableBarcodeType", S, type);
 		[JavaMethod ("isBarcodeTypeEnabled", "(Ljava/lang/String;)Z")]
@@ -88,6 +100,10 @@ namespace Vendors.Lanrino.Scanner {
 		[JavaMethod ("setTextPrefix", S)] public static void SetTextPrefix (string t) => A ("setTextPrefix", S, t);
 		[JavaMethod ("setTextSuffix", S)] public static void SetTextSuffix (string t) => A ("setTextSuffix", S, t);
 		[JavaMethod ("setTextCase", S)] public static void SetTextCase (string t) => A ("setTextCase", S, t);
+		public static bool UseAimidInResult {
+			[JavaMethod ("getUseAimidInResult", "()Z")] get => (bool) A ("getUseAimidInResult", "()Z");
+			[JavaMethod ("setUseAimidInResult", Z)] set => A ("setUseAimidInResult", Z, value);
+		}
 		[JavaMethod ("setScanResultBroadcast", SS)] public static void SetScanResultBroadcast (string action, string extra) => A ("setScanResultBroadcast", SS, action, extra);
 		public static string ScanTriggerMode {
 			[JavaMethod ("getScanTriggerMode", "()Ljava/lang/String;")] get => (string) A ("getScanTriggerMode", "()Ljava/lang/String;");
@@ -104,6 +120,7 @@ namespace Vendors.Lanrino.Scanner {
 		[JavaMethod ("setAimerLightsMode", I)] public static void SetAimerLightsMode (int m) => A ("setAimerLightsMode", I, m);
 		[JavaMethod ("setFlashLightsMode", I)] public static void SetFlashLightsMode (int m) => A ("setFlashLightsMode", I, m);
 		[JavaMethod ("setStrobeLightBrightness", I)] public static void SetStrobeLightBrightness (int b) => A ("setStrobeLightBrightness", I, b);
+		[JavaMethod ("setScanRegionSize", I)] public static void SetScanRegionSize (int size) => A ("setScanRegionSize", I, size);
 		[JavaMethod ("setDataMatrixMaxOutputLength", I)] public static void SetDataMatrixMaxOutputLength (int n) => A ("setDataMatrixMaxOutputLength", I, n);
 		[JavaMethod ("setDataMatrixWithSeparators", Z)] public static void SetDataMatrixWithSeparators (bool on) => A ("setDataMatrixWithSeparators", Z, on);
 		[JavaMethod ("saveSettings", "()V")] public static void SaveSettings () => A ("saveSettings", "()V");
@@ -113,6 +130,10 @@ namespace Vendors.Lanrino.Scanner {
 		[JavaMethod ("saveSettingsByProfileName", "(Ljava/lang/String;Ljava/lang/String;)Z")]
 		public static bool SaveSettingsByProfileName (string name, string file) => (bool) A ("saveSettingsByProfileName", "(Ljava/lang/String;Ljava/lang/String;)Z", name, file);
 		[JavaMethod ("importSettingsByProfileName", SS)] public static void ImportSettingsByProfileName (string name, string file) => A ("importSettingsByProfileName", SS, name, file);
+		const string Profile = "(ZZLjava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V";
+		[JavaMethod ("setEffectiveProfile", Profile)]
+		public static void SetEffectiveProfile (bool enable, bool mandatory, string name, string description, string hiddenStatus, string hiddenUsers, string hiddenGroups) =>
+			A ("setEffectiveProfile", Profile, enable, mandatory, name, description, hiddenStatus, hiddenUsers, hiddenGroups);
 		[JavaMethod ("deleteEffectiveProfile", "(Ljava/lang/String;)Z")] public static bool DeleteEffectiveProfile (string n) => (bool) A ("deleteEffectiveProfile", "(Ljava/lang/String;)Z", n);
 		[JavaMethod ("getLastDecodeImage", "()Lcom/tools/XCImage;")] public static object GetLastDecodeImage () => A ("getLastDecodeImage", "()Lcom/tools/XCImage;");
 		[JavaMethod ("activateLicense", "()V")] public static void ActivateLicense () => A ("activateLicense", "()V");
