@@ -121,7 +121,30 @@ namespace Tests.Part019 {
 			api.FetchTags ();
 			Assert.Equal (3, api.Storage.Size ());
 			Assert.True (api.Storage.HasTag (side.EpcHex));
+			Assert.Equal ((near.EpcHex, side.EpcHex), (api.Storage.Get (0).ToString (), api.Storage.GetTag (side.Epc).ToString ()));
+			Assert.Null (api.Storage.GetTag ("300833B2DDD90140000000FF"));
 			Assert.Equal (3, api.InventoryExtended (new NurInventoryExtended (), new NurInventoryExtendedFilter ()).NumTagsFound);
+		}
+
+		// The filter's fields are not bound: set through JNI, as Java code would.
+		static NurInventoryExtendedFilter Filter (int bank, int address, byte[] mask)
+		{
+			var f = new NurInventoryExtendedFilter ();
+			f.JniPeerMembers.InstanceFields.SetValue ("bank.I", f, bank);
+			f.JniPeerMembers.InstanceFields.SetValue ("address.I", f, address);
+			f.JniPeerMembers.InstanceFields.SetValue ("maskBitLength.I", f, mask.Length * 8);
+			f.JniPeerMembers.InstanceFields.SetValue ("maskData.[B", f, new Java.Interop.JniObjectReference (Android.Runtime.JNIEnv.NewArray (mask)));
+			return f;
+		}
+
+		[Fact]
+		public void ExtendedInventoryFindsOnlyTheTagsMatchingItsFilters ()
+		{
+			var last = Filter (Gen2.Epc, 32 + 88, new byte [] { 0x03 });
+			var r = api.InventoryExtended (new NurInventoryExtended (), new [] { Filter (Gen2.Tid, 0, new byte [] { 0xE2 }), last }, 2);
+			api.FetchTags ();
+			Assert.Equal ((1, 1, side.EpcHex), (r.NumTagsFound, api.Storage.Size (), api.Storage.Get (0).ToString ()));
+			Assert.Equal (1, api.InventoryExtended (new NurInventoryExtended (), Filter (Gen2.Epc, 32 + 88, new byte [] { 0x02 })).NumTagsFound);
 		}
 
 		[Fact]

@@ -133,9 +133,9 @@ namespace Vendors.Soltalin.Nurapi {
 			Module ().AntennaNames.Select ((n, i) => new JavaAntennaMapping { AntennaId = i, Name = n }).ToArray ();
 
 		// ---- Inventory.
-		JavaNurRespInventory Inventory (int rounds, int q, int session)
+		JavaNurRespInventory Inventory (int rounds, int q, int session, Func<FieldTag, bool> select = null)
 		{
-			var r = Module ().Inventory (rounds, q, session);
+			var r = Module ().Inventory (rounds, q, session, select);
 			return new () { NumTagsFound = r.Found, NumTagsMem = module.IdBuffer.Count, RoundsDone = r.Rounds, Collisions = r.Collisions, Q = r.Q };
 		}
 
@@ -145,9 +145,14 @@ namespace Vendors.Soltalin.Nurapi {
 		[JavaMethod ("inventory", "(III)Lcom/soltalin/nurapi/NurRespInventory;")]
 		public JavaNurRespInventory InventoryWith (int rounds, int q, int session) => Inventory (rounds, q, session);
 
-		// The filter's mask is empty (the binding sets none of its fields): it selects every tag.
 		[JavaMethod ("inventoryExtended", "(Lcom/soltalin/nurapi/NurInventoryExtended;Lcom/soltalin/nurapi/NurInventoryExtendedFilter;)Lcom/soltalin/nurapi/NurRespInventory;")]
-		public JavaNurRespInventory InventoryExtended (JavaNurInventoryExtended ex, JObject filter) => Inventory (ex.Rounds, ex.Q, ex.Session);
+		public JavaNurRespInventory InventoryExtended (JavaNurInventoryExtended ex, JavaNurInventoryExtendedFilter filter) =>
+			InventoryExtended (ex, new [] { filter }, 1);
+
+		// A tag is found when it matches each of the first count filters.
+		[JavaMethod ("inventoryExtended", "(Lcom/soltalin/nurapi/NurInventoryExtended;[Lcom/soltalin/nurapi/NurInventoryExtendedFilter;I)Lcom/soltalin/nurapi/NurRespInventory;")]
+		public JavaNurRespInventory InventoryExtended (JavaNurInventoryExtended ex, JavaNurInventoryExtendedFilter[] filters, int count) =>
+			Inventory (ex.Rounds, ex.Q, ex.Session, t => filters.Take (count).All (f => f.Matches (t)));
 
 		[JavaMethod ("clearIdBuffer", "()V")]
 		public void ClearIdBuffer () => Module ().IdBuffer.Clear ();

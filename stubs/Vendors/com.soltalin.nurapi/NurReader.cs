@@ -177,9 +177,9 @@ namespace Vendors.Soltalin.Nurapi {
 		internal IEnumerable<FieldTag> Visible => Field.Where (t => !t.Killed && t.Antenna < AntennaNames.Length &&
 			(SelectedAntenna < 0 || t.Antenna == SelectedAntenna) && RssiOf (t) >= Sensitivity).OrderByDescending (RssiOf).ToList ();
 
-		internal (int Found, int Added, int Q, int Collisions, int Rounds) Inventory (int rounds, int q, int session)
+		internal (int Found, int Added, int Q, int Collisions, int Rounds) Inventory (int rounds, int q, int session, Func<FieldTag, bool> select = null)
 		{
-			var tags = Visible.ToList ();
+			var tags = Visible.Where (select ?? (_ => true)).ToList ();
 			q = q > 0 ? q : (int) Math.Ceiling (Math.Log2 (Math.Max (1, tags.Count)));
 			int added = 0;
 			foreach (var t in tags) {

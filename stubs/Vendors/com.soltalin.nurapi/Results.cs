@@ -77,9 +77,27 @@ namespace Vendors.Soltalin.Nurapi {
 		[JavaMethod ("<init>", "()V")] public JavaNurInventoryExtended () {}
 	}
 
+	/// <summary>A Gen2 select: the tags whose bank holds the mask's first maskBitLength bits from bit address on
+	/// (no mask: every tag). The binding reaches these fields only through JNI.</summary>
 	[JavaClass ("com/soltalin/nurapi/NurInventoryExtendedFilter")]
 	public class JavaNurInventoryExtendedFilter : JObject {
+		[JavaField ("bank", "I")] public int Bank;
+		[JavaField ("address", "I")] public int Address;
+		[JavaField ("maskBitLength", "I")] public int MaskBitLength;
+		[JavaField ("maskData", "[B")] public byte[] MaskData;
 		[JavaMethod ("<init>", "()V")] public JavaNurInventoryExtendedFilter () {}
+
+		internal bool Matches (FieldTag t)
+		{
+			if (MaskBitLength > (MaskData?.Length ?? 0) * 8)
+				throw NurError.Fail (NurError.InvalidParameter, "Mask shorter than its bit length");
+			var m = t.Bank (Bank);
+			static int Bit (byte[] b, int i) => b [i >> 3] >> (7 - (i & 7)) & 1;
+			for (int i = 0; i < MaskBitLength; i++)
+				if (Address + i >= m.Length * 8 || Bit (m, Address + i) != Bit (MaskData, i))
+					return false;
+			return true;
+		}
 	}
 
 	[JavaClass ("com/soltalin/nurapi/NurTag")]
@@ -97,6 +115,19 @@ namespace Vendors.Soltalin.Nurapi {
 		[JavaMethod ("size", "()I")] public int Size () { lock (tags) return tags.Count; }
 		[JavaMethod ("clear", "()V")] public void Clear () { lock (tags) tags.Clear (); }
 		[JavaMethod ("hasTag", "(Ljava/lang/String;)Z")] public bool HasTag (string epc) => IndexOf (epc) >= 0;
+
+		[JavaMethod ("get", "(I)Lcom/soltalin/nurapi/NurTag;")]
+		public JavaNurTag Get (int i)
+		{
+			lock (tags)
+				return i >= 0 && i < tags.Count ? tags [i] : throw new JavaThrow ("java/lang/IndexOutOfBoundsException", $"Index {i}, size {tags.Count}");
+		}
+
+		[JavaMethod ("getTag", "(Ljava/lang/String;)Lcom/soltalin/nurapi/NurTag;")]
+		public JavaNurTag GetTag (string epc) { lock (tags) return IndexOf (epc) is >= 0 and var i ? tags [i] : null; }
+
+		[JavaMethod ("getTag", "([B)Lcom/soltalin/nurapi/NurTag;")]
+		public JavaNurTag GetTag (byte[] epc) => GetTag (System.Convert.ToHexString (epc));
 
 		[JavaMethod ("indexOf", "(Ljava/lang/String;)I")]
 		public int IndexOf (string epc) { lock (tags) return tags.FindIndex (t => string.Equals (t.EpcHex, epc, System.StringComparison.OrdinalIgnoreCase)); }
