@@ -85,6 +85,16 @@ namespace Tests.Part024 {
 		}
 
 		[Fact]
+		public void ReconnectsToTheSameReaderEveryTime ()
+		{
+			connector.Connect ();
+			Assert.Equal ((LlrpReader.Host, device.Port), (connector.Host, connector.Port));
+			for (int i = 0; i < 30; i++)
+				Assert.True (connector.Reconnect (), "reconnect " + i);
+			Assert.IsType<KEEPALIVE_ACK> (connector.Transact (new KEEPALIVE ()));
+		}
+
+		[Fact]
 		public void RejectsUnknownMessagesFailedRequestsAndASecondClient ()
 		{
 			var e = Assert.Throws<InvalidLLRPMessageException> (() => LLRPMessageFactory.CreateLLRPMessage (Msg (999)));

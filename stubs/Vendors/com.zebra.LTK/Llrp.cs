@@ -325,6 +325,9 @@ namespace Vendors.Zebra.Llrp {
 		readonly string host;
 		readonly int port = 5084;
 
+		public string Host { [JavaMethod ("getHost", "()Ljava/lang/String;")] get => host; }
+		public int Port { [JavaMethod ("getPort", "()I")] get => port; }
+
 		[JavaMethod ("<init>", "(L" + P.N + "LLRPEndpoint;Ljava/lang/String;)V")]
 		public LLRPConnector (JObject endpoint, string host) { (this.endpoint, this.host) = (endpoint, host); }
 
@@ -416,6 +419,9 @@ namespace Vendors.Zebra.Llrp {
 				}
 				var s = c.GetStream ();
 				lock (specs) {
+					// A client that has just closed its end is let go (its Serve ends) before the new one is judged.
+					if (client != null)
+						Monitor.Wait (specs, 500);
 					Send (s, "READER_EVENT_NOTIFICATION", 0, Wire.Tlv (246, Wire.Tlv (128, Wire.U (DateTimeOffset.UtcNow.ToUnixTimeMilliseconds () * 1000, 8)),
 						Wire.Tlv (256, Wire.U (client == null ? 0 : 2, 2))));
 					if (client != null) {
@@ -442,8 +448,10 @@ namespace Vendors.Zebra.Llrp {
 				}
 			} catch (Exception e) when (e is IOException or ObjectDisposedException or JavaThrow) {
 			}
-			lock (specs)
+			lock (specs) {
 				client = null;
+				Monitor.PulseAll (specs);
+			}
 			c.Dispose ();
 		}
 
