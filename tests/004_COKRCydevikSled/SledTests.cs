@@ -106,6 +106,28 @@ namespace Tests.Part004 {
 		}
 
 		[Fact]
+		public void InventoryVariantsDecodeLocateAndReadMemory ()
+		{
+			Sled.Field.AddRange (new [] { new Tag ("4142434400000000", user: "BEEF", accessPassword: "12345678", rssi: -40) { Phase = 135 },
+				new Tag ("300833B2DDD9014000000002", user: "CAFE", rssi: -60) });
+			Sled.Frequency = 917300;
+			Connected ();
+			string[] Run (int sent)
+			{
+				handler.Got.Clear ();
+				Assert.Equal (Sled.Success, sent);
+				Jvm.Drain ();
+				reader.RF_StopInventory ();
+				return handler.Of (Sled.MsgInventory).ToArray ();
+			}
+			Assert.Equal ("ABCD", Run (reader.RF_PerformInventory (false, false, true, true)) [0]);   // the EPC's bytes as text
+			Assert.Equal (new [] { "300833B2DDD9014000000002;25" }, Run (reader.RF_PerformInventoryForLocating ("300833B2DDD9014000000002")));
+			Assert.Equal ("4142434400000000;135;917300", Run (reader.RF_PerformInventoryWithPhaseFreq (false, false, true)) [0]);
+			Assert.Equal (new [] { "4142434400000000;BEEF", "300833B2DDD9014000000002;CAFE" }, Run (reader.RF_PerformInventoryCustom (Sled.User, 0, 1, null, false)));
+			Assert.Equal ("4142434400000000;", Run (reader.RF_PerformInventoryCustom (Sled.User, 0, 1, "87654321", false)) [0]);   // wrong password
+		}
+
+		[Fact]
 		public void AccessesTagMemory ()
 		{
 			Sled.Field.Add (new Tag ("300833B2DDD9014000000001", user: "0000000000000000", killPassword: "0BADC0DE", accessPassword: "12345678"));
@@ -169,6 +191,33 @@ namespace Tests.Part004 {
 			Jvm.Drain ();
 			Assert.Equal ("9780201379624", handler.Of (Sled.MsgBarcode) [^1]);
 			Assert.Equal (0, Sled.Beeps);
+		}
+
+		[Fact]
+		public void BarcodeSettingsShapeTheScanUntilReset ()
+		{
+			Sled.ScannerRevision = "SE4710 R07";
+			Connected ();
+			Assert.Equal (Sled.Success, reader.BC_SetBarcodeParam (12, "AIM"));
+			Assert.Equal (Sled.Success, reader.SB_SetParamValue (3, 40));
+			Assert.Equal (Sled.Success, reader.BC_SetBarcodeKeyFormat (2));
+			Assert.Equal (Sled.InvalidParameter, reader.BC_SetBarcodeMultiScanNumber (0));
+			Assert.Equal (Sled.Success, reader.BC_SetBarcodeMultiScan (1));
+			Assert.Equal (Sled.Success, reader.BC_SetBarcodeMultiScanNumber (2));
+			Assert.Equal (("SE4710 R07", "AIM", 40, 2, 1, 2), (reader.SB_GetRevision (), reader.BC_GetBarcodeParam (12), reader.SB_GetParamValue (3),
+				reader.BC_GetBarcodeKeyFormat (), reader.BC_GetBarcodeMultiScanState (), reader.BC_GetBarcodeMultiScanNumber ()));
+			foreach (var code in new [] { "4006381333931", "9780201379624", "5012345678900" })
+				Sled.Present (code);
+			Assert.Equal (Sled.Success, reader.BC_SetTriggerState (true));
+			Jvm.Drain ();
+			Assert.Equal (new [] { "4006381333931", "9780201379624" }, handler.Of (Sled.MsgBarcode));   // two per trigger
+			Assert.Equal (0, reader.BC_GetBarcodeState ());
+
+			Assert.Equal (Sled.Success, reader.SB_ResetBarcodeConfiguration ());
+			Assert.Equal (((string) null, 0, 0, 1), (reader.BC_GetBarcodeParam (12), reader.SB_GetParamValue (3), reader.BC_GetBarcodeMultiScanState (),
+				reader.SB_GetBarcodeSoundState ()));
+			Assert.Equal (Sled.Success, reader.SB_EnableBarcodeScanner (false));
+			Assert.Equal (Sled.InvalidState, reader.BC_SetTriggerState (true));
 		}
 	}
 }

@@ -14,9 +14,10 @@ namespace Vendors.Cydevik.Sled {
 	public class JavaReader : JObject {
 		internal static JavaReader Instance;
 		JObject handler;
-		bool opened, awake, rfOpen, inventory, scanning, paused, sound = true;
-		int state, power = Sled.MaxPower, session, triggerMode;
+		bool opened, awake, rfOpen, inventory, scanning, paused;
+		int state, power = Sled.MaxPower, session;
 		List<JavaCriteria> selection = new ();
+		readonly Dictionary<string, string> barcode = new ();   // the barcode settings by name; unset ones have their default
 
 		[JavaMethod ("getReader", "(Landroid/content/Context;Landroid/os/Handler;)Lco/kr/cydevik/sled/Reader;")]
 		public static JavaReader GetReader (JObject context, JObject handler)
@@ -135,16 +136,47 @@ namespace Vendors.Cydevik.Sled {
 		List<Tag> Answering (bool select) =>
 			Sled.Field.ToList ().Where (t => !t.Killed && Rssi (t) >= Sled.Sensitivity && (!select || selection.All (c => c.Matches (t)))).ToList ();
 
+		// A tag's id: its PC and EPC (or EPC) in hex, or with decode the EPC's bytes as text.
+		static string Id (Tag t, bool ignorePC, bool decode = false) => (ignorePC ? "" : t.Pc) +
+			(decode ? System.Text.Encoding.ASCII.GetString (Convert.FromHexString (t.Epc)).TrimEnd ('\0') : t.Epc);
+
+		// How near a tag is for locating: 0 at the sensitivity, 100 at 0 dBm.
+		int Near (Tag t) => (Rssi (t) - Sled.Sensitivity) * 100 / -Sled.Sensitivity;
+
 		[JavaMethod ("RF_PerformInventory", "(ZZZ)I")]
 		public int RF_PerformInventory (bool turboMode, bool enableSelection, bool ignorePC) =>
-			Inventory (enableSelection, ignorePC, Sled.Sensitivity);
+			Inventory (enableSelection, t => Id (t, ignorePC));
+
+		[JavaMethod ("RF_PerformInventory", "(ZZZZ)I")]
+		public int RF_PerformInventory (bool turboMode, bool enableSelection, bool ignorePC, bool isEPCDecode) =>
+			Inventory (enableSelection, t => Id (t, ignorePC, isEPCDecode));
 
 		[JavaMethod ("RF_PerformInventoryWithRssiLimitation", "(ZZZI)I")]
 		public int RF_PerformInventoryWithRssiLimitation (bool turboMode, bool enableSelection, bool ignorePC, int rssiLimitation) =>
-			Inventory (enableSelection, ignorePC, rssiLimitation);
+			Inventory (enableSelection, t => Rssi (t) >= rssiLimitation ? Id (t, ignorePC) : null);
 
-		// Runs until RF_StopInventory; each answering tag is reported once: Arg1 its RSSI, Obj its PC and EPC (or EPC) in hex.
-		int Inventory (bool select, bool ignorePC, int minRssi)
+		[JavaMethod ("RF_PerformInventoryWithLocating", "(ZZZ)I")]
+		public int RF_PerformInventoryWithLocating (bool turboMode, bool enableSelection, bool ignorePC) =>
+			Inventory (enableSelection, t => $"{Id (t, ignorePC)};{Near (t)}");
+
+		[JavaMethod ("RF_PerformInventoryForLocating", "(Ljava/lang/String;)I")]
+		public int RF_PerformInventoryForLocating (string epc) =>
+			epc == null ? Sled.InvalidParameter : Inventory (false, t => t.Epc == epc ? $"{t.Epc};{Near (t)}" : null);
+
+		[JavaMethod ("RF_PerformInventoryWithPhaseFreq", "(ZZZ)I")]
+		public int RF_PerformInventoryWithPhaseFreq (bool turboMode, bool enableSelection, bool ignorePC) =>
+			Inventory (enableSelection, t => $"{Id (t, ignorePC)};{t.Phase};{Sled.Frequency}");
+
+		// Each tag with the words read from its bank (none where its password or a lock keeps them).
+		[JavaMethod ("RF_PerformInventoryCustom", "(IIILjava/lang/String;Z)I")]
+		public int RF_PerformInventoryCustom (int RFMemType, int startlocation, int length, string accessPassword, bool enableSelection) =>
+			RFMemType is < 0 or > 3 || Password (accessPassword) is not uint given ? Sled.InvalidParameter : Inventory (enableSelection, t =>
+				$"{t.Epc};{(given != 0 && given != t.AccessPassword || Check (t, RFMemType, startlocation, length, false, given == t.AccessPassword) != Sled.Success
+					? "" : t.Read (RFMemType, startlocation, length))}");
+
+		// Runs until RF_StopInventory; each answering tag is reported once: Arg1 its RSSI, Obj what report makes of it
+		// (its id, then the variant's values after ';'; null: not reported).
+		int Inventory (bool select, Func<Tag, string> report)
 		{
 			var r = Rf ();
 			if (r != Sled.Success)
@@ -152,8 +184,8 @@ namespace Vendors.Cydevik.Sled {
 			inventory = true;
 			Jvm.Post (() => {
 				foreach (var t in Answering (select))
-					if (inventory && Rssi (t) >= minRssi)
-						Send (Sled.MsgInventory, Rssi (t), 0, ignorePC ? t.Epc : t.Pc + t.Epc);
+					if (inventory && report (t) is { } obj)
+						Send (Sled.MsgInventory, Rssi (t), 0, obj);
 			});
 			return Sled.Success;
 		}
@@ -266,48 +298,134 @@ namespace Vendors.Cydevik.Sled {
 				return (Sled.Success, null);
 			});
 
-		// ---- Barcode: trigger mode 0 reads one barcode per start, 1 keeps reading; a pause keeps the presented ones.
+		// ---- Barcode: trigger mode 0 reads one barcode per start (with multi-scan on, up to its number), 1 keeps reading;
+		// a pause keeps the presented ones; a disabled scanner doesn't start.
 		[JavaMethod ("SB_StartScan", "(Z)I")]
 		public int SB_StartScan (bool start)
 		{
-			if (state != Sled.Connected || paused)
-				return paused ? Sled.InvalidState : Sled.NotConnected;
+			if (state != Sled.Connected || paused || Int ("scanner", 1) == 0)
+				return state != Sled.Connected ? Sled.NotConnected : Sled.InvalidState;
 			scanning = start;
 			ScanPresented ();
 			return Sled.Success;
 		}
 
+		[JavaMethod ("BC_SetTriggerState", "(Z)I")]
+		public int BC_SetTriggerState (bool isPress) => SB_StartScan (isPress);
+
+		[JavaMethod ("BC_GetBarcodeState", "()I")]
+		public int BC_GetBarcodeState () => state != Sled.Connected ? Sled.NotConnected : paused ? 2 : scanning ? 1 : 0;
+
 		internal void ScanPresented ()
 		{
 			if (scanning)
 				Jvm.Post (() => {
+					int left = Int ("multi scan") == 1 ? Int ("multi scan number", 1) : 1;
 					lock (Sled.Barcodes)
 						while (scanning && !paused && Sled.Barcodes.Count > 0) {
-							Sled.Beeps += sound ? 1 : 0;
+							Sled.Beeps += Int ("sound", 1);
 							Send (Sled.MsgBarcode, Sled.Success, 0, Sled.Barcodes.Dequeue ());
-							scanning = triggerMode == 1;
+							scanning = Int ("trigger mode") == 1 || --left > 0;
 						}
 				});
 		}
 
-		[JavaMethod ("SB_SetBarcodeTriggerMode", "(I)I")]
-		public int SB_SetBarcodeTriggerMode (int mode) =>
-			state != Sled.Connected ? Sled.NotConnected : mode is < 0 or > 1 ? Sled.InvalidParameter : Set (ref triggerMode, mode);
-
-		[JavaMethod ("SB_GetBarcodeTriggerMode", "()I")]
-		public int SB_GetBarcodeTriggerMode () => state == Sled.Connected ? triggerMode : Sled.NotConnected;
-
-		[JavaMethod ("SB_EnableBarcodeSound", "(Z)I")]
-		public int SB_EnableBarcodeSound (bool enable)
+		// The settings: stored by name (a parameter's by its number too) while connected, read back or their default.
+		int Put (string name, object value, bool valid = true)
 		{
-			if (state != Sled.Connected)
-				return Sled.NotConnected;
-			sound = enable;
+			if (state != Sled.Connected || !valid || value == null)
+				return state != Sled.Connected ? Sled.NotConnected : Sled.InvalidParameter;
+			barcode [name] = value is bool on ? (on ? "1" : "0") : value is byte[] b ? Convert.ToHexString (b) : value.ToString ();
 			return Sled.Success;
 		}
 
+		string Text (string name) => state == Sled.Connected ? barcode.GetValueOrDefault (name) : null;
+		int Int (string name, int unset = 0) => state != Sled.Connected ? Sled.NotConnected : Text (name) is { } v ? int.Parse (v) : unset;
+
+		[JavaMethod ("SB_SetBarcodeTriggerMode", "(I)I")]
+		public int SB_SetBarcodeTriggerMode (int mode) => Put ("trigger mode", mode, mode is 0 or 1);
+
+		[JavaMethod ("SB_GetBarcodeTriggerMode", "()I")]
+		public int SB_GetBarcodeTriggerMode () => Int ("trigger mode");
+
+		[JavaMethod ("BC_SetBarcodeTriggerMode", "(I)I")]
+		public int BC_SetBarcodeTriggerMode (int mode) => SB_SetBarcodeTriggerMode (mode);
+
+		[JavaMethod ("BC_GetBarcodeTriggerMode", "()I")]
+		public int BC_GetBarcodeTriggerMode () => Int ("trigger mode");
+
+		[JavaMethod ("SB_EnableBarcodeSound", "(Z)I")]
+		public int SB_EnableBarcodeSound (bool enable) => Put ("sound", enable);
+
 		[JavaMethod ("SB_GetBarcodeSoundState", "()I")]
-		public int SB_GetBarcodeSoundState () => state != Sled.Connected ? Sled.NotConnected : sound ? 1 : 0;
+		public int SB_GetBarcodeSoundState () => Int ("sound", 1);
+
+		[JavaMethod ("SB_EnableBarcodeScanner", "(Z)I")]
+		public int SB_EnableBarcodeScanner (bool enable) => Put ("scanner", enable);
+
+		[JavaMethod ("SB_EnableAim", "(Z)I")]
+		public int SB_EnableAim (bool enable) => Put ("aim", enable);
+
+		[JavaMethod ("SB_EnableIllumination", "(Z)I")]
+		public int SB_EnableIllumination (bool enable) => Put ("illumination", enable);
+
+		[JavaMethod ("SB_EnableIllumination", "(Z[B)I")]
+		public int SB_EnableIllumination (bool enable, byte[] pattern) =>
+			Put ("illumination pattern", pattern) is var r && r != Sled.Success ? r : Put ("illumination", enable);
+
+		[JavaMethod ("SB_SetParamValue", "(II)I")]
+		public int SB_SetParamValue (int paramNumber, int value) => Put ("param " + paramNumber, value);
+
+		[JavaMethod ("SB_GetParamValue", "(I)I")]
+		public int SB_GetParamValue (int paramNumber) => Int ("param " + paramNumber);
+
+		[JavaMethod ("SB_SetBarcodePresetValue", "(ILjava/lang/String;)I")]
+		public int SB_SetBarcodePresetValue (int paramNumber, string value) => Put ("preset " + paramNumber, value);
+
+		[JavaMethod ("SB_GetBarcodePresetValue", "(I)Ljava/lang/String;")]
+		public string SB_GetBarcodePresetValue (int paramNumber) => Text ("preset " + paramNumber);
+
+		[JavaMethod ("SB_ResetBarcodeConfiguration", "()I")]
+		public int SB_ResetBarcodeConfiguration ()
+		{
+			if (state != Sled.Connected)
+				return Sled.NotConnected;
+			barcode.Clear ();
+			return Sled.Success;
+		}
+
+		[JavaMethod ("SB_GetRevision", "()Ljava/lang/String;")]
+		public string SB_GetRevision () => state == Sled.Connected ? Sled.ScannerRevision : null;
+
+		[JavaMethod ("BC_SetBarcodeParam", "(ILjava/lang/String;)I")]
+		public int BC_SetBarcodeParam (int BCItemType, string val) => Put ("item " + BCItemType, val);
+
+		[JavaMethod ("BC_GetBarcodeParam", "(I)Ljava/lang/String;")]
+		public string BC_GetBarcodeParam (int BCItemType) => Text ("item " + BCItemType);
+
+		[JavaMethod ("BC_SetBarcodeKeyFormat", "(I)I")]
+		public int BC_SetBarcodeKeyFormat (int BCKeyFormat) => Put ("key format", BCKeyFormat);
+
+		[JavaMethod ("BC_GetBarcodeKeyFormat", "()I")]
+		public int BC_GetBarcodeKeyFormat () => Int ("key format");
+
+		[JavaMethod ("BC_SetBarcodeMultiScan", "(I)I")]
+		public int BC_SetBarcodeMultiScan (int BCMultiScanState) => Put ("multi scan", BCMultiScanState, BCMultiScanState is 0 or 1);
+
+		[JavaMethod ("BC_GetBarcodeMultiScanState", "()I")]
+		public int BC_GetBarcodeMultiScanState () => Int ("multi scan");
+
+		[JavaMethod ("BC_SetBarcodeMultiScanNumber", "(I)I")]
+		public int BC_SetBarcodeMultiScanNumber (int BCBarcodeMultiNumber) => Put ("multi scan number", BCBarcodeMultiNumber, BCBarcodeMultiNumber > 0);
+
+		[JavaMethod ("BC_GetBarcodeMultiScanNumber", "()I")]
+		public int BC_GetBarcodeMultiScanNumber () => Int ("multi scan number", 1);
+
+		[JavaMethod ("BC_SetBarcodeMultiScanType", "(I)I")]
+		public int BC_SetBarcodeMultiScanType (int BCMultiScanType) => Put ("multi scan type", BCMultiScanType);
+
+		[JavaMethod ("BC_GetBarcodeMultiScanType", "()I")]
+		public int BC_GetBarcodeMultiScanType () => Int ("multi scan type");
 
 		[JavaMethod ("BC_PauseBarcode", "()I")]
 		public int BC_PauseBarcode ()

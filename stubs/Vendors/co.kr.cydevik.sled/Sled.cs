@@ -17,8 +17,8 @@ namespace Vendors.Cydevik.Sled {
 		public const int MinPower = 5, MaxPower = 30, Sensitivity = -80;
 
 		public static bool Attached;
-		public static int Model, Battery, Beeps;
-		public static string Version;
+		public static int Model, Battery, Beeps, Frequency;   // Frequency: kHz of the channel the radio is on
+		public static string Version, ScannerRevision;
 		public static readonly List<Tag> Field = new ();
 		internal static readonly Queue<string> Barcodes = new ();
 
@@ -32,7 +32,7 @@ namespace Vendors.Cydevik.Sled {
 
 		public static void Reset ()
 		{
-			(Attached, Model, Battery, Beeps, Version) = (true, 0, 0, 0, null);
+			(Attached, Model, Battery, Beeps, Frequency, Version, ScannerRevision) = (true, 0, 0, 0, 0, null, null);
 			Field.Clear ();
 			lock (Barcodes)
 				Barcodes.Clear ();
@@ -45,7 +45,7 @@ namespace Vendors.Cydevik.Sled {
 		internal readonly ushort[][] Banks = new ushort [4][];
 		// Lock state per area: kill password, access password, EPC, TID, User.
 		internal readonly bool[] Locked = new bool [5], Perma = new bool [5];
-		public int Rssi;   // dBm at full power
+		public int Rssi, Phase;   // dBm at full power; degrees
 		public bool Killed { get; internal set; }
 
 		public Tag (string epc, string tid = "E2000000", string user = "", string killPassword = "00000000",
