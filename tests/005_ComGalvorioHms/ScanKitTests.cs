@@ -56,9 +56,13 @@ namespace Tests.Part005 {
 		[Fact]
 		public void ReadsTheStructuredContentOfEachForm ()
 		{
-			var contact = Decode ("MECARD:N:Doe,Jane;ORG:Galvorio;TEL:+4930123;EMAIL:jane@galvorio.example;;", F.QR_CODE).GetContactDetail ();
+			var contact = Decode ("MECARD:N:Doe,Jane;ORG:Galvorio;TEL:+4930123;EMAIL:jane@galvorio.example;URL:https://galvorio.example/jane;;", F.QR_CODE).GetContactDetail ();
 			Assert.Equal ("Galvorio", contact.Company);
 			Assert.Equal ("jane@galvorio.example", contact.EmailContents.Single ().AddressInfo);
+			Assert.Equal (("https://galvorio.example/jane", "jane@galvorio.example"), (contact.ContactLinks.Single (), contact.EMailContents.Single ().AddressInfo));
+			var mark = Decode ("MEBKM:TITLE:Dock 4;URL:https://galvorio.example/dock4;;", F.QR_CODE).GetBookMarkInfo ();
+			mark.BookNum = 4;
+			Assert.Equal (("https://galvorio.example/dock4", "Dock 4", 4), (mark.BookUri, mark.BookPlaceInfo, mark.BookNum));
 			Assert.Single (contact.TelPhoneNumbers);
 			var evt = Decode ("BEGIN:VEVENT\nSUMMARY:Stocktake\nSTATUS:CONFIRMED\nDTSTART:20250301T080000Z\nEND:VEVENT", F.QR_CODE).GetEventInfo ();
 			Assert.Equal (("Stocktake", "CONFIRMED"), (evt.AbstractInfo, evt.Condition));

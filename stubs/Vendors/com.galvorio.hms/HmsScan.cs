@@ -25,6 +25,7 @@ namespace Vendors.Galvorio.Hms {
 		[JavaField ("ARTICLE_NUMBER_FORM", "I")] public const int ARTICLE_NUMBER_FORM = 10;
 		[JavaField ("DRIVER_INFO_FORM", "I")] public const int DRIVER_INFO_FORM = 11;
 		[JavaField ("VEHICLEINFO_FORM", "I")] public const int VEHICLEINFO_FORM = 12;
+		[JavaField ("BOOK_MARK_FORM", "I")] public const int BOOK_MARK_FORM = 13;
 
 		public readonly string OriginalValue, ShowResult;
 		public readonly int ScanType, ScanTypeForm;
@@ -40,6 +41,7 @@ namespace Vendors.Galvorio.Hms {
 		}
 
 		[JavaMethod ("getLinkUrl", "()" + P + "LinkUrl;")] public LinkUrl GetLinkUrl () => detail as LinkUrl;
+		[JavaMethod ("getBookMarkInfo", "()" + P + "BookMarkInfo;")] public BookMarkInfo GetBookMarkInfo () => detail as BookMarkInfo;
 		[JavaMethod ("getWiFiConnectionInfo", "()" + P + "WiFiConnectionInfo;")] public WiFiConnectionInfo GetWiFiConnectionInfo () => WifiConnectionInfo;
 		[JavaMethod ("getContactDetail", "()" + P + "ContactDetail;")] public ContactDetail GetContactDetail () => detail as ContactDetail;
 		[JavaMethod ("getEmailContent", "()" + P + "EmailContent;")] public EmailContent GetEmailContent () => detail as EmailContent;
@@ -54,6 +56,8 @@ namespace Vendors.Galvorio.Hms {
 		{
 			var p = ResultParser.parseResult (r);
 			switch (p) {
+			case URIParsedResult u when r.Text.StartsWith ("MEBKM:"):
+				return new (r, p, BOOK_MARK_FORM, new BookMarkInfo { BookUri = u.URI, BookPlaceInfo = u.Title });
 			case URIParsedResult u: return new (r, p, URL_FORM, new LinkUrl { Linkvalue = u.URI, Theme = u.Title });
 			case WifiParsedResult w: return new (r, p, WIFI_CONNECT_INFO_FORM, new WiFiConnectionInfo (w));
 			case AddressBookParsedResult a: return new (r, p, CONTACT_DETAIL_FORM, new ContactDetail (a));
@@ -77,6 +81,16 @@ namespace Vendors.Galvorio.Hms {
 			[JavaField ("linkvalue", "Ljava/lang/String;")] public string Linkvalue;
 			public string Theme { [JavaMethod ("getTheme", "()Ljava/lang/String;")] get; init; }
 			[JavaMethod ("getLinkValue", "()Ljava/lang/String;")] public string GetLinkValue () => Linkvalue;
+		}
+
+		// A bookmark: its link and the name of the place it leads to; its number and type are the app's to set.
+		[JavaClass ("com/galvorio/hms/ml/scan/HmsScan$BookMarkInfo")]
+		public class BookMarkInfo : JObject {
+			const string S = "()Ljava/lang/String;", SetS = "(Ljava/lang/String;)V";
+			public string BookUri { [JavaMethod ("getBookUri", S)] get; [JavaMethod ("setBookUri", SetS)] set; }
+			public string BookPlaceInfo { [JavaMethod ("getBookPlaceInfo", S)] get; [JavaMethod ("setBookPlaceInfo", SetS)] set; }
+			public int BookNum { [JavaMethod ("getBookNum", "()I")] get; [JavaMethod ("setBookNum", "(I)V")] set; }
+			public int BookType { [JavaMethod ("getBookType", "()I")] get; [JavaMethod ("setBookType", "(I)V")] set; }
 		}
 
 		[JavaClass ("com/galvorio/hms/ml/scan/HmsScan$WiFiConnectionInfo")]
@@ -106,15 +120,16 @@ namespace Vendors.Galvorio.Hms {
 			public string Company { [JavaMethod ("getCompany", S)] get; }
 			public string Note { [JavaMethod ("getNote", S)] get; }
 			public List<TelPhoneNumber> TelPhoneNumbers { [JavaMethod ("getTelPhoneNumbers", "()Ljava/util/List;")] get; }
-			public List<EmailContent> EmailContents { [JavaMethod ("getEmailContents", "()Ljava/util/List;")] get; }
-			public string[] ContactLinks { [JavaMethod ("getContactLinks", "()[Ljava/lang/String;")] get; }
+			[JavaField ("eMailContents", "[" + P + "EmailContent;")] public EmailContent[] EMailContents;
+			public List<EmailContent> EmailContents { [JavaMethod ("getEmailContents", "()Ljava/util/List;")] get => EMailContents?.ToList (); }
+			[JavaField ("contactLinks", "[Ljava/lang/String;")] public string[] ContactLinks { [JavaMethod ("getContactLinks", "()[Ljava/lang/String;")] get; set; }
 
 			internal ContactDetail (AddressBookParsedResult a)
 			{
 				(Title, Company, Note, ContactLinks) = (a.Title, a.Org, a.Note, a.URLs ?? new string [0]);
 				PeopleName = new PeopleName (a.Names?.FirstOrDefault ());
 				TelPhoneNumbers = (a.PhoneNumbers ?? new string [0]).Select (n => new TelPhoneNumber (n)).ToList ();
-				EmailContents = (a.Emails ?? new string [0]).Select (m => new EmailContent (m, null, null)).ToList ();
+				EMailContents = (a.Emails ?? new string [0]).Select (m => new EmailContent (m, null, null)).ToArray ();
 			}
 		}
 
