@@ -92,6 +92,9 @@ namespace Tests.Part010 {
 				source.WriteTagData_EPC_C1G2 (tag, UhfReader.User, 0, 1, new byte [] { 0, 1 })).Message);
 			source.WriteTagData_EPC_C1G2 (tag, UhfReader.User, 0, 1, new byte [] { 0, 1 }, 0x11223344);
 			Assert.Equal (new byte [] { 0, 1, 0xBA, 0xBE }, source.ReadTagData_EPC_C1G2 (tag, UhfReader.User, 0, 2));
+			source.LockTag_EPC_C1G2 (tag, 0x20080, 0x11223344);   // access password: read and write need it
+			Assert.ThrowsAny<Java.Lang.Exception> (() => source.ReadTagData_EPC_C1G2 (tag, UhfReader.Reserved, 2, 2));
+			Assert.Equal (new byte [] { 0x11, 0x22, 0x33, 0x44 }, source.ReadTagData_EPC_C1G2 (tag, UhfReader.Reserved, 2, 2, 0x11223344));
 			UhfReader.Field.RemoveAt (0);
 			Assert.ThrowsAny<Java.Lang.Exception> (() => source.ReadTagData_EPC_C1G2 (tag, UhfReader.User, 0, 2));
 		}
@@ -138,6 +141,9 @@ namespace Tests.Part010 {
 			Assert.Equal (new Java.Lang.Object [] { DLRFIDRFRegulations.FccUs, DLRFIDBitRate.PrAskM4Tx40rx250, DLRFIDEventMode.ReadcycleMode, DLRFIDProtocol.DLRFIDISO180006b },
 				new Java.Lang.Object [] { reader.RFRegulation, reader.BitRate, reader.EventMode, reader.Protocol });
 			Assert.Empty (source.InventoryTag ());
+			(reader.RFRegulation, reader.EventMode, reader.Protocol) = (DLRFIDRFRegulations.Korea, DLRFIDEventMode.TimeMode, DLRFIDProtocol.DlrfidMultyprotocol);
+			Assert.Equal ((DLRFIDRFRegulations.Korea, DLRFIDEventMode.TimeMode), (reader.RFRegulation, reader.EventMode));
+			Assert.Equal (2, source.InventoryTag ().Length);   // multi-protocol: every tag
 		}
 	}
 }

@@ -176,9 +176,9 @@ namespace Vendors.Velrara.RFIDLibrary {
 			return Read (UhfReader.Epc, mask, maskAddress, maskLength).Select (t => new DLRFIDTag (t)).ToArray ();
 		}
 
-		// The tags in the field that answer the reader's protocol and whose bank holds the mask at that bit address.
+		// The tags in the field that answer the reader's protocol (any, multi-protocol) and whose bank holds the mask at that bit address.
 		internal List<Tag> Read (int bank, byte[] mask, int address, int bits) =>
-			UhfReader.Field.Where (t => t.Protocol == UhfReader.Protocol.Name && Enumerable.Range (address, bits).All (b =>
+			UhfReader.Field.Where (t => (t.Protocol == UhfReader.Protocol.Name || UhfReader.Protocol == DLRFIDProtocol.DLRFID_MULTYPROTOCOL) && Enumerable.Range (address, bits).All (b =>
 				b / 8 < t.Banks [bank].Length && (b - address) / 8 < mask.Length &&
 				(t.Banks [bank] [b / 8] >> 7 - b % 8 & 1) == (mask [(b - address) / 8] >> 7 - (b - address) % 8 & 1))).ToList ();
 
@@ -238,8 +238,11 @@ namespace Vendors.Velrara.RFIDLibrary {
 		}
 
 		[JavaMethod ("ReadTagData_EPC_C1G2", "(" + P + "DLRFIDTag;SSS)[B")]
-		public byte[] ReadTagData (DLRFIDTag tag, short bank, short address, short length) =>
-			Access (tag, 0, bank, address, length, false).Banks [bank].AsSpan (address * 2, length * 2).ToArray ();
+		public byte[] ReadTagData (DLRFIDTag tag, short bank, short address, short length) => ReadTagData (tag, bank, address, length, 0);
+
+		[JavaMethod ("ReadTagData_EPC_C1G2", "(" + P + "DLRFIDTag;SSSI)[B")]
+		public byte[] ReadTagData (DLRFIDTag tag, short bank, short address, short length, int password) =>
+			Access (tag, password, bank, address, length, false).Banks [bank].AsSpan (address * 2, length * 2).ToArray ();
 
 		[JavaMethod ("WriteTagData_EPC_C1G2", "(" + P + "DLRFIDTag;SSS[B)V")]
 		public void WriteTagData (DLRFIDTag tag, short bank, short address, short length, byte[] data) => WriteTagData (tag, bank, address, length, data, 0);

@@ -1,5 +1,5 @@
 // Stand-in of the Java side of com.velrara.RFIDLibrary's value classes: the tag handle, the notification and event
-// the reader reports, and the constant classes (only the constants in use).
+// the reader reports, and the constant classes.
 using System.Collections.Generic;
 using Java.Vm;
 
@@ -23,55 +23,40 @@ namespace Vendors.Velrara.RFIDLibrary {
 		public List<DLRFIDNotify> Data { [JavaMethod ("getData", "()Ljava/util/ArrayList;")] get; }
 	}
 
-	public abstract class Constant : JObject {
-		protected Constant (string name) => Name = name;
-		public string Name { get; }
-	}
-
+	// The constant classes: every constant the binding names, made from its name (Name, as the JVM's enum constants).
 	[JavaClass ("com/velrara/RFIDLibrary/DLRFIDPort")]
-	public sealed class DLRFIDPort : Constant {
-		const string S = "Lcom/velrara/RFIDLibrary/DLRFIDPort;";
-		DLRFIDPort (string name) : base (name) {}
-		[JavaField ("DLRFID_BT", S)] public static readonly DLRFIDPort DLRFID_BT = new (nameof (DLRFID_BT));
-		[JavaField ("DLRFID_TCP", S)] public static readonly DLRFIDPort DLRFID_TCP = new (nameof (DLRFID_TCP));
+	public sealed class DLRFIDPort : JavaEnum {
+		public static readonly DLRFIDPort DLRFID_BT = new (), DLRFID_RS232 = new (), DLRFID_RS485 = new (), DLRFID_TCP = new (), DLRFID_USB = new ();
 	}
 
 	[JavaClass ("com/velrara/RFIDLibrary/DLRFIDProtocol")]
-	public sealed class DLRFIDProtocol : Constant {
-		const string S = "Lcom/velrara/RFIDLibrary/DLRFIDProtocol;";
-		DLRFIDProtocol (string name) : base (name) {}
-		[JavaField ("DLRFID_EPC_C1G2", S)] public static readonly DLRFIDProtocol DLRFID_EPC_C1G2 = new (nameof (DLRFID_EPC_C1G2));
-		[JavaField ("DLRFID_ISO18000_6b", S)] public static readonly DLRFIDProtocol DLRFID_ISO18000_6b = new (nameof (DLRFID_ISO18000_6b));
+	public sealed class DLRFIDProtocol : JavaEnum {
+		public static readonly DLRFIDProtocol DLRFID_EPC119 = new (), DLRFID_EPC_C1G1 = new (), DLRFID_EPC_C1G2 = new (), DLRFID_ISO18000_6a = new (),
+			DLRFID_ISO18000_6b = new (), DLRFID_MULTYPROTOCOL = new ();
 	}
 
 	[JavaClass ("com/velrara/RFIDLibrary/DLRFIDRFRegulations")]
-	public sealed class DLRFIDRFRegulations : Constant {
-		const string S = "Lcom/velrara/RFIDLibrary/DLRFIDRFRegulations;";
-		DLRFIDRFRegulations (string name) : base (name) {}
-		[JavaField ("ETSI_302208", S)] public static readonly DLRFIDRFRegulations ETSI_302208 = new (nameof (ETSI_302208));
-		[JavaField ("FCC_US", S)] public static readonly DLRFIDRFRegulations FCC_US = new (nameof (FCC_US));
+	public sealed class DLRFIDRFRegulations : JavaEnum {
+		public static readonly DLRFIDRFRegulations AUSTRALIA = new (), BRAZIL = new (), CHINA = new (), ETSI_300220 = new (), ETSI_302208 = new (),
+			FCC_US = new (), JAPAN = new (), JAPAN_STD_T106 = new (), JAPAN_STD_T107 = new (), KOREA = new (), MALAYSIA = new (), PERU = new (),
+			SINGAPORE = new (), SOUTH_AFRICA = new (), TAIWAN = new ();
 	}
 
 	[JavaClass ("com/velrara/RFIDLibrary/DLRFIDBitRate")]
-	public sealed class DLRFIDBitRate : Constant {
-		const string S = "Lcom/velrara/RFIDLibrary/DLRFIDBitRate;";
-		DLRFIDBitRate (string name) : base (name) {}
-		[JavaField ("DSB_ASK_FM0_TX40RX160", S)] public static readonly DLRFIDBitRate DSB_ASK_FM0_TX40RX160 = new (nameof (DSB_ASK_FM0_TX40RX160));
-		[JavaField ("PR_ASK_M4_TX40RX250", S)] public static readonly DLRFIDBitRate PR_ASK_M4_TX40RX250 = new (nameof (PR_ASK_M4_TX40RX250));
+	public sealed class DLRFIDBitRate : JavaEnum {
+		public static readonly DLRFIDBitRate DSB_ASK_FM0_TX10RX40 = new (), DSB_ASK_FM0_TX160RX400 = new (), DSB_ASK_FM0_TX40RX160 = new (),
+			DSB_ASK_FM0_TX40RX40 = new (), DSB_ASK_M2_TX40RX160 = new (), DSB_ASK_M4_TX40RX256 = new (), PR_ASK_FM0_TX40RX640 = new (),
+			PR_ASK_M2_TX40RX250 = new (), PR_ASK_M4_TX40RX250 = new (), PR_ASK_M4_TX40RX256 = new (), PR_ASK_M4_TX40RX300 = new (),
+			PR_ASK_M4_TX40RX320 = new (), PR_ASK_M4_TX80RX320 = new (), TX10RX40 = new (), TX40RX160 = new (), TX40RX40 = new ();
 	}
 
 	[JavaClass ("com/velrara/RFIDLibrary/DLRFIDEventMode")]
-	public sealed class DLRFIDEventMode : Constant {
-		const string S = "Lcom/velrara/RFIDLibrary/DLRFIDEventMode;";
-		DLRFIDEventMode (string name) : base (name) {}
-		[JavaField ("NOEVENT_MODE", S)] public static readonly DLRFIDEventMode NOEVENT_MODE = new (nameof (NOEVENT_MODE));
-		[JavaField ("READCYCLE_MODE", S)] public static readonly DLRFIDEventMode READCYCLE_MODE = new (nameof (READCYCLE_MODE));
+	public sealed class DLRFIDEventMode : JavaEnum {
+		public static readonly DLRFIDEventMode NOEVENT_MODE = new (), READCYCLE_MODE = new (), TIME_MODE = new ();
 	}
 
 	[JavaClass ("com/velrara/RFIDLibrary/DLRFIDChannelReservedType")]
-	public sealed class DLRFIDChannelReservedType : Constant {
-		DLRFIDChannelReservedType (string name) : base (name) {}
-		[JavaField ("StandardChannel", "Lcom/velrara/RFIDLibrary/DLRFIDChannelReservedType;")]
-		public static readonly DLRFIDChannelReservedType StandardChannel = new (nameof (StandardChannel));
+	public sealed class DLRFIDChannelReservedType : JavaEnum {
+		public static readonly DLRFIDChannelReservedType RememberLastTag = new (), StandardChannel = new ();
 	}
 }
