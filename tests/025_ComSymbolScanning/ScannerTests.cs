@@ -51,6 +51,9 @@ namespace Tests.Part025 {
 			Assert.Equal ("1D laser", manager.GetDevice (infos [1]).ScannerInfo.FriendlyName);
 			Assert.Equal ("IM-2D", manager.GetDevice (BarcodeManager.DeviceIdentifier.InternalImager1).ScannerInfo.ModelNumber);
 			Assert.Null (manager.GetDevice (BarcodeManager.DeviceIdentifier.BluetoothImager1));
+			Assert.Null (manager.GetDevice (BarcodeManager.DeviceIdentifier.InternalCamera1));
+			ScanDevice.Units.Add (new ScanUnit { Id = "INTERNAL_CAMERA1", FriendlyName = "Camera", Type = "CAMERA" });
+			Assert.Same (ScannerInfo.DeviceType.Camera, manager.GetDevice (BarcodeManager.DeviceIdentifier.InternalCamera1).ScannerInfo.GetDeviceType ());
 		}
 
 		[Fact]
@@ -83,6 +86,23 @@ namespace Tests.Part025 {
 			Assert.False (scanner.Config.DecoderParamsObject.UpcaObject.ReportCheckDigit);
 			scanner.ResetToDefault ();
 			Assert.Equal ("036000291452", ReadOne ("UPCA", "036000291452"));
+		}
+
+		[Fact]
+		public void EachDecoderRulesItsOwnLabelTypes ()
+		{
+			var config = scanner.Config;
+			config.DecoderParamsObject.Upce0Object.Enabled = false;
+			(config.DecoderParamsObject.I2Of5Object.ReportCheckDigit, config.DecoderParamsObject.I2Of5Object.Length1) = (false, 8);
+			config.DecoderParamsObject.I2Of5Object.Length2 = 14;
+			config.ScanParamsObject.CodeIdType = ScannerConfig.CodeIdType.Aim;
+			scanner.Config = config;
+			foreach (var (label, text) in new [] { ("UPCE0", "04252614"), ("I2OF5", "123456"), ("EAN13", "4006381333931"), ("I2OF5", "12345670"), ("CODE128", "LOT-7") })
+				imager.Present (label, text);
+			scanner.HandsfreeRead ();
+			Jvm.Drain ();
+			Assert.Equal (new [] { "]E04006381333931", "]I01234567", "]C0LOT-7" }, data);
+			Assert.False (scanner.Config.DecoderParamsObject.Upce0Object.Enabled);
 		}
 
 		[Fact]

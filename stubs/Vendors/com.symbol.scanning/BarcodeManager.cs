@@ -55,7 +55,8 @@ namespace Vendors.Symbol.Scanning {
 
 	[JavaClass ("com/symbol/scanning/BarcodeManager$DeviceIdentifier")]
 	public sealed class DeviceIdentifier : JavaEnum {
-		public static readonly DeviceIdentifier DEFAULT = new (), INTERNAL_IMAGER1 = new (), INTERNAL_LASER1 = new (), BLUETOOTH_IMAGER1 = new ();
+		public static readonly DeviceIdentifier DEFAULT = new (), INTERNAL_IMAGER1 = new (), INTERNAL_LASER1 = new (), BLUETOOTH_IMAGER1 = new (),
+			INTERNAL_CAMERA1 = new ();
 	}
 
 	[JavaClass ("com/symbol/scanning/ScannerInfo")]
@@ -80,16 +81,16 @@ namespace Vendors.Symbol.Scanning {
 
 	[JavaClass ("com/symbol/scanning/ScannerInfo$ConnectionType")]
 	public sealed class ConnectionType : JavaEnum {
-		public static readonly ConnectionType INTERNAL = new (), BLUETOOTH_SSI = new ();
+		public static readonly ConnectionType INTERNAL = new (), BLUETOOTH_SSI = new (), SERIAL_SSI = new (), USB = new (), UNDEFINED = new ();
 	}
 
 	[JavaClass ("com/symbol/scanning/ScannerInfo$DecoderType")]
 	public sealed class DecoderType : JavaEnum {
-		public static readonly DecoderType ONE_DIMENSIONAL = new (), TWO_DIMENSIONAL = new ();
+		public static readonly DecoderType ONE_DIMENSIONAL = new (), TWO_DIMENSIONAL = new (), UNDEFINED = new ();
 	}
 
 	[JavaClass ("com/symbol/scanning/ScannerInfo$DeviceType")]
 	public sealed class DeviceType : JavaEnum {
-		public static readonly DeviceType IMAGER = new (), LASER = new (), CAMERA = new ();
+		public static readonly DeviceType IMAGER = new (), LASER = new (), CAMERA = new (), UNDEFINED = new ();
 	}
 }

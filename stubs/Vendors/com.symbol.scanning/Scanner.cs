@@ -63,10 +63,11 @@ namespace Vendors.Symbol.Scanning {
 		internal void Decode ()
 		{
 			while (reading && unit.InView.TryDequeue (out var code)) {
-				if (!config.decoderParams.Allows (code.Label) || (code.Label.TwoD && unit.Decoder == "ONE_DIMENSIONAL"))
-					continue;
 				var text = Encoding.GetEncoding (config.scanParams.encoding).GetString (code.Data);
-				if (code.Label == LabelType.UPCA && !config.decoderParams.upca.reportCheckDigit)
+				var decoder = config.decoderParams.For (code.Label);
+				if (decoder?.Reads (text.Length) == false || (code.Label.TwoD && unit.Decoder == "ONE_DIMENSIONAL"))
+					continue;
+				if (decoder?.reportCheckDigit == false)
 					text = text.Substring (0, text.Length - 1);
 				if (config.scanParams.codeIdType == CodeIdType.AIM)
 					text = code.Label.Aim + text;
@@ -164,18 +165,34 @@ namespace Vendors.Symbol.Scanning {
 		public string TimeStamp { [JavaMethod ("getTimeStamp", "()Ljava/lang/String;")] get; }
 	}
 
-	/// <summary>The label types this stand-in decodes, with their AIM symbology identifier.</summary>
+	/// <summary>The label types, with their AIM symbology identifier (ISO/IEC 15424; ]X0 for the others) and whether they are 2D.</summary>
 	[JavaClass ("com/symbol/scanning/ScanDataCollection$LabelType")]
 	public sealed class LabelType : JavaEnum {
-		public static readonly LabelType UPCA = new ("]E0", false), QRCODE = new ("]Q1", true);
-		internal readonly string Aim;
-		internal readonly bool TwoD;
-		LabelType (string aim, bool twoD) { Aim = aim; TwoD = twoD; }
+		public static readonly LabelType AUSPOSTAL = new (), AZTEC = new (), BOOKLAND = new (), CANPOSTAL = new (), CHINESE_2OF5 = new (),
+			CODABAR = new (), CODE11 = new (), CODE128 = new (), CODE32 = new (), CODE39 = new (), CODE93 = new (), COMPOSITE_AB = new (),
+			COMPOSITE_C = new (), COUPON = new (), D2OF5 = new (), DATABAR_COUPON = new (), DATAMATRIX = new (), DUTCHPOSTAL = new (),
+			EAN128 = new (), EAN13 = new (), EAN8 = new (), GS1_DATABAR = new (), GS1_DATABAR_EXP = new (), GS1_DATABAR_LIM = new (),
+			I2OF5 = new (), IATA2OF5 = new (), ISBT128 = new (), JAPPOSTAL = new (), KOREAN_3OF5 = new (), MATRIX_2OF5 = new (),
+			MAXICODE = new (), MICROPDF = new (), MICROQR = new (), MSI = new (), PDF417 = new (), QRCODE = new (), SIGNATURE = new (),
+			TLC39 = new (), TRIOPTIC39 = new (), UKPOSTAL = new (), UNDEFINED = new (), UPCA = new (), UPCE0 = new (), UPCE1 = new (),
+			USPLANET = new (), USPOSTNET = new (), WEBCODE = new ();
+
+		const string Aims = "]E0 UPCA UPCE0 UPCE1 EAN13 EAN8 BOOKLAND COUPON;]C0 CODE128 ISBT128;]C1 EAN128;]A0 CODE39 CODE32 TRIOPTIC39 TLC39;" +
+			"]F0 CODABAR;]G0 CODE93;]S0 D2OF5 IATA2OF5;]H0 CODE11;]I0 I2OF5;]M0 MSI;]d1 DATAMATRIX;]z0 AZTEC;]Q1 QRCODE MICROQR;]L0 PDF417 MICROPDF;" +
+			"]U0 MAXICODE;]e0 GS1_DATABAR GS1_DATABAR_EXP GS1_DATABAR_LIM DATABAR_COUPON";
+		internal string Aim => Aims.Split (';').FirstOrDefault (a => a.Split (' ').Skip (1).Contains (Name))?.Substring (0, 3) ?? "]X0";
+		internal bool TwoD => Name is "AZTEC" or "DATAMATRIX" or "MAXICODE" or "PDF417" or "MICROPDF" or "QRCODE" or "MICROQR" or
+			"COMPOSITE_AB" or "COMPOSITE_C";
 	}
 
 	[JavaClass ("com/symbol/scanning/BarcodeManager$ScannerResults")]
 	public sealed class ScannerResults : JavaEnum {
-		public static readonly ScannerResults SUCCESS = new ();
+		public static readonly ScannerResults ALREADY_SCANNING = new (), FAILURE = new (), FEATURE_NOT_SUPPORTED = new (), INVALID_OBJECT = new (),
+			INVALID_VALUE = new (), LENGTH_MISMATCH = new (), NO_DATA_LISTENER = new (), SCANNER_DEINIT_FAILURE = new (),
+			SCANNER_INIT_FAILURE = new (), SCANNER_IN_USE = new (), SCANNER_NOT_ENABLED = new (), SCANNER_NOT_SUPPORTED = new (),
+			SCANNER_OPERATION_FAILURE = new (), SCANNER_TIMED_OUT = new (), SCAN_DATA_FAILURE = new (), SCAN_PARAM_NOT_SUPPORTED = new (),
+			SCAN_PARAM_READ_ONLY = new (), SUCCESS = new (), TRIGGER_KEY_IN_USE = new (), TRIGGER_KEY_REG_FAILED = new (),
+			TRIGGER_KEY_UNREG_FAILED = new (), UNDEFINED = new (), VF_ERROR = new ();
 	}
 
 	[JavaClass ("com/symbol/scanning/StatusData")]
@@ -188,6 +205,6 @@ namespace Vendors.Symbol.Scanning {
 
 	[JavaClass ("com/symbol/scanning/StatusData$ScannerStates")]
 	public sealed class ScannerStates : JavaEnum {
-		public static readonly ScannerStates DISABLED = new (), IDLE = new (), SCANNING = new ();
+		public static readonly ScannerStates DISABLED = new (), IDLE = new (), SCANNING = new (), WAITING = new ();
 	}
 }
