@@ -78,8 +78,9 @@ namespace Vendors.Symbol.Scanning {
 		internal object Copy () => MemberwiseClone ();
 	}
 
-	/// <summary>The one stand-in class of every decoder field (each of the SDK's decoder classes has these fields):
-	/// reads its label types when enabled, with or without their check digit, of a length in length1..length2 (0, 0: any).</summary>
+	/// <summary>The one stand-in class of every decoder field (this stand-in's own Java class; the binding reads each field's
+	/// object as that decoder's class, whose fields it names): reads its label types when enabled, with or without their
+	/// check digit, of a length in length1..length2 (0, 0: any).</summary>
 	[JavaClass ("com/symbol/scanning/ScannerConfig$DecoderParams$Decoder")]
 	public class Decoder : Settings {
 		[JavaField ("enabled", "Z")] public bool enabled = true;
