@@ -140,6 +140,36 @@ namespace Tests.Part024 {
 		}
 
 		[Fact]
+		public void ZiotcReadAndWriteCommandsGoToJsonAndBack ()
+		{
+			var read = new Z.Command_Read { Bank = Z.ENUM_MEMORY_BANK.User, Offset = 2, Length = 4, Password = 0x12345678 };
+			Assert.Equal ("{\"Bank\":\"USER\",\"Offset\":2,\"Length\":4,\"Password\":305419896}", read.ToJsonString ());
+			var r = new Z.Command_Read ();
+			r.FromJsonString (read.ToJsonString ());
+			Assert.Equal (("USER", (short) 2, (short) 4, 0x12345678L), (r.Bank.ToString (), r.Offset, r.Length, r.Password));
+			Assert.Equal (("PUT:cloud/mode", "COMMAND_READ"), (r.GetCommand (), r.CommandType.ToString ()));
+
+			var write = new Z.Command_Write { Bank = Z.ENUM_MEMORY_BANK.Epc, Offset = 2, DoBlockWrite = true };
+			write.SetData (new byte [] { 0x30, 0x08 });
+			var w = new Z.Command_Write ();
+			w.FromString (write.ToString ());
+			Assert.Equal (("EPC", (short) 2, true, "COMMAND_WRITE"), (w.Bank.ToString (), w.Offset, w.DoBlockWrite, w.CommandType.ToString ()));
+			Assert.Equal (new byte [] { 0x30, 0x08 }, w.GetData ());
+		}
+
+		[Fact]
+		public void ZiotcNotificationFactoryGivesHeartbeatsOperationsAndWpaEvents ()
+		{
+			var json = "{\"ssid\":\"warehouse\",\"type\":\"connected\"}";
+			var n = new [] { "heartbeat", "startOperation", "stopOperation", "WPAEvent" }.Select (x => Z.NotificationFactory.GetNotificationInstance (x, json)!).ToArray ();
+			Assert.Equal (new [] { typeof (Z.Notification_Heartbeat), typeof (Z.Notification_StartOperation), typeof (Z.Notification_StopOperation),
+				typeof (Z.Notification_WPAEvent) }, n.Select (x => x.GetType ()));
+			Assert.Equal (new [] { "HEARTBEAT", "STARTOPERATION", "STOPOPERATION", "WPAEVENT" }, n.Select (x => x.NotificationType.ToString ()));
+			var wpa = (Z.Notification_WPAEvent) n [3];
+			Assert.Equal (("warehouse", "connected"), (wpa.Ssid, wpa.Type));
+		}
+
+		[Fact]
 		public void ZiotcRejectsUnknownNotificationsAndBrokenJson ()
 		{
 			Assert.Null (Z.NotificationFactory.GetNotificationInstance ("noSuchEvent", "{}"));
@@ -160,6 +190,17 @@ namespace Tests.Part024 {
 			Assert.Equal (("EU", "865.7,866.3", true), (r.RegionCode, r.SupportedChannels, r.HoppingConfigurable));
 			var e = A.Notification_RadioErrorEvent.FromString ("RadioErrorEvent .ErrorNumber 12 .RadioError PA over temperature");
 			Assert.Equal ((12, "PA over temperature", "RADIOERROREVENT"), (e.ErrorNumber, e.RadioError, e.NotificationType.ToString ()));
+		}
+
+		[Fact]
+		public void AsciiResetAndAbortGoToTextAndBackAndWpaEventsAreRead ()
+		{
+			var reset = new A.Command_Reset ();
+			var back = new A.Command_Reset ();
+			back.FromString (reset.ToString ());
+			Assert.Equal (("Reset", "COMMAND_RESET", "abort"), (back.ToString (), back.CommandType.ToString (), new A.Command_abort ().ToString ()));
+			var wpa = A.Notification_WPAEvent.FromString ("WPAEvent .ssid warehouse .Type connected")!;
+			Assert.Equal (("warehouse", "connected", "WPAEVENT"), (wpa.Ssid, wpa.Type, wpa.NotificationType.ToString ()));
 		}
 
 		[Fact]

@@ -19,6 +19,8 @@
 // that overrides/implements the registered method: through its connector ("GetXHandler[:Type, Asm]") and the n_
 // delegate, called with (jnienv, handle, JNI args); (2) the stand-in class of the object's Java class or its supers;
 // (3) java.lang.NoSuchMethodError. Nonvirtual calls skip (1).
+// One stand-in type may serve several Java classes ([JavaClass] repeated; new T { Class = ... } makes one of a given class);
+// a static [JavaMembers] bool M (JClass, target, name, sig, args, out result) answers by name what its class chain lacks.
 using System;
 using System.Collections;
 using System.Collections.Concurrent;
@@ -187,7 +189,7 @@ namespace Java.Vm {
 			if (!scanned.Add (a))
 				return;
 			foreach (var t in Types (a))
-				if (t.GetCustomAttribute<JavaClassAttribute> (false) is { } j)
+				foreach (var j in t.GetCustomAttributes<JavaClassAttribute> (false))
 					standIns [j.Name] = t;
 		}
 
@@ -220,7 +222,7 @@ namespace Java.Vm {
 					return c;
 				LoadClassPath ();
 				if (standIns.TryGetValue (name, out var s))
-					return ClassOfStandIn (s);
+					return ClassOfStandIn (s, name);
 				var types = Registered (name);
 				var m = types.FirstOrDefault (t => t.IsInterface) ?? types.FirstOrDefault (t => !IsInvoker (t));
 				if (m != null)
@@ -244,15 +246,15 @@ namespace Java.Vm {
 			return c;
 		}
 
-		static JClass ClassOfStandIn (Type t)
+		static JClass ClassOfStandIn (Type t, string name = null)
 		{
-			var a = t.GetCustomAttribute<JavaClassAttribute> (false);
+			var a = t.GetCustomAttributes<JavaClassAttribute> (false).First (x => name == null || x.Name == name);
 			if (classes.TryGetValue (a.Name, out var c))
 				return c;
 			c = new JClass (a.Name) { StandIn = t };
 			classes [a.Name] = c;
 			var b = t.BaseType;
-			while (b != null && b.GetCustomAttribute<JavaClassAttribute> (false) == null)
+			while (b != null && !b.IsDefined (typeof (JavaClassAttribute), false))
 				b = b.BaseType;
 			if (b != null)
 				c.Super = ClassOfStandIn (b);
@@ -263,6 +265,8 @@ namespace Java.Vm {
 					c.Members [jm.Name + "." + jm.Signature] = m;
 				if (m.GetCustomAttribute<JavaFieldAttribute> () is { } jf)
 					c.Members [jf.Name + "." + jf.Signature] = m;
+				if (m.IsDefined (typeof (JavaMembersAttribute)))
+					c.Answer = (MethodInfo) m;
 			}
 			if (t.IsSubclassOf (typeof (JavaEnum))) {
 				foreach (var f in JavaEnum.Constants (t))
@@ -278,7 +282,7 @@ namespace Java.Vm {
 		internal static JClass ClassOf (Type type)
 		{
 			if (typeof (JObject).IsAssignableFrom (type)) {
-				while (type.GetCustomAttribute<JavaClassAttribute> (false) == null)
+				while (!type.IsDefined (typeof (JavaClassAttribute), false))
 					type = type.BaseType;
 				lock (gate)
 					return ClassOfStandIn (type);
@@ -347,7 +351,8 @@ namespace Java.Vm {
 			for (var c = from ?? ClassOf (target); c != null; c = c.Super)
 				if (c.Members.TryGetValue (key, out var m) && m is MethodInfo mi && !mi.IsStatic && mi.DeclaringType.IsInstanceOfType (target))
 					return Norm (Run (mi, target, args), Sig (sig).Ret);
-			throw new JavaThrow ("java/lang/NoSuchMethodError", ClassOf (target).Name + "." + key);
+			return Answer (from ?? ClassOf (target), target, name, sig, args, out var r) ? Norm (r, Sig (sig).Ret)
+				: throw new JavaThrow ("java/lang/NoSuchMethodError", ClassOf (target).Name + "." + key);
 		}
 
 		internal static object InvokeStatic (JClass cls, string name, string sig, object[] args)
@@ -356,30 +361,55 @@ namespace Java.Vm {
 			for (var c = cls; c != null; c = c.Super)
 				if (c.Members.TryGetValue (key, out var m) && m is MethodInfo mi && mi.IsStatic)
 					return Norm (Run (mi, null, args), Sig (sig).Ret);
-			throw new JavaThrow ("java/lang/NoSuchMethodError", cls.Name + "." + key);
+			return Answer (cls, null, name, sig, args, out var r) ? Norm (r, Sig (sig).Ret)
+				: throw new JavaThrow ("java/lang/NoSuchMethodError", cls.Name + "." + key);
+		}
+
+		// A member the class chain doesn't declare, answered by name by the first [JavaMembers] method up the chain.
+		static bool Answer (JClass cls, object target, string name, string sig, object[] args, out object result)
+		{
+			result = null;
+			for (var c = cls; c != null; c = c.Super)
+				if (c.Answer != null) {
+					var a = new object[] { cls, target, name, sig, args, null };
+					try {
+						if (!(bool) c.Answer.Invoke (null, a))
+							return false;
+					} catch (TargetInvocationException e) {
+						ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
+					}
+					result = a [5];
+					return true;
+				}
+			return false;
 		}
 
 		internal static object GetField (JClass cls, object target, string key)
 		{
-			var m = Field (cls, target, key);
-			return Norm (m is FieldInfo f ? f.GetValue (target) : ((PropertyInfo) m).GetValue (target), key.Substring (key.IndexOf ('.') + 1));
+			var m = Field (cls, target, key, Array.Empty<object> (), out var answer);
+			return Norm (m is FieldInfo f ? f.GetValue (target) : m is PropertyInfo p ? p.GetValue (target) : answer, key.Substring (key.IndexOf ('.') + 1));
 		}
 
 		internal static void SetField (JClass cls, object target, string key, object value)
 		{
-			var m = Field (cls, target, key);
+			var m = Field (cls, target, key, new [] { value }, out _);
 			if (m is FieldInfo f)
 				f.SetValue (target, ToClr (value, f.FieldType));
-			else
-				((PropertyInfo) m).SetValue (target, ToClr (value, ((PropertyInfo) m).PropertyType));
+			else if (m is PropertyInfo p)
+				p.SetValue (target, ToClr (value, p.PropertyType));
 		}
 
-		static MemberInfo Field (JClass cls, object target, string key)
+		// The field's member, or null when answered by name (a get with no args, a set with the value).
+		static MemberInfo Field (JClass cls, object target, string key, object[] args, out object answer)
 		{
 			for (var c = cls ?? ClassOf (target); c != null; c = c.Super)
-				if (c.Members.TryGetValue (key, out var m) && m is FieldInfo or PropertyInfo)
+				if (c.Members.TryGetValue (key, out var m) && m is FieldInfo or PropertyInfo) {
+					answer = null;
 					return m;
-			throw new JavaThrow ("java/lang/NoSuchFieldError", (cls ?? ClassOf (target)).Name + "." + key);
+				}
+			var (name, sig) = Split (key);
+			return Answer (cls ?? ClassOf (target), target, name, sig, args, out answer) ? null
+				: throw new JavaThrow ("java/lang/NoSuchFieldError", (cls ?? ClassOf (target)).Name + "." + key);
 		}
 
 		// StartCreateInstance: a new Java object of the type's Java class, not yet constructed.

@@ -6,8 +6,8 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 
 namespace Java.Vm {
-	/// <summary>Marks a stand-in Java class (JNI name); its Java super class is the [JavaClass] of its C# base.</summary>
-	[AttributeUsage (AttributeTargets.Class, Inherited = false)]
+	/// <summary>Marks a stand-in Java class (JNI name; repeated, one type serves each); its Java super class is the [JavaClass] of its C# base.</summary>
+	[AttributeUsage (AttributeTargets.Class, Inherited = false, AllowMultiple = true)]
 	public sealed class JavaClassAttribute : Attribute {
 		public JavaClassAttribute (string name, params string[] interfaces) { Name = name; Interfaces = interfaces; }
 		public string Name { get; }
@@ -30,6 +30,11 @@ namespace Java.Vm {
 		public string Signature { get; }
 	}
 
+	/// <summary>Marks static bool M (JClass cls, object target, string name, string sig, object[] args, out object result): answers
+	/// members that the class chain doesn't declare (target null: static; a field: get with no args, set with one).</summary>
+	[AttributeUsage (AttributeTargets.Method)]
+	public sealed class JavaMembersAttribute : Attribute {}
+
 	/// <summary>A Java class as the JVM knows it.</summary>
 	public sealed class JClass {
 		internal JClass (string name) { Name = name; }
@@ -41,6 +46,7 @@ namespace Java.Vm {
 		internal Type StandIn;   // the C# type its instances are made of
 		internal Type Managed;   // set for the Java class of a managed subclass or implementor
 		internal bool Phantom;   // named by a vendor binding only: no stand-in exists
+		internal MethodInfo Answer;   // its stand-in's [JavaMembers] method
 
 		public bool IsSubclassOf (string name)
 		{
@@ -61,7 +67,8 @@ namespace Java.Vm {
 		[JavaMethod ("<init>", "()V")]
 		public JObject () {}
 
-		public JClass Class => klass ??= Jvm.ClassOf (GetType ());
+		/// <summary>Its Java class (init: the class of an object of a type serving several).</summary>
+		public JClass Class { get => klass ??= Jvm.ClassOf (GetType ()); protected init => klass = value; }
 
 		[JavaMethod ("toString", "()Ljava/lang/String;")]
 		public override string ToString () => Class.Name.Replace ('/', '.') + "@" + GetHashCode ().ToString ("x");
