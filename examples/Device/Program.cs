@@ -3,6 +3,7 @@
 // named), prints the screen and reads adb-like commands (help lists them).
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -22,6 +23,8 @@ static class Program {
   call <Type.Method> [args...]             run a static method of the app on the main thread
   key <Keycode>                            press a key (back, enter, ...)
   tap <id|text>                            tap a view by its id, text or description, or a dialog button by its text
+  input <id|hint> <text>                   type into a text field (by its id, hint or description)
+  push <file> <path>                       copy a file of this machine to the device's storage (e.g. Alnotor/)
   rotate                                   turn the device (portrait <-> landscape)
   prefs <key>                              a boolean of the app's default preferences
   screen | help | quit";
@@ -68,12 +71,18 @@ static class Program {
 			case "key": Device.PressKey (Enum.Parse<Keycode> (w [1], true)); break;
 			case "rotate": Device.Rotate (); break;
 			case "tap": if (!Device.Tap (w [1])) Console.WriteLine ("nothing to tap: " + w [1]); break;
+			case "input": if (!Device.Input (w [1], string.Join (" ", w.Skip (2)))) Console.WriteLine ("no field: " + w [1]); break;
+			case "push":
+				var to = Path.Combine (Device.Storage, w [2].EndsWith ('/') ? w [2] + Path.GetFileName (w [1]) : w [2]);
+				Directory.CreateDirectory (Path.GetDirectoryName (to));
+				File.Copy (w [1], to, true);
+				break;
 			case "prefs": Console.WriteLine ($"{w [1]} = {PreferenceManager.GetDefaultSharedPreferences (Application.Context).GetBoolean (w [1], false)}"); return;
 			case "screen": break;
 			case "help": Console.WriteLine (Help); return;
 			default: Console.WriteLine ("unknown command; " + Help); return;
 			}
-		} catch (Exception e) when (e is ArgumentException or ArgumentOutOfRangeException or Java.Lang.Throwable or MissingMethodException) {
+		} catch (Exception e) when (e is ArgumentException or ArgumentOutOfRangeException or Java.Lang.Throwable or MissingMethodException or IOException) {
 			Console.WriteLine ("error: " + e.Message);
 		}
 		try {

@@ -17,7 +17,6 @@ public class Store
     List<XElement> _uploading;
     (string Warehouse, bool Overwrite) _upload;
     readonly Dictionary<string, List<XElement>> _collections = [];
-    string _environment;
     readonly Dictionary<string, string> _settings = [];
     XElement _users = new("Users"), _authorization = new("Authorization");
     readonly Dictionary<string, XElement> _labels = [];
@@ -32,6 +31,8 @@ public class Store
     public string SelfUpdatePackage { get; set; }
     /// <summary>The bases the manager service knows: each an AppInstanceInfo element (Id, DataServerUrl...) as the app reads it.</summary>
     public List<XElement> Bases { get; } = [];
+    /// <summary>The configuration (environment) the devices get: an XML text, as SetEnvironment stored it.</summary>
+    public string Environment { get; set; }
     /// <summary>The held self-update must be taken (CheckUpdateStatus says Forced).</summary>
     public bool SelfUpdateForced { get; set; }
     /// <summary>Files the server hands out by HTTP GET at /name (update packages).</summary>
@@ -134,8 +135,8 @@ public class Store
         ops["GetCollectionFind"] = c => Known(_collections, c.S("guidCollection"), "collection")
             .FirstOrDefault(i => ((string)i.Attribute(c.S("strFieldName")) ?? (string)i.Element(c.S("strFieldName"))) == c.S("objValue"));
         // environment and settings
-        ops["SetEnvironment"] = c => { _environment = c.S("xml"); return null; };
-        ops["GetEnvironment"] = c => _environment;
+        ops["SetEnvironment"] = c => { Environment = c.S("xml"); return null; };
+        ops["GetEnvironment"] = c => Environment;
         ops["SetCustomAppInstanceSettingsValue"] = c => { _settings[c.S("name")] = c.S("value"); return null; };
         ops["GetCustomAppInstanceSettingsValue"] = c => _settings.GetValueOrDefault(c.S("name"));
         // users and authorization

@@ -21,7 +21,7 @@ using Application = Android.App.Application;
 
 namespace Tests.Part018 {
 	// B3 (main window) and B9 (app menu), from the launcher activity on a 9-inch tablet whose database "b3" (on the server
-	// stand-in) was opened before.
+	// stand-in, its configuration's sole user signed in at once) was opened before.
 	public class B3B9Tests : IDisposable {
 		readonly SoapHost server = SoapHost.Start ();
 
@@ -34,6 +34,7 @@ namespace Tests.Part018 {
 		public B3B9Tests ()
 		{
 			AppProcess.Start ();
+			server.Store.Environment = "<Environment><User Id='u1' Name='Anna' /></Environment>";
 			Device.Density = 1.5f;
 			var info = new AppInstanceInfo { Id = "b3", DataServerUrl = server.DataStorageUrl };
 			AppInstanceInfo.FillPathes (info);
@@ -119,8 +120,7 @@ namespace Tests.Part018 {
 		public void SettingsFromTheAppMenuAreAppliedOnReturn ()
 		{
 			var form = Start ();
-			Device.Run (form.ShowShortBurgerMenu);
-			Device.Tap ("Open navigation drawer");
+			Until (() => Device.Tap ("Menu"));
 			var screen = Device.Screen ();
 			Assert.True (screen.IndexOf ("\"App info\"") < screen.IndexOf ("\"Scanner settings\"") && screen.Contains ("\"Settings\""));
 			Assert.DoesNotContain ("Check for updates", screen);
@@ -143,10 +143,9 @@ namespace Tests.Part018 {
 		public void ScannerSettingsShowOnlyTheScannerAndReconnectIt ()
 		{
 			var form = Start ();
-			Device.Run (form.ShowShortBurgerMenu);
-			Device.Run (form.ShowShortBurgerMenu);
+			Until (() => Device.Tap ("Menu"));
+			Device.Tap ("Menu");
 			Assert.Equal (3, form.MenuItems.Count);
-			Device.Tap ("Open navigation drawer");
 			Device.Tap ("Scanner settings");
 			Until (() => Device.Top is AppPreferencesActivity);
 			var screen = Device.Screen ();

@@ -11,48 +11,52 @@ using Alnotor.Platform;
 using Alnotor.Warehouse;
 using Alnotor.Warehouse.Compact;
 using Android.Host;
+using Android.Views;
 using SoapServer;
 using Xunit;
 using Environment = Alnotor.Warehouse.Environment;
 
 namespace Tests.Part018 {
 	static class StartedApp {
-		// The launcher as the start leaves it once the privacy policy is accepted and a database is open (for the rules
-		// of B5 and B7): the main window owns the forms, is the app's context and is in front; nobody signed in.
-		public static BaseForm Start ()
-		{
-			AppProcess.Start ();
-			Device.StartActivity ("BaseForm");
-			var form = Device.Activities.OfType<BaseForm> ().Single ();
-			Device.Run (() => {
-				FormStack.OwnerForm = form;
-				MainApp.Context = Common.Context = Common.ActiveContext = form;
-				MainApp.Configuration = AppConfiguration.Load (Path.Combine (Device.Storage, "test.config"));
-			});
-			MainApp.CurrentApp = new AppInstanceInfo { Id = "base1" };
-			return form;
-		}
+		// Anna without a password, Boris with 1234 (its MD5), as a configuration holds them.
+		public const string Users = "<User Id='u1' Name='Anna' Password='' /><User Id='u2' Name='Boris' Password='81DC9BDB52D04DC20036DBD8313ED055' />";
 
 		// The start as examples/Device runs it (the camera allowed before), on the only database, b1 of the server
-		// stand-in, whose configuration (as loaded) has the sole user Anna without a password: the privacy policy
-		// accepted, it returns once a main form opened.
-		public static BaseForm FromStart (SoapHost server, List<object> opened)
+		// stand-in, which was given this configuration: the privacy policy accepted, it returns once the login form or
+		// the main form opened (the forms opened go to the list).
+		public static BaseForm Start (SoapHost server, string configuration, List<object> opened, string root = "<Environment>")
 		{
+			server.Store.Environment = root + configuration + "</Environment>";
 			var info = new AppInstanceInfo { Id = "b1", DataServerUrl = server.DataStorageUrl };
 			AppInstanceInfo.FillPathes (info);
 			info.Save ();
-			Environment.Users = new UserCollection { new () { Id = "u1", Name = "Anna", Password = "" } };
 			Device.App.RuntimeGranted.Add ("android.permission.CAMERA");
 			FormStack.Opened += (form, e) => { lock (opened) opened.Add (form); };
 			Device.StartActivity ("BaseForm");
 			Assert.True (Device.Tap ("Accept"));
-			Assert.True (SpinWait.SpinUntil (() => { lock (opened) return opened.Any (f => f is MainForm); }, 20000));
+			Assert.True (SpinWait.SpinUntil (() => { lock (opened) return opened.Any (f => f is MainForm or BarcodeLoginForm); }, 20000));
 			Device.Idle ();
 			return Device.Activities.OfType<BaseForm> ().Single ();
 		}
+
+		// The app's settings file as the device holds it before the start.
+		public static void Settings (string key, string value)
+		{
+			var config = AppConfiguration.Load (Path.Combine (MainApp.LaunchDirectory, "Alnotor.config"));
+			config.AppSettings [key] = value;
+			config.SaveDocument ();
+		}
+
+		// The configuration's workflows that ended, in order (the app's log, dumped, tells).
+		public static string [] Workflows ()
+		{
+			var file = Path.Combine (Device.Storage, "logcat.txt");
+			Java.Lang.Runtime.GetRuntime ().Exec (new [] { "logcat", "-d", "-f", file });
+			return File.ReadAllLines (file).Where (l => l.Contains (": Workflow ")).Select (l => l.Split (' ') [2]).ToArray ();
+		}
 	}
 
-	// A step of the configuration's workflows: notes that it ran, then does what it is given.
+	// A step of a workflow: notes that it ran, then does what it is given.
 	class Step : Alnotor.Platform.Action {
 		readonly List<string> ran;
 		readonly string name;
@@ -61,16 +65,28 @@ namespace Tests.Part018 {
 		public override bool Run (Workflow workflow) { ran.Add (name); return work?.Invoke () ?? true; }
 	}
 
+	// The rules of sign-in (B5) on the database b1 opened from the start, its configuration (users, document types,
+	// workflows) loaded from its server.
 	public class B5Tests : IDisposable {
-		readonly List<Type> opened = new ();
+		readonly SoapHost server = SoapHost.Start ();
+		readonly List<object> opened = new ();
 		readonly List<string> ran = new ();
-		readonly BaseForm form = StartedApp.Start ();
-		readonly User anna = new () { Id = "u1", Name = "Anna", Password = "" };
-		readonly User boris = new () { Id = "u2", Name = "Boris", Password = "81DC9BDB52D04DC20036DBD8313ED055" }; // MD5 of 1234
 
-		public B5Tests () => FormStack.Opened += Opened;
-		public void Dispose () => FormStack.Opened -= Opened;
-		void Opened (object form, EventArgs e) => opened.Add (form.GetType ());
+		public B5Tests () => AppProcess.Start ();
+
+		public void Dispose () => server.Dispose ();
+
+		BaseForm Start (string configuration)
+		{
+			var form = StartedApp.Start (server, configuration, opened);
+			lock (opened)
+				opened.Clear ();
+			return form;
+		}
+
+		Type [] Opened () { lock (opened) return opened.Select (f => f.GetType ()).ToArray (); }
+
+		static User Boris => Environment.Users.FindById ("u2");
 
 		internal static Operation Op (params Alnotor.Platform.Action [] steps)
 		{
@@ -79,87 +95,87 @@ namespace Tests.Part018 {
 			return op;
 		}
 
-		// At sign-in the group's document types are taken: without the demo ones when the settings say so, none virtual.
+		// The sole user without a password signs in without the form; the group's document types are taken, without
+		// the demo ones when the settings say so, none virtual.
 		[Fact]
-		public void SignInTakesTheGroupsDocumentTypesWithoutDemoOrVirtualOnes ()
+		public void TheSoleUserSignsInAndTakesTheGroupsDocumentTypesWithoutDemoOrVirtualOnes ()
 		{
-			Environment.Users = new UserCollection { anna };
-			Environment.DocumentTypes = new DocumentTypeCollection { new () { Name = "Receipt" }, new () { Name = "Demo", Demo = true }, new () { Name = "Draft", Virtual = true } };
-			MainApp.Configuration.AppSettings ["hideDemoDocumentTypes"] = "true";
-			MainApp.CurrentGroup = new AppGroup ();
-			Device.Run (form.ProcessSilentLogin);
+			StartedApp.Settings ("hideDemoDocumentTypes", "true");
+			StartedApp.Start (server, "<User Id='u1' Name='Anna' /><DocumentType Name='Receipt' /><DocumentType Name='Demo' Demo='true' />" +
+				"<DocumentType Name='Draft' Virtual='true' />", opened);
+			Assert.IsType<MainForm> (opened.Single ());
+			Assert.Equal ("Anna", MainApp.CurrentUser.Name);
 			Assert.Equal (new [] { "Receipt" }, DocumentStorage.Descriptions.Select (t => t.Name));
 		}
 
 		[Fact]
 		public void WithoutAnAutomaticSignInTheLoginFormOpensAutologinNeedsTheUsersPassword ()
 		{
-			Environment.Users = new UserCollection { anna, boris };
-			MainApp.Configuration.AppSettings ["autoLoginUserId"] = "u2";
-			MainApp.Configuration.AppSettings ["autoLoginPassword"] = "4321";
-			Device.Run (form.ProcessSilentLogin);
-			Assert.Equal (new [] { typeof (BarcodeLoginForm) }, opened);
+			StartedApp.Settings ("autoLoginUserId", "u2");
+			StartedApp.Settings ("autoLoginPassword", "4321");
+			var form = StartedApp.Start (server, StartedApp.Users, opened);
+			Assert.IsType<BarcodeLoginForm> (opened.Single ());
 			Assert.Null (MainApp.CurrentUser);
 
 			MainApp.Configuration.AppSettings ["autoLoginPassword"] = "1234";
 			Device.Run (form.ProcessSilentLogin);
-			Assert.Same (boris, MainApp.CurrentUser);
-			Assert.Equal (typeof (MainForm), opened.Last ());
+			Assert.Same (Boris, MainApp.CurrentUser);
+			Assert.IsType<MainForm> (opened.Last ());
 		}
 
 		[Fact]
 		public void APendingSignInCompletesOnlyWithThePasswordOfTheUserEntered ()
 		{
-			Environment.Users = new UserCollection { anna, boris };
+			var form = Start (StartedApp.Users);
 			FormStack.Session ["UserId"] = "u2";
 			AuthorizationService.IsPendingAuth = true;
 			AuthorizationService.PendingAuthPassword = "0000";
 			Device.Run (form.ProcessSilentLogin);
-			Assert.Equal (new [] { typeof (BarcodeLoginForm) }, opened);
+			Assert.Equal (new [] { typeof (BarcodeLoginForm) }, Opened ());
 
 			AuthorizationService.PendingAuthPassword = "1234";
 			Device.Run (form.ProcessSilentLogin);
-			Assert.Same (boris, MainApp.CurrentUser);
+			Assert.Same (Boris, MainApp.CurrentUser);
 			Assert.False (AuthorizationService.IsPendingAuth);
 		}
 
 		[Fact]
 		public void AQuickRunRestoredFromABundleSignsItsUserInWithoutTheAfterLoginWorkflowAgain ()
 		{
-			Environment.Users = new UserCollection { anna, boris };
-			Environment.AfterLoginHandler = Op (new Step (ran, "after login"));
+			var form = Start (StartedApp.Users + "<AfterLoginHandler><Action /></AfterLoginHandler>");
 			FormStack.Session ["QuickRun"] = FormStack.Session ["QuickRunRestoredFromBundle"] = true;
 			FormStack.Session ["UserId"] = "u2";
 
 			Device.Run (form.ProcessSilentLogin);
 
-			Assert.Same (boris, MainApp.CurrentUser);
-			Assert.Empty (ran);
-			Assert.Equal (new [] { typeof (MainForm) }, opened);
+			Assert.Same (Boris, MainApp.CurrentUser);
+			Assert.Empty (StartedApp.Workflows ());
+			Assert.Equal (new [] { typeof (MainForm) }, Opened ());
 		}
 
 		[Fact]
 		public void AfterATemporaryExitTheLastUserSignsInAgainUnlessThePasswordChanged ()
 		{
+			var form = Start (StartedApp.Users);
 			MainApp.CurrentUser = new User { Id = "u2", Password = "old" };
 			MainApp.IsTemporaryAppExit = true;
-			Environment.Users = new UserCollection { anna, boris };
 			Device.Run (form.ProcessSilentLogin);
-			Assert.Equal (new [] { typeof (BarcodeLoginForm) }, opened);
+			Assert.Equal (new [] { typeof (BarcodeLoginForm) }, Opened ());
 
-			MainApp.CurrentUser = new User { Id = "u2", Password = boris.Password };
+			MainApp.CurrentUser = new User { Id = "u2", Password = Boris.Password };
 			Device.Run (form.ProcessSilentLogin);
-			Assert.Same (boris, MainApp.CurrentUser);
-			Assert.Equal (typeof (MainForm), opened.Last ());
+			Assert.Same (Boris, MainApp.CurrentUser);
+			Assert.Equal (typeof (MainForm), Opened ().Last ());
 		}
 
+		// A login workflow whose step leaves no user (only a step of the app's own code can choose one).
 		[Fact]
 		public void ALoginWorkflowThatLeavesNoUserSaysSoAndRunsAgain ()
 		{
-			Environment.Users = new UserCollection { anna, boris };
+			var form = Start (StartedApp.Users);
 			Environment.OnLoginHandler = Op (new Step (ran, "login", () => {
 				if (ran.Count == 2)
-					FormStack.Session ["currentUser"] = anna;
+					FormStack.Session ["currentUser"] = Environment.Users [0];
 				return true;
 			}));
 
@@ -167,8 +183,8 @@ namespace Tests.Part018 {
 
 			Assert.Equal (new [] { "login", "login" }, ran);
 			Assert.Contains ("No user selected", Device.Toasts);
-			Assert.Same (anna, MainApp.CurrentUser);
-			Assert.Equal (new [] { typeof (MainForm) }, opened);
+			Assert.Equal ("Anna", MainApp.CurrentUser.Name);
+			Assert.Equal (new [] { typeof (MainForm) }, Opened ());
 		}
 
 		[Fact]
@@ -187,30 +203,34 @@ namespace Tests.Part018 {
 		}
 	}
 
-	// B5 from the start, with B6's exit: the configuration's workflows (start, after login, exit) run around the sign-in.
+	// B5 from the start, with B6's exit: the configuration (two users, the start, after-login and exit workflows) comes
+	// from the server; the login form refuses a wrong password and signs the user in with the right one; back on the
+	// main form ends the app through the exit workflow.
 	public class B5StartTests {
-		readonly List<string> ran = new ();
-
 		public B5StartTests () => AppProcess.Start ();
 
 		[Fact]
-		public void TheSoleUserSignsInBetweenTheWorkflowsAndClosingMainFormToEndRunsTheExitWorkflow ()
+		public void TheLoginFormSignsInBetweenTheWorkflowsAndBackOnTheMainFormRunsTheExitWorkflow ()
 		{
 			using var server = SoapHost.Start ();
 			var opened = new List<object> ();
-			Environment.OnStartHandler = B5Tests.Op (new Step (ran, "start"));
-			Environment.AfterLoginHandler = B5Tests.Op (new Step (ran, "after login"));
-			Environment.OnExitHandler = B5Tests.Op (new Step (ran, "exit"));
-			StartedApp.FromStart (server, opened);
+			StartedApp.Start (server, StartedApp.Users + "<OnStartHandler><Action /></OnStartHandler><AfterLoginHandler><GroupAction><Action />" +
+				"</GroupAction></AfterLoginHandler><OnExitHandler><OperationAction><Action /></OperationAction></OnExitHandler>", opened);
+			Assert.IsType<BarcodeLoginForm> (opened.Single ());
+			Assert.Equal (new [] { "OnStartHandler" }, StartedApp.Workflows ());
 
-			Assert.Equal ("Anna", MainApp.CurrentUser.Name);
-			Assert.Equal (new [] { "start", "after login" }, ran);
-			Assert.DoesNotContain (opened, f => f is BarcodeLoginForm);
+			Assert.True (Device.Input ("User", "Boris"));
+			Assert.True (Device.Input ("Password", "0000"));
+			Assert.True (Device.Tap ("Sign in"));
+			Assert.Contains ("\"Wrong password\"", Device.Screen ());
+			Assert.Null (MainApp.CurrentUser);
+			Device.Input ("Password", "1234");
+			Device.Tap ("Sign in");
+			Assert.Contains ("\"Signed in: Boris\"", Device.Screen ());
+			Assert.Equal (new [] { "OnStartHandler", "AfterLoginHandler" }, StartedApp.Workflows ());
 
-			// The main form closes once the end of the app is asked.
-			MainApp.EndAppFlag = true;
-			Device.Run (() => FormStack.Close (opened.OfType<MainForm> ().Single ()));
-			Assert.Equal (new [] { "start", "after login", "exit" }, ran);
+			Device.PressKey (Keycode.Back);
+			Assert.Equal (new [] { "OnStartHandler", "AfterLoginHandler", "OnExitHandler" }, StartedApp.Workflows ());
 			Assert.Empty (Device.Activities);
 			Assert.Equal ("b1", AppConfiguration.Load (MainApp.Configuration.FileName).AppSettings ["lastAppId"]);
 		}

@@ -18,16 +18,17 @@ namespace Tests.Part018 {
 		readonly SoapHost server = SoapHost.Start ();
 		readonly byte [] package = { 0x50, 0x4B, 3, 4, 42 };
 
-		// The app, a server holding version 2.0.0 of it, the licence server's stand-in (it refuses) set in the app's settings.
+		// The app started on a base of the server, which holds version 2.0.0 of it; the licence server's stand-in (it
+		// refuses) set in the app's settings.
 		public B7Tests ()
 		{
-			StartedApp.Start ();
+			AppProcess.Start ();
+			StartedApp.Start (server, "<User Id='u1' Name='Anna' />", new ());
 			Device.Install (new Package ("com.android.packageinstaller").Add (typeof (PackageInstaller), "com.android.packageinstaller.InstallStart", actions: "android.intent.action.VIEW"));
 			server.Store.SelfUpdateVersion = "2.0.0";
 			server.Store.SelfUpdatePackage = "update-2.0.0.apk";
 			server.Store.Files ["update-2.0.0.apk"] = package;
 			MainApp.Configuration.AppSettings ["licenseServerUrl"] = server.LicensingUrl;
-			CheckUpdate.CustomUpdatePathValue = server.DataStorageUrl;
 		}
 
 		public void Dispose () => server.Dispose ();
@@ -70,9 +71,9 @@ namespace Tests.Part018 {
 		}
 	}
 
-	// B7 from the start, reached from the app menu (B9) which the main form shows: "Check for updates" is offered where
-	// the settings name an update path; the server holds a newer version, and the licence server's stand-in refuses the
-	// update subscription, so no download is offered.
+	// B7 from the start, reached from the app menu (B9) that the main form opens: "Check for updates" is offered for a
+	// base whose configuration names an update path; the server holds a newer version, and the licence server's
+	// stand-in refuses the update subscription, so no download is offered.
 	public class B7StartTests {
 		[Fact]
 		public void CheckForUpdatesInTheAppMenuFindsANewVersionButTheLicenceRefusesIt ()
@@ -80,14 +81,9 @@ namespace Tests.Part018 {
 			AppProcess.Start ();
 			using var server = SoapHost.Start ();
 			server.Store.SelfUpdateVersion = "2.0.0";
-			var config = AppConfiguration.Load (Path.Combine (MainApp.LaunchDirectory, "Alnotor.config"));
-			config.AppSettings ["licenseServerUrl"] = server.LicensingUrl;
-			config.SaveDocument ();
-			CheckUpdate.CustomUpdatePathValue = server.DataStorageUrl;
-			var form = StartedApp.FromStart (server, new ());
-
-			Device.Run (form.ShowShortBurgerMenu);
-			Assert.True (Device.Tap ("Open navigation drawer"));
+			StartedApp.Settings ("licenseServerUrl", server.LicensingUrl);
+			StartedApp.Start (server, "<User Id='u1' Name='Anna' />", new (), $"<Environment CustomUpdatePath='{server.DataStorageUrl}'>");
+			Assert.True (Device.Tap ("Menu"));
 			Assert.True (Device.Tap ("Check for updates"));
 			Assert.True (SpinWait.SpinUntil (() => Device.Dialogs.Count > 0, 20000));
 			var screen = Device.Screen ();

@@ -339,6 +339,21 @@ namespace Android.Host {
 			return found;
 		}
 
+		/// <summary>Types into a text field of the top activity (by its id name, its hint or its description): its text becomes this.</summary>
+		public static bool Input (string idOrHint, string text)
+		{
+			bool found = false;
+			Post (() => {
+				var a = Top;
+				var f = a == null ? null : Views (a.Window.DecorView).OfType<EditText> ().FirstOrDefault (x => x.Visibility == ViewStates.Visible &&
+					(a.Resources.NameOf (x.Id) == idOrHint || x.Hint == idOrHint || x.ContentDescription == idOrHint));
+				if (found = f != null)
+					f.Text = text;
+			});
+			Idle ();
+			return found;
+		}
+
 		internal static IEnumerable<View> Views (View v)
 		{
 			yield return v;
@@ -523,6 +538,7 @@ namespace Android.Host {
 					foreach (var v in Views (decor).Where (v => Shown (v))) {
 						var id = a.Resources.NameOf (v.Id);
 						var what = v switch {
+							EditText e => "[" + e.Hint + ": " + ((e.InputType & Android.Text.InputTypes.TextVariationPassword) != 0 ? new string ('*', e.Text?.Length ?? 0) : e.Text) + "]",
 							TextView t when !string.IsNullOrEmpty (t.Text) => "\"" + t.Text + "\"",
 							ImageView i when i.Bitmap != null => "[image " + i.Bitmap + "]",
 							ProgressBar p => $"[progress {p.Progress}/{p.Max}]",

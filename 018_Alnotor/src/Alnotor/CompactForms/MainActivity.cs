@@ -47,6 +47,11 @@ public partial class MainActivity : AppCompatActivity
     public ActionBarManager ActionBarManager => _actionBarManager;
 
     /// <summary>
+    /// The forms' area of the main window (above the bottom bar): an open form shows its views there.
+    /// </summary>
+    public RelativeLayout FormArea => _layout;
+
+    /// <summary>
     /// The app menu's items.
     /// </summary>
     public MenuItemCollection MenuItems { get; } = new();

@@ -69,7 +69,7 @@ public static class AuthorizationService
     }
 
     // A stored password is kept as it is or as the MD5 hash (hexadecimal or base64) of the password.
-    private static bool IsPasswordOf(User user, string password)
+    internal static bool IsPasswordOf(User user, string password)
     {
         var hash = System.Security.Cryptography.MD5.HashData(Encoding.UTF8.GetBytes(password));
         return user.Password == password

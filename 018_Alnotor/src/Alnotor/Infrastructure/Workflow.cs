@@ -38,6 +38,7 @@ public class Workflow
             Log.Write(nameof(Workflow), e);
             state = ApplicationState.Interrupted;
         }
+        Log.Write($"Workflow {(Subject as Operation)?.Name ?? Subject} ended: {state}", Log.LogType.Info);
         OnEnded(state);
     }
 

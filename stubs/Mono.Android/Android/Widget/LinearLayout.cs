@@ -16,6 +16,8 @@ namespace Android.Widget {
 
 		public LinearLayout (Context context) : base (context) {}
 
+		public Orientation Orientation { get; set; }
+
 		protected override ViewGroup.LayoutParams GenerateDefaultLayoutParams () => new LayoutParams (LayoutParams.WrapContent, LayoutParams.WrapContent);
 		internal override ViewGroup.LayoutParams NewLayoutParams (int width, int height) => new LayoutParams (width, height);
 

@@ -1,3 +1,4 @@
+using System.Xml.Linq;
 using Alnotor.CompactForms;
 using Alnotor.Connectivity.CloudLite;
 using Alnotor.Infrastructure;
@@ -11,6 +12,11 @@ public static partial class MainApp
     /// The settings key of the database opened last.
     /// </summary>
     private const string LastAppIdKey = "lastAppId";
+
+    /// <summary>
+    /// The database's configuration in its configuration folder.
+    /// </summary>
+    private const string EnvironmentFile = "Environment.xml";
 
     /// <summary>
     /// The database to work with: the one open, else the one the session asks for (a link, an intent, a restored state),
@@ -92,11 +98,40 @@ public static partial class MainApp
             PathConfiguration.DatabaseConfigurationPath = info.GetDatabaseConfigurationPath();
             Directory.CreateDirectory(info.DatabaseDataPath);
             DataStorageService.ResetDataService();
+            LoadConfiguration(info, hasConnectionToServer);
             if (Configuration != null)
                 Configuration.AppSettings[LastAppIdKey] = info.Id;
         }
         Log.Write($"Database {info.Id} opened: {opened}", Log.LogType.Info);
         callback?.Invoke(opened);
+    }
+
+    /// <summary>
+    /// The database's configuration (Environment.xml in its configuration folder, fetched there first from its data server
+    /// when it answers): its users, document types and workflows, and the update path it sets.
+    /// </summary>
+    private static void LoadConfiguration(AppInstanceInfo info, bool fromServer)
+    {
+        var file = Path.Combine(info.GetDatabaseConfigurationPath(), EnvironmentFile);
+        if (fromServer)
+        {
+            try
+            {
+                var xml = DataExchanging.Call(info.DataServerUrl, c => c.GetEnvironment(DataExchanging.DeviceInfoXml()));
+                if (!string.IsNullOrEmpty(xml))
+                {
+                    Directory.CreateDirectory(info.DatabaseConfigurationPath);
+                    File.WriteAllText(file, xml);
+                }
+            }
+            catch (Exception e)
+            {
+                Log.Write("The configuration of " + info.Id + " was not had from its server", e, Log.LogType.Warnings);
+            }
+        }
+        var configuration = File.Exists(file) ? XElement.Load(file) : new XElement("Environment");
+        Environment.Load(configuration);
+        CheckUpdate.CustomUpdatePathValue = (string)configuration.Attribute("CustomUpdatePath");
     }
 
     /// <summary>

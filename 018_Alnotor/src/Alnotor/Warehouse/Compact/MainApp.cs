@@ -44,14 +44,21 @@ public static partial class MainApp
 
     public static CloudLiteInfo LastCurrentAppCloud { get; set; }
 
+    /// <summary>
+    /// The group of document types of the user signed in (the configuration's).
+    /// </summary>
     public static AppGroup CurrentGroup { get; set; }
 
+    /// <summary>
+    /// The user signed in; signing in gives the user's group.
+    /// </summary>
     public static User CurrentUser
     {
         get => _currentUser;
         set
         {
             _currentUser = value;
+            CurrentGroup = value == null ? null : new AppGroup();
             CurrentUserChanged?.Invoke(null, EventArgs.Empty);
         }
     }
