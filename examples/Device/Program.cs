@@ -7,6 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
 using Android.Host;
@@ -15,7 +16,7 @@ using AndroidX.Preference;
 
 static class Program {
 	const string Help = @"commands:
-  start <Activity>                         start an activity (class or component name)
+  start <Activity> [key=value...]          start an activity (class or component name, or action) with extras
   view <uri>                               open a link (am start -a VIEW -d <uri>)
   startservice <Service>                   start a service of the app
   broadcast <action> [key=value...] [--from <package>]   send a broadcast (default sender: the shell; android = the system)
@@ -55,35 +56,14 @@ static class Program {
 			return;
 		Console.WriteLine ("> " + line.Trim ());
 		try {
-			switch (w [0]) {
-			case "start": Device.StartActivity (w [1]); break;
-			case "view": Device.View (w [1]); break;
-			case "startservice":
-				var s = Device.FindComponent<Service> (w [1]) ?? throw new ArgumentException ("No service " + w [1]);
-				Device.Run (() => Application.Context.StartService (new Intent ().SetComponent (new ComponentName (s.Package.Name, s.Name))));
-				break;
-			case "broadcast": Device.Broadcast (Intent (w), From (w)); break;
-			case "register":
-				var r = (BroadcastReceiver) Activator.CreateInstance (Type (w [1]));
-				Device.Run (() => Application.Context.RegisterReceiver (r, new IntentFilter (w [2])));
-				break;
-			case "call": Call (w); break;
-			case "key": Device.PressKey (Enum.Parse<Keycode> (w [1], true)); break;
-			case "rotate": Device.Rotate (); break;
-			case "tap": if (!Device.Tap (w [1])) Console.WriteLine ("nothing to tap: " + w [1]); break;
-			case "input": if (!Device.Input (w [1], string.Join (" ", w.Skip (2)))) Console.WriteLine ("no field: " + w [1]); break;
-			case "push":
-				var to = Path.Combine (Device.Storage, w [2].EndsWith ('/') ? w [2] + Path.GetFileName (w [1]) : w [2]);
-				Directory.CreateDirectory (Path.GetDirectoryName (to));
-				File.Copy (w [1], to, true);
-				break;
-			case "prefs": Console.WriteLine ($"{w [1]} = {PreferenceManager.GetDefaultSharedPreferences (Application.Context).GetBoolean (w [1], false)}"); return;
-			case "screen": break;
-			case "help": Console.WriteLine (Help); return;
-			default: Console.WriteLine ("unknown command; " + Help); return;
-			}
-		} catch (Exception e) when (e is ArgumentException or ArgumentOutOfRangeException or Java.Lang.Throwable or MissingMethodException or IOException) {
-			Console.WriteLine ("error: " + e.Message);
+			if (!Watch (() => Exec (w)))
+				return;
+		} catch (Exception e) when (Crashed () || e is ArgumentException or ArgumentOutOfRangeException or Java.Lang.Throwable or MissingMethodException
+				or IOException or TimeoutException) {
+			// A crash: the exception of the app's main thread went to the app's handler of uncaught exceptions (it ends the app,
+			// or restarts it when autorun is on), as on Android; the device goes on.
+			var x = (e as TargetInvocationException)?.InnerException ?? e;
+			Console.WriteLine (Crashed () ? "the app crashed: " + x.GetType ().Name + ": " + x.Message : "error: " + x.Message);
 		}
 		try {
 			Console.Write (Device.Screen ());
@@ -97,14 +77,63 @@ static class Program {
 		Device.Log.Clear ();
 	}
 
+	// Runs a command; false: nothing to show of the screen.
+	static bool Exec (List<string> w)
+	{
+		switch (w [0]) {
+		case "start": Device.StartActivity (w [1], Extras (new Intent (), w.Skip (2))); break;
+		case "view": Device.View (w [1]); break;
+		case "startservice":
+			var s = Device.FindComponent<Service> (w [1]) ?? throw new ArgumentException ("No service " + w [1]);
+			Device.Run (() => Application.Context.StartService (new Intent ().SetComponent (new ComponentName (s.Package.Name, s.Name))));
+			break;
+		case "broadcast": Device.Broadcast (Extras (new Intent (w [1]), w.Skip (2).TakeWhile (x => x != "--from")), From (w)); break;
+		case "register":
+			var r = (BroadcastReceiver) Activator.CreateInstance (Type (w [1]));
+			Device.Run (() => Application.Context.RegisterReceiver (r, new IntentFilter (w [2])));
+			break;
+		case "call": Call (w); break;
+		case "key": Device.PressKey (Enum.Parse<Keycode> (w [1], true)); break;
+		case "rotate": Device.Rotate (); break;
+		case "tap": if (!Device.Tap (w [1])) Console.WriteLine ("nothing to tap: " + w [1]); break;
+		case "input": if (!Device.Input (w [1], string.Join (" ", w.Skip (2)))) Console.WriteLine ("no field: " + w [1]); break;
+		case "push":
+			var to = Path.Combine (Device.Storage, w [2].EndsWith ('/') ? w [2] + Path.GetFileName (w [1]) : w [2]);
+			Directory.CreateDirectory (Path.GetDirectoryName (to));
+			File.Copy (w [1], to, true);
+			break;
+		case "prefs": Console.WriteLine ($"{w [1]} = {PreferenceManager.GetDefaultSharedPreferences (Application.Context).GetBoolean (w [1], false)}"); return false;
+		case "screen": break;
+		case "help": Console.WriteLine (Help); return false;
+		default: Console.WriteLine ("unknown command; " + Help); return false;
+		}
+		return true;
+	}
+
+	// While a command keeps the app's main thread busy (a slow server's call), the dialogs that the app's other threads
+	// show meanwhile are printed as they come.
+	static bool Watch (Func<bool> command)
+	{
+		var shown = Device.Dialogs.ToArray ().ToHashSet ();
+		var run = Task.Run (command);
+		while (Task.WaitAny (new [] { run }, 200) < 0)
+			foreach (var d in Device.Dialogs.ToArray ().Where (d => d != null && shown.Add (d)))
+				Console.WriteLine ("  dialog: " + d);
+		return run.GetAwaiter ().GetResult ();
+	}
+
+	static bool Crashed () => Device.Log.ToArray ().Any (l => l.StartsWith ("E/AndroidRuntime: FATAL EXCEPTION"));
+
 	static Type Type (string name) =>
 		app.GetTypes ().FirstOrDefault (t => t.FullName == name || t.Name == name) ?? throw new ArgumentException ("No type " + name);
 
-	// am broadcast: extras as key=value (true/false a boolean, digits an int, else a string).
-	static Intent Intent (List<string> w)
+	// am's extras: key=value (true/false a boolean, digits an int, else a string; one with spaces in quotes).
+	static Intent Extras (Intent i, IEnumerable<string> extras)
 	{
-		var i = new Intent (w [1]);
-		foreach (var kv in w.Skip (2).TakeWhile (x => x != "--from").Select (x => x.Split ('=', 2))) {
+		foreach (var x in extras) {
+			var kv = x.Split ('=', 2);
+			if (kv.Length < 2)
+				throw new ArgumentException ($"extra '{x}' is not key=value (one with spaces goes in quotes: \"key=a b\")");
 			if (bool.TryParse (kv [1], out var b))
 				i.PutExtra (kv [0], b);
 			else if (int.TryParse (kv [1], out var n))

@@ -1,6 +1,7 @@
 // Stand-in server for 008's SOAP clients, run alone:
-// dotnet run --project stubs/SoapServer -- [port [base ids the manager service knows...] [configuration.xml] [--update version]]
-// A configuration file is the one the devices get (GetEnvironment); --update: the server holds that version of the app.
+// dotnet run --project stubs/SoapServer -- [port [base ids the manager service knows...] [configuration.xml] [--update version] [--delay seconds]]
+// A configuration file is the one the devices get (GetEnvironment); --update: the server holds that version of the app;
+// --delay: it answers that late (a slow network).
 namespace SoapServer;
 
 static class Program
@@ -12,6 +13,8 @@ static class Program
         for (var i = 1; i < args.Length; i++)
             if (args[i] == "--update")
                 host.Store.SelfUpdateVersion = args[++i];
+            else if (args[i] == "--delay")
+                host.Delay = TimeSpan.FromSeconds(double.Parse(args[++i]));
             else if (args[i].EndsWith(".xml"))
                 host.Store.Environment = File.ReadAllText(args[i]);
             else

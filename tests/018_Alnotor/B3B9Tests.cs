@@ -7,7 +7,6 @@ using Alnotor.CompactForms;
 using Alnotor.Infrastructure;
 using Alnotor.Warehouse;
 using Alnotor.Warehouse.Compact;
-using Alnotor.Warehouse.Compact.Exchanging;
 using Alnotor.Warehouse.Compact.Preferences;
 using Android.Content.PM;
 using Android.Host;
@@ -52,10 +51,12 @@ namespace Tests.Part018 {
 
 		// Privacy policy accepted; started once the saved database is open and the first form has closed the splash; the
 		// camera's explanation and refusal passed.
-		static BaseForm Start ()
+		static BaseForm Start (bool launch = true)
 		{
-			Device.StartActivity ("BaseForm");
-			Device.Tap ("Accept");
+			if (launch) {
+				Device.StartActivity ("BaseForm");
+				Device.Tap ("Accept");
+			}
 			Until (() => Device.Top is BaseForm form && form.ActionBarManager?.Logo != null);
 			for (int i = 0; i < 5 && Device.Dialogs.Count > 0; i++)
 				if (!Device.Tap ("OK"))
@@ -74,7 +75,15 @@ namespace Tests.Part018 {
 			var brand = Path.Combine (PathConfiguration.MainPath, "b3", "Rebranding");
 			Directory.CreateDirectory (brand);
 			File.WriteAllText (Path.Combine (brand, "BrandName.txt"), "Acme Stock");
-			var form = Start ();
+			// Turned before the (slow) server let the base open (no markup of its forms yet): the layout stays.
+			server.Delay = TimeSpan.FromSeconds (2);
+			Device.StartActivity ("BaseForm");
+			Device.Tap ("Accept");
+			Until (() => Device.Activities.OfType<BaseForm> ().Single ().FindViewById (Resource.Id.root_drawer_layout) != null);
+			Device.Rotate ();
+			Assert.NotNull (Device.Activities.OfType<BaseForm> ().Single ().FindViewById (Resource.Id.root_drawer_layout));
+			Device.Rotate ();
+			var form = Start (false);
 
 			var screen = Device.Screen ();
 			Assert.Contains ("\"Acme Stock\"", screen);
@@ -87,11 +96,7 @@ namespace Tests.Part018 {
 			FloatingActionButton.Default.Show ();
 			Assert.Contains ("[image floating_btn_check.png", Device.Screen ());
 
-			// Turned before start-up is complete (no marked-up form yet): the layout stays; once complete, it is rebuilt.
-			Device.Rotate ();
-			Assert.NotNull (form.FindViewById (Resource.Id.root_drawer_layout));
-			Device.Rotate ();
-			TextMarkup.HasMarkuper = true;
+			// Once the base is open, it is rebuilt.
 			Device.Rotate ();
 			Assert.Null (form.FindViewById (Resource.Id.root_drawer_layout));
 			Assert.Equal (ViewStates.Visible, Menu (form).Visibility);
@@ -101,19 +106,17 @@ namespace Tests.Part018 {
 			Assert.DoesNotContain ("Open navigation drawer", Views (form.Window.DecorView).Select (v => v.ContentDescription));
 		}
 
+		// A call of the main thread to the open base's slow server (its connection checked) shows the wait after six seconds.
 		[Fact]
 		public async Task ServerCallBlockingTheMainThreadShowsWaitingAfterSixSeconds ()
 		{
 			Start ();
-			ActionsApplication.Current = new object ();
-			using var answer = new ManualResetEventSlim ();
-			var call = Task.Run (() => Device.Run (() => DataStorageWrapper.Call ("SHGetDocuments", () => answer.Wait (20000))));
+			server.Delay = TimeSpan.FromSeconds (7);
+			var call = Task.Run (() => Device.Run (() => DataExchanging.CheckConnectionSimple ()));
 			bool Waiting () => Device.Dialogs.ToArray ().Any (d => d?.ToString ().Contains ("Waiting for a response from the server. Please wait...") == true);
 			Until (Waiting, idle: false);
-			answer.Set ();
 			await call;
 			Until (() => !Waiting ());
-			ActionsApplication.Current = null;
 		}
 
 		[Fact]

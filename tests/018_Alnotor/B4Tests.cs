@@ -8,6 +8,7 @@ using Alnotor.Infrastructure;
 using Alnotor.Warehouse;
 using Alnotor.Warehouse.Compact;
 using Alnotor.Warehouse.Compact.ManagerServiceClient;
+using Android.App;
 using Android.Host;
 using SoapServer;
 using Xunit;
@@ -59,6 +60,25 @@ namespace Tests.Part018 {
 			var info = AppInstanceInfo.SearchEarlyConnectedApps (true).Single ();
 			Assert.Equal ((server.DataStorageUrl, host), (info.DataServerUrl, info.MSServerAddress));
 			Assert.Equal ("b1", AppConfiguration.Load (MainApp.Configuration.FileName).AppSettings ["lastAppId"]);
+		}
+
+		// The connect form shows once: a link that names an unknown base leaves one (not a second); a link that opens a
+		// base closes it (no Cancel left to end the app).
+		[Fact]
+		public void TheConnectFormShowsOnceAndClosesWhenALinkOpensABase ()
+		{
+			var host = new Uri (server.Url).Authority;
+			server.Store.Bases.Add (new XElement ("AppInstanceInfo", new XElement ("Id", "b1"), new XElement ("DataServerUrl", server.DataStorageUrl)));
+			Start ();
+			WaitScreen ("No database is connected.");
+			Dialog [] Connect () { Dialog [] d = null; Device.Run (() => d = Device.Dialogs.Where (x => x.ToString ().StartsWith ("Connect to a database")).ToArray ()); return d; }
+			var first = Connect ().Single ();
+			Device.View ($"mobilesmarts://{host}/nope");
+			WaitFor (() => Connect ().Any (d => d != first));
+			Assert.Single (Connect ());
+			Device.View ($"mobilesmarts://{host}/b1");
+			WaitOpened ("b1");
+			Assert.Empty (Connect ());
 		}
 
 		[Fact]

@@ -23,7 +23,7 @@ namespace Tests.Part018 {
 
 		// The start as examples/Device runs it (the camera allowed before), on the only database, b1 of the server
 		// stand-in, which was given this configuration: the privacy policy accepted, it returns once the login form or
-		// the main form opened (the forms opened go to the list).
+		// the main form opened and the splash went (the forms opened go to the list).
 		public static BaseForm Start (SoapHost server, string configuration, List<object> opened, string root = "<Environment>")
 		{
 			server.Store.Environment = root + configuration + "</Environment>";
@@ -34,7 +34,7 @@ namespace Tests.Part018 {
 			FormStack.Opened += (form, e) => { lock (opened) opened.Add (form); };
 			Device.StartActivity ("BaseForm");
 			Assert.True (Device.Tap ("Accept"));
-			Assert.True (SpinWait.SpinUntil (() => { lock (opened) return opened.Any (f => f is MainForm or BarcodeLoginForm); }, 20000));
+			Assert.True (SpinWait.SpinUntil (() => { lock (opened) return opened.Any (f => f is MainForm or BarcodeLoginForm) && Device.Top is BaseForm; }, 20000));
 			Device.Idle ();
 			return Device.Activities.OfType<BaseForm> ().Single ();
 		}

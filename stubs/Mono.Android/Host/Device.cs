@@ -231,11 +231,15 @@ namespace Android.Host {
 		}
 
 		// ---- Activities.
-		/// <summary>Starts an activity of the app by its component name, class name or action, as `am start` would.</summary>
-		public static Activity StartActivity (string name)
+		/// <summary>Starts an activity of the app by its component name, class name or action (then the intent's action), with
+		/// the intent's extras, as `am start` would.</summary>
+		public static Activity StartActivity (string name, Intent intent = null)
 		{
 			var c = FindComponent<Activity> (name) ?? throw new ArgumentException ("No activity " + name);
-			Launch (new Intent ().SetComponent (new ComponentName (c.Package.Name, c.Name)), Find ("com.android.shell"));
+			intent ??= new Intent ();
+			if (c.Filters.Any (f => f.HasAction (name)))
+				intent.SetAction (name);
+			Launch (intent.SetComponent (new ComponentName (c.Package.Name, c.Name)), Find ("com.android.shell"));
 			Idle ();
 			return Top;
 		}

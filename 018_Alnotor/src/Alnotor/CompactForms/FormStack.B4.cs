@@ -9,7 +9,8 @@ public static partial class FormStack
     {
         lock (_stack)
             _stack.Add(form);
-        Opened?.Invoke(form, EventArgs.Empty);
+        foreach (var opened in Heard(Opened))
+            opened(form, EventArgs.Empty);
     }
 
     /// <summary>
@@ -21,6 +22,14 @@ public static partial class FormStack
         lock (_stack)
             open = _stack.Remove(form);
         if (open)
-            Closed?.Invoke(form, EventArgs.Empty);
+            foreach (var closed in Heard(Closed))
+                closed(form, EventArgs.Empty);
     }
+
+    /// <summary>
+    /// The handlers of an app event that hear it: not those of a main window other than the owner of the forms (one left
+    /// under the main window a link started).
+    /// </summary>
+    internal static IEnumerable<T> Heard<T>(T handlers) where T : Delegate =>
+        handlers?.GetInvocationList().Cast<T>().Where(h => h.Target is not MainActivity window || window == OwnerForm) ?? Enumerable.Empty<T>();
 }

@@ -36,8 +36,12 @@ public static class MessageBox
         return result;
     }
 
-    public static void Show(Context context, string text, string caption, MessageBoxButtons buttons, string[] labels, Action<DialogResult> callback)
+    /// <summary>
+    /// Shows the box (on the main thread); the task gives the box once shown.
+    /// </summary>
+    public static Task<AlertDialog> Show(Context context, string text, string caption, MessageBoxButtons buttons, string[] labels, Action<DialogResult> callback)
     {
+        var shown = new TaskCompletionSource<AlertDialog>();
         var results = buttons switch
         {
             MessageBoxButtons.YesNo => new[] { DialogResult.Yes, DialogResult.No },
@@ -53,7 +57,8 @@ public static class MessageBox
                 builder.SetNegativeButton(Label(1), (s, e) => callback?.Invoke(results[1]));
             if (results.Length > 2)
                 builder.SetNeutralButton(Label(2), (s, e) => callback?.Invoke(results[2]));
-            builder.Show();
+            shown.SetResult(builder.Show());
         }, false);
+        return shown.Task;
     }
 }

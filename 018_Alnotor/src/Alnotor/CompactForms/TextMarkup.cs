@@ -8,9 +8,9 @@ namespace Alnotor.CompactForms;
 public static class TextMarkup
 {
     /// <summary>
-    /// Whether a form shows marked-up text that follows touches.
+    /// Whether the forms' markup is set up (a database's style folder): their marked-up text follows touches.
     /// </summary>
-    public static bool HasMarkuper { get; set; }
+    public static bool HasMarkuper => CssStyleFolder != null;
 
     /// <summary>
     /// The database's style folder.

@@ -3,6 +3,7 @@ using System.Xml.Linq;
 using Alnotor.CompactForms;
 using Alnotor.Soap.DataStorage;
 using Alnotor.Warehouse.Compact;
+using Alnotor.Warehouse.Compact.Exchanging;
 using Android.OS;
 
 namespace Alnotor.Infrastructure;
@@ -40,9 +41,9 @@ public class CheckUpdate
                 if (string.IsNullOrEmpty(url))
                     throw new InvalidOperationException("No update server is set");
                 using var client = new DataStorageClient { Url = url };
-                var status = XElement.Parse(client.CheckUpdateStatus(
+                var status = XElement.Parse(DataStorageWrapper.Call(nameof(client.CheckUpdateStatus), () => client.CheckUpdateStatus(
                     new XElement("InvokeArgs", new XAttribute("Version", MainApp.ProgramVersionOnly)).ToString(),
-                    new XElement("DeviceInfo", new XAttribute("Id", CommonDevice.GetDeviceId()), new XAttribute("Name", Android.OS.Build.Model ?? "")).ToString()));
+                    new XElement("DeviceInfo", new XAttribute("Id", CommonDevice.GetDeviceId()), new XAttribute("Name", Android.OS.Build.Model ?? "")).ToString())));
                 var version = status.Element(nameof(SoftwareVersionDescription));
                 if ((string)status.Attribute("State") == nameof(CheckUpdateState.NewVersion) && version != null)
                     OnUpdateAvailable(new SoftwareVersionDescription
@@ -101,7 +102,7 @@ public class CheckUpdate
     /// The version of the database's data server, asked from the server.
     /// </summary>
     public static Version GetServerVersion(AppInstanceInfo info) =>
-        Version.Parse(Warehouse.Compact.DataExchanging.Call(info.DataServerUrl, c => c.GetVersion()));
+        Version.Parse(Warehouse.Compact.DataExchanging.Call(info.DataServerUrl, nameof(DataStorageClient.GetVersion), c => c.GetVersion()));
 
     /// <summary>
     /// Whether the server's version and the app's differ where they must not: the API in the major number, the
@@ -119,9 +120,17 @@ public class CheckUpdate
         };
     }
 
-    protected static void OnUpdateAvailable(SoftwareVersionDescription description) => UpdateAvailable?.Invoke(description, EventArgs.Empty);
+    protected static void OnUpdateAvailable(SoftwareVersionDescription description)
+    {
+        foreach (var available in FormStack.Heard(UpdateAvailable))
+            available(description, EventArgs.Empty);
+    }
 
-    protected static void OnUpdateUnavailable() => UpdateUnavailable?.Invoke(null, EventArgs.Empty);
+    protected static void OnUpdateUnavailable()
+    {
+        foreach (var unavailable in FormStack.Heard(UpdateUnavailable))
+            unavailable(null, EventArgs.Empty);
+    }
 
     protected static void OnDownloadProgress(long read, long total) => DownloadProgressChanged?.Invoke(read, total);
 

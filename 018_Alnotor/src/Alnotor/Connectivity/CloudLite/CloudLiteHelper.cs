@@ -23,7 +23,8 @@ public class CloudLiteHelper
     /// The exchange mode the cloud server offers (asked from the server).
     /// </summary>
     public string GetServerInternetExchangeMode() =>
-        Warehouse.Compact.DataExchanging.Call(ConnectionUrl, c => c.GetCustomAppInstanceSettingsValue("InternetExchangeMode"));
+        Warehouse.Compact.DataExchanging.Call(ConnectionUrl, nameof(Soap.DataStorage.DataStorageClient.GetCustomAppInstanceSettingsValue),
+            c => c.GetCustomAppInstanceSettingsValue("InternetExchangeMode"));
 
     public void ClearSettings()
     {

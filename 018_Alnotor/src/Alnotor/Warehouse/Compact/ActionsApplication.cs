@@ -1,7 +1,7 @@
 namespace Alnotor.Warehouse.Compact;
 
 /// <summary>
-/// The configuration's application object, once a database is open.
+/// The configuration's application object: the database opened (set when it opens, cleared when it closes).
 /// </summary>
 public static class ActionsApplication
 {

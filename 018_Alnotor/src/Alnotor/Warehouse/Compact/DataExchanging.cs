@@ -26,7 +26,7 @@ public class DataExchanging
             return false;
         try
         {
-            return Call(url, c => c.CheckConnection(DeviceInfoXml()));
+            return Call(url, nameof(DataStorageClient.CheckConnection), c => c.CheckConnection(DeviceInfoXml()));
         }
         catch (Exception e)
         {
@@ -36,14 +36,14 @@ public class DataExchanging
     }
 
     /// <summary>
-    /// One call to the data server at this URL.
+    /// One call (the method's) to the data server at this URL, through the wrapper of the app's server calls.
     /// </summary>
-    internal static T Call<T>(string url, Func<DataStorageClient, T> call)
+    internal static T Call<T>(string url, string method, Func<DataStorageClient, T> call)
     {
         var client = new DataStorageClient { Url = url, Timeout = TimeSpan.FromSeconds(5) };
         try
         {
-            return call(client);
+            return Exchanging.DataStorageWrapper.Call(method, () => call(client));
         }
         finally
         {

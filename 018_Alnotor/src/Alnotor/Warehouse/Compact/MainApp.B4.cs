@@ -31,7 +31,7 @@ public static partial class MainApp
     }
 
     /// <summary>
-    /// Closes the database in use: its data service, cloud connection, user, group and folders.
+    /// Closes the database in use: its data service, cloud connection, user, group, application object, markup and folders.
     /// </summary>
     public static void DeinitializeAllDataAndServices()
     {
@@ -39,6 +39,8 @@ public static partial class MainApp
         CurrentAppCloud = null;
         CurrentGroup = null;
         CurrentUser = null;
+        ActionsApplication.Current = null;
+        TextMarkup.UpdateCssStyleFolderDB(null);
         PathConfiguration.DatabasePath = PathConfiguration.DatabaseDataPath = PathConfiguration.DatabaseConfigurationPath = null;
     }
 
@@ -99,6 +101,8 @@ public static partial class MainApp
             Directory.CreateDirectory(info.DatabaseDataPath);
             DataStorageService.ResetDataService();
             LoadConfiguration(info, hasConnectionToServer);
+            ActionsApplication.Current = info;
+            TextMarkup.UpdateCssStyleFolderDB(info.DatabaseConfigurationPath);
             if (Configuration != null)
                 Configuration.AppSettings[LastAppIdKey] = info.Id;
         }
@@ -117,7 +121,7 @@ public static partial class MainApp
         {
             try
             {
-                var xml = DataExchanging.Call(info.DataServerUrl, c => c.GetEnvironment(DataExchanging.DeviceInfoXml()));
+                var xml = DataExchanging.Call(info.DataServerUrl, nameof(Soap.DataStorage.DataStorageClient.GetEnvironment), c => c.GetEnvironment(DataExchanging.DeviceInfoXml()));
                 if (!string.IsNullOrEmpty(xml))
                 {
                     Directory.CreateDirectory(info.DatabaseConfigurationPath);

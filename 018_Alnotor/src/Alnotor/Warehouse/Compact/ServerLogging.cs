@@ -28,7 +28,11 @@ public static class ServerLogging
             if (url != null && File.Exists(file))
             {
                 using var client = new DataStorageClient { Url = url };
-                client.SaveClientErrorLog(CommonDevice.GetDeviceId(), File.ReadAllText(file));
+                Exchanging.DataStorageWrapper.Call(nameof(client.SaveClientErrorLog), () =>
+                {
+                    client.SaveClientErrorLog(CommonDevice.GetDeviceId(), File.ReadAllText(file));
+                    return true;
+                });
                 Log.Write("Crash log sent to " + url);
             }
         }

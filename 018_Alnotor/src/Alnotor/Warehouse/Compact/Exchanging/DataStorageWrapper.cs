@@ -37,5 +37,9 @@ public static class DataStorageWrapper
 
     internal static void OnFinished(string method) => Finished?.Invoke(null, new DataStorageCallEventArgs(method));
 
-    internal static void OnWaiting(ExchangeEventArgs e) => Waiting?.Invoke(null, e);
+    internal static void OnWaiting(ExchangeEventArgs e)
+    {
+        foreach (var waiting in CompactForms.FormStack.Heard(Waiting))
+            waiting(null, e);
+    }
 }

@@ -1,5 +1,6 @@
 using Android.App;
 using Android.Content;
+using Alnotor.Warehouse.Compact.Infrastructure.AppSelection;
 
 namespace Alnotor.Warehouse.Compact.Helpers;
 
@@ -20,10 +21,11 @@ public class ConnectionDeeplinkHandlerSingleton
 
     /// <summary>
     /// The database the link's query names (its manager service's address, http(s)://host:port/base): kept as the code
-    /// the database is opened over, which the open's result reports.
+    /// the database is opened over, which the open's result reports. The connect form open before the link ends.
     /// </summary>
     public void SetAppInfoFromDeeplink(string query)
     {
+        AppsOps.GetAppOps().EndConnectionToBaseForm();
         if (Uri.TryCreate(query, UriKind.Absolute, out var uri) && (uri.Scheme == "http" || uri.Scheme == "https"))
             Alnotor.CompactForms.FormStack.Session["currentAppQRCode"] = query;
     }
