@@ -7,7 +7,6 @@ using Alnotor.CompactForms;
 using Alnotor.Infrastructure;
 using Alnotor.Warehouse;
 using Alnotor.Warehouse.Compact;
-using Alnotor.Warehouse.Compact.Exchanging;
 using Alnotor.Warehouse.Compact.Preferences;
 using Android.Content.PM;
 using Android.Host;
@@ -21,7 +20,7 @@ using Application = Android.App.Application;
 
 namespace Tests.Part018 {
 	// B3 (main window) and B9 (app menu), from the launcher activity on a 9-inch tablet whose database "b3" (on the server
-	// stand-in) was opened before.
+	// stand-in, its configuration's sole user signed in at once) was opened before.
 	public class B3B9Tests : IDisposable {
 		readonly SoapHost server = SoapHost.Start ();
 
@@ -34,6 +33,7 @@ namespace Tests.Part018 {
 		public B3B9Tests ()
 		{
 			AppProcess.Start ();
+			server.Store.Environment = "<Environment><User Id='u1' Name='Anna' /></Environment>";
 			Device.Density = 1.5f;
 			var info = new AppInstanceInfo { Id = "b3", DataServerUrl = server.DataStorageUrl };
 			AppInstanceInfo.FillPathes (info);
@@ -51,10 +51,12 @@ namespace Tests.Part018 {
 
 		// Privacy policy accepted; started once the saved database is open and the first form has closed the splash; the
 		// camera's explanation and refusal passed.
-		static BaseForm Start ()
+		static BaseForm Start (bool launch = true)
 		{
-			Device.StartActivity ("BaseForm");
-			Device.Tap ("Accept");
+			if (launch) {
+				Device.StartActivity ("BaseForm");
+				Device.Tap ("Accept");
+			}
 			Until (() => Device.Top is BaseForm form && form.ActionBarManager?.Logo != null);
 			for (int i = 0; i < 5 && Device.Dialogs.Count > 0; i++)
 				if (!Device.Tap ("OK"))
@@ -73,7 +75,15 @@ namespace Tests.Part018 {
 			var brand = Path.Combine (PathConfiguration.MainPath, "b3", "Rebranding");
 			Directory.CreateDirectory (brand);
 			File.WriteAllText (Path.Combine (brand, "BrandName.txt"), "Acme Stock");
-			var form = Start ();
+			// Turned before the (slow) server let the base open (no markup of its forms yet): the layout stays.
+			server.Delay = TimeSpan.FromSeconds (2);
+			Device.StartActivity ("BaseForm");
+			Device.Tap ("Accept");
+			Until (() => Device.Activities.OfType<BaseForm> ().Single ().FindViewById (Resource.Id.root_drawer_layout) != null);
+			Device.Rotate ();
+			Assert.NotNull (Device.Activities.OfType<BaseForm> ().Single ().FindViewById (Resource.Id.root_drawer_layout));
+			Device.Rotate ();
+			var form = Start (false);
 
 			var screen = Device.Screen ();
 			Assert.Contains ("\"Acme Stock\"", screen);
@@ -86,11 +96,7 @@ namespace Tests.Part018 {
 			FloatingActionButton.Default.Show ();
 			Assert.Contains ("[image floating_btn_check.png", Device.Screen ());
 
-			// Turned before start-up is complete (no marked-up form yet): the layout stays; once complete, it is rebuilt.
-			Device.Rotate ();
-			Assert.NotNull (form.FindViewById (Resource.Id.root_drawer_layout));
-			Device.Rotate ();
-			TextMarkup.HasMarkuper = true;
+			// Once the base is open, it is rebuilt.
 			Device.Rotate ();
 			Assert.Null (form.FindViewById (Resource.Id.root_drawer_layout));
 			Assert.Equal (ViewStates.Visible, Menu (form).Visibility);
@@ -100,27 +106,24 @@ namespace Tests.Part018 {
 			Assert.DoesNotContain ("Open navigation drawer", Views (form.Window.DecorView).Select (v => v.ContentDescription));
 		}
 
+		// A call of the main thread to the open base's slow server (its connection checked) shows the wait after six seconds.
 		[Fact]
 		public async Task ServerCallBlockingTheMainThreadShowsWaitingAfterSixSeconds ()
 		{
 			Start ();
-			ActionsApplication.Current = new object ();
-			using var answer = new ManualResetEventSlim ();
-			var call = Task.Run (() => Device.Run (() => DataStorageWrapper.Call ("SHGetDocuments", () => answer.Wait (20000))));
+			server.Delay = TimeSpan.FromSeconds (7);
+			var call = Task.Run (() => Device.Run (() => DataExchanging.CheckConnectionSimple ()));
 			bool Waiting () => Device.Dialogs.ToArray ().Any (d => d?.ToString ().Contains ("Waiting for a response from the server. Please wait...") == true);
 			Until (Waiting, idle: false);
-			answer.Set ();
 			await call;
 			Until (() => !Waiting ());
-			ActionsApplication.Current = null;
 		}
 
 		[Fact]
 		public void SettingsFromTheAppMenuAreAppliedOnReturn ()
 		{
 			var form = Start ();
-			Device.Run (form.ShowShortBurgerMenu);
-			Device.Tap ("Open navigation drawer");
+			Until (() => Device.Tap ("Menu"));
 			var screen = Device.Screen ();
 			Assert.True (screen.IndexOf ("\"App info\"") < screen.IndexOf ("\"Scanner settings\"") && screen.Contains ("\"Settings\""));
 			Assert.DoesNotContain ("Check for updates", screen);
@@ -143,10 +146,9 @@ namespace Tests.Part018 {
 		public void ScannerSettingsShowOnlyTheScannerAndReconnectIt ()
 		{
 			var form = Start ();
-			Device.Run (form.ShowShortBurgerMenu);
-			Device.Run (form.ShowShortBurgerMenu);
+			Until (() => Device.Tap ("Menu"));
+			Device.Tap ("Menu");
 			Assert.Equal (3, form.MenuItems.Count);
-			Device.Tap ("Open navigation drawer");
 			Device.Tap ("Scanner settings");
 			Until (() => Device.Top is AppPreferencesActivity);
 			var screen = Device.Screen ();

@@ -231,11 +231,15 @@ namespace Android.Host {
 		}
 
 		// ---- Activities.
-		/// <summary>Starts an activity of the app by its component name, class name or action, as `am start` would.</summary>
-		public static Activity StartActivity (string name)
+		/// <summary>Starts an activity of the app by its component name, class name or action (then the intent's action), with
+		/// the intent's extras, as `am start` would.</summary>
+		public static Activity StartActivity (string name, Intent intent = null)
 		{
 			var c = FindComponent<Activity> (name) ?? throw new ArgumentException ("No activity " + name);
-			Launch (new Intent ().SetComponent (new ComponentName (c.Package.Name, c.Name)), Find ("com.android.shell"));
+			intent ??= new Intent ();
+			if (c.Filters.Any (f => f.HasAction (name)))
+				intent.SetAction (name);
+			Launch (intent.SetComponent (new ComponentName (c.Package.Name, c.Name)), Find ("com.android.shell"));
 			Idle ();
 			return Top;
 		}
@@ -334,6 +338,21 @@ namespace Android.Host {
 				var v = a == null ? null : Views (a.Window.DecorView).FirstOrDefault (x => x.Visibility == ViewStates.Visible &&
 					(a.Resources.NameOf (x.Id) == idOrText || (x is TextView t && t.Text == idOrText) || x.ContentDescription == idOrText));
 				found = v?.PerformClick () ?? false;
+			});
+			Idle ();
+			return found;
+		}
+
+		/// <summary>Types into a text field of the top activity (by its id name, its hint or its description): its text becomes this.</summary>
+		public static bool Input (string idOrHint, string text)
+		{
+			bool found = false;
+			Post (() => {
+				var a = Top;
+				var f = a == null ? null : Views (a.Window.DecorView).OfType<EditText> ().FirstOrDefault (x => x.Visibility == ViewStates.Visible &&
+					(a.Resources.NameOf (x.Id) == idOrHint || x.Hint == idOrHint || x.ContentDescription == idOrHint));
+				if (found = f != null)
+					f.Text = text;
 			});
 			Idle ();
 			return found;
@@ -523,6 +542,7 @@ namespace Android.Host {
 					foreach (var v in Views (decor).Where (v => Shown (v))) {
 						var id = a.Resources.NameOf (v.Id);
 						var what = v switch {
+							EditText e => "[" + e.Hint + ": " + ((e.InputType & Android.Text.InputTypes.TextVariationPassword) != 0 ? new string ('*', e.Text?.Length ?? 0) : e.Text) + "]",
 							TextView t when !string.IsNullOrEmpty (t.Text) => "\"" + t.Text + "\"",
 							ImageView i when i.Bitmap != null => "[image " + i.Bitmap + "]",
 							ProgressBar p => $"[progress {p.Progress}/{p.Max}]",

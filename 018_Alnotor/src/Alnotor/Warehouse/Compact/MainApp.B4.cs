@@ -1,3 +1,4 @@
+using System.Xml.Linq;
 using Alnotor.CompactForms;
 using Alnotor.Connectivity.CloudLite;
 using Alnotor.Infrastructure;
@@ -13,6 +14,11 @@ public static partial class MainApp
     private const string LastAppIdKey = "lastAppId";
 
     /// <summary>
+    /// The database's configuration in its configuration folder.
+    /// </summary>
+    private const string EnvironmentFile = "Environment.xml";
+
+    /// <summary>
     /// The database to work with: the one open, else the one the session asks for (a link, an intent, a restored state),
     /// else the one opened last; null when that one is not among the connected databases.
     /// </summary>
@@ -25,7 +31,7 @@ public static partial class MainApp
     }
 
     /// <summary>
-    /// Closes the database in use: its data service, cloud connection, user, group and folders.
+    /// Closes the database in use: its data service, cloud connection, user, group, application object, markup and folders.
     /// </summary>
     public static void DeinitializeAllDataAndServices()
     {
@@ -33,6 +39,8 @@ public static partial class MainApp
         CurrentAppCloud = null;
         CurrentGroup = null;
         CurrentUser = null;
+        ActionsApplication.Current = null;
+        TextMarkup.UpdateCssStyleFolderDB(null);
         PathConfiguration.DatabasePath = PathConfiguration.DatabaseDataPath = PathConfiguration.DatabaseConfigurationPath = null;
     }
 
@@ -92,11 +100,42 @@ public static partial class MainApp
             PathConfiguration.DatabaseConfigurationPath = info.GetDatabaseConfigurationPath();
             Directory.CreateDirectory(info.DatabaseDataPath);
             DataStorageService.ResetDataService();
+            LoadConfiguration(info, hasConnectionToServer);
+            ActionsApplication.Current = info;
+            TextMarkup.UpdateCssStyleFolderDB(info.DatabaseConfigurationPath);
             if (Configuration != null)
                 Configuration.AppSettings[LastAppIdKey] = info.Id;
         }
         Log.Write($"Database {info.Id} opened: {opened}", Log.LogType.Info);
         callback?.Invoke(opened);
+    }
+
+    /// <summary>
+    /// The database's configuration (Environment.xml in its configuration folder, fetched there first from its data server
+    /// when it answers): its users, document types and workflows, and the update path it sets.
+    /// </summary>
+    private static void LoadConfiguration(AppInstanceInfo info, bool fromServer)
+    {
+        var file = Path.Combine(info.GetDatabaseConfigurationPath(), EnvironmentFile);
+        if (fromServer)
+        {
+            try
+            {
+                var xml = DataExchanging.Call(info.DataServerUrl, nameof(Soap.DataStorage.DataStorageClient.GetEnvironment), c => c.GetEnvironment(DataExchanging.DeviceInfoXml()));
+                if (!string.IsNullOrEmpty(xml))
+                {
+                    Directory.CreateDirectory(info.DatabaseConfigurationPath);
+                    File.WriteAllText(file, xml);
+                }
+            }
+            catch (Exception e)
+            {
+                Log.Write("The configuration of " + info.Id + " was not had from its server", e, Log.LogType.Warnings);
+            }
+        }
+        var configuration = File.Exists(file) ? XElement.Load(file) : new XElement("Environment");
+        Environment.Load(configuration);
+        CheckUpdate.CustomUpdatePathValue = (string)configuration.Attribute("CustomUpdatePath");
     }
 
     /// <summary>
