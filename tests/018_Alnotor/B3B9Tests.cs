@@ -111,7 +111,7 @@ namespace Tests.Part018 {
 		public async Task ServerCallBlockingTheMainThreadShowsWaitingAfterSixSeconds ()
 		{
 			Start ();
-			server.Delay = TimeSpan.FromSeconds (7);
+			server.Delay = TimeSpan.FromSeconds (8);
 			var call = Task.Run (() => Device.Run (() => DataExchanging.CheckConnectionSimple ()));
 			bool Waiting () => Device.Dialogs.ToArray ().Any (d => d?.ToString ().Contains ("Waiting for a response from the server. Please wait...") == true);
 			Until (Waiting, idle: false);
