@@ -76,7 +76,7 @@ namespace IO.Appmetrica.Analytics
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null argument becomes a zero handle, which Java sees as null.
-				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p0).Handle);
 				var __rm = _members_io_appmetrica_analytics_ICrashTransformer.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				// TransferLocalRef releases the returned local reference once it has been wrapped.
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Throwable> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
