@@ -45,8 +45,8 @@ namespace Alnotor.RFID
 		{
 			Core.ThrowHelper.ArgumentNull.NotNull("bits", bits);
 			var madlTmnMask = bits[20, 12];
-			// Only the Higgs-3 and Higgs-4 TMN are accepted, even though Higgs9_Tmn is declared.
-			if (madlTmnMask != Higgs3_Tmn && madlTmnMask != Higgs4_Tmn)
+			// Only the Higgs-3, Higgs-4 and Higgs-9 TMN are accepted.
+			if (madlTmnMask != Higgs3_Tmn && madlTmnMask != Higgs4_Tmn && madlTmnMask != Higgs9_Tmn)
 				throw new NotSupportedException("Incorrect tid value for this chip model");
 			// The 35 bits at the end of the 96-bit TID, bits 61..95.
 			var value = (ulong)bits[61, 35];
