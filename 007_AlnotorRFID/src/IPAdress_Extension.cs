@@ -27,7 +27,7 @@ namespace Alnotor.RFID
 			var d172l = new byte[] { 172, 16, 0, 0 };
 			System.Array.Reverse(d172l);
 			loc172_lower = System.BitConverter.ToInt32(d172l, 0);
-			var d172u = new byte[] { 172, 16, 240, 0 };
+			var d172u = new byte[] { 172, 31, 255, 255 };
 			System.Array.Reverse(d172u);
 			loc172_upper = System.BitConverter.ToInt32(d172u, 0);
 
