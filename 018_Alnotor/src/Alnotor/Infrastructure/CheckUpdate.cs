@@ -64,17 +64,19 @@ public class CheckUpdate
     }
 
     /// <summary>
-    /// Downloads a file in the background; progress and completion are told on the main thread.
+    /// Downloads a file in the background; progress and completion are told on the main thread. A cancelled
+    /// download completes as cancelled.
     /// </summary>
-    public static void DownloadFile(string url, string path)
+    public static void DownloadFile(string url, string path, CancellationToken ct = default)
     {
         Task.Run(async () =>
         {
             Exception error = null;
+            var cancelled = false;
             try
             {
                 using var http = new HttpClient();
-                using var response = await http.GetAsync(url, HttpCompletionOption.ResponseHeadersRead);
+                using var response = await http.GetAsync(url, HttpCompletionOption.ResponseHeadersRead, ct);
                 response.EnsureSuccessStatusCode();
                 var total = response.Content.Headers.ContentLength ?? -1;
                 await using var source = await response.Content.ReadAsStreamAsync();
@@ -82,19 +84,23 @@ public class CheckUpdate
                 var buffer = new byte[81920];
                 long read = 0;
                 int n;
-                while ((n = await source.ReadAsync(buffer)) > 0)
+                while ((n = await source.ReadAsync(buffer, ct)) > 0)
                 {
-                    await file.WriteAsync(buffer.AsMemory(0, n));
+                    await file.WriteAsync(buffer.AsMemory(0, n), ct);
                     read += n;
                     var done = read;
                     new Handler(Looper.MainLooper).Post(() => OnDownloadProgress(done, total));
                 }
             }
+            catch (OperationCanceledException) when (ct.IsCancellationRequested)
+            {
+                cancelled = true;
+            }
             catch (Exception e)
             {
                 error = e;
             }
-            new Handler(Looper.MainLooper).Post(() => OnDownloadCompleted(new AsyncCompletedEventArgs(error, false, null)));
+            new Handler(Looper.MainLooper).Post(() => OnDownloadCompleted(new AsyncCompletedEventArgs(error, cancelled, null)));
         });
     }
 

@@ -598,7 +598,7 @@ namespace Alnotor.Warehouse.Compact
 
                     CheckUpdate.DownloadProgressChanged += CheckUpdate_DownloadProgress;
                     CheckUpdate.DownloadFileCompleted += CheckUpdate_DownloadComplete;
-                    CheckUpdate.DownloadFile(obj.FilePath, updateFilePath);
+                    CheckUpdate.DownloadFile(obj.FilePath, updateFilePath, ct);
                 }
                 catch (Exception exc)
                 {
