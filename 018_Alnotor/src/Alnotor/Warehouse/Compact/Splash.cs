@@ -365,10 +365,7 @@ namespace Alnotor.Warehouse.Compact
         {
             try
             {
-                await Task.Run(delegate ()
-                {
-                    SetControlSizes();
-                });
+                await SetControlSizes();
             }
             catch (System.Exception ex)
             {
