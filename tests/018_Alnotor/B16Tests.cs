@@ -146,8 +146,11 @@ namespace Tests.Part018 {
 			Device.Broadcast (new Intent (Intent.ActionBootCompleted), "android");
 			Assert.Empty (Device.Activities);
 
+			// The locked boot comes while the preferences can't be read yet; the boot after the unlock starts the app.
 			AutoRun (true);
+			Device.UserLocked = true;
 			Device.Broadcast (new Intent (Intent.ActionLockedBootCompleted), "android");
+			Device.UserLocked = false;
 			Device.Broadcast (new Intent (Intent.ActionBootCompleted), "android");
 			Assert.Single (Device.Activities.OfType<BaseForm> ());
 			Assert.IsType<PrivacyPolicyActivity> (Device.Top);

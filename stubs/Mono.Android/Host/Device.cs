@@ -31,6 +31,8 @@ namespace Android.Host {
 		public static float Density { get; set; } = 3f;
 		/// <summary>Whether the device has a connected network (Wi-Fi or mobile data).</summary>
 		public static bool NetworkConnected { get; set; } = true;
+		/// <summary>Booted and not unlocked yet: the apps' credential-protected storage (their preferences) can't be read.</summary>
+		public static bool UserLocked { get; set; }
 		public static int StatusBarHeight { get; set; } = 72;
 		public static int NavigationBarHeight { get; set; } = 144;
 		public static int SdkInt { get => (int) Build.VERSION.SdkInt; set => Build.VERSION.SdkInt = (BuildVersionCodes) value; }
@@ -597,6 +599,7 @@ namespace Android.Host {
 				LockedTask = null;
 				Location = null;
 				NetworkConnected = true;
+				UserLocked = false;
 				locationListeners.Clear ();
 				Java.Lang.Thread.DefaultUncaughtExceptionHandler = Main.Thread.UncaughtExceptionHandler = null;
 				DeviceOwner = null;

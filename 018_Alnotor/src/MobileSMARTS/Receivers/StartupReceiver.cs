@@ -33,9 +33,9 @@ public class StartupReceiver : BroadcastReceiver
     /// </summary>
     public override void OnReceive(Context? context, Intent? intent)
     {
-        // Static flag so only the first boot broadcast in this process opens the screen; later
-        // ones return here.
-        if (_bootedUp)
+        // Static flag so only the first boot broadcast after unlock in this process opens the screen;
+        // later ones, and the locked boot broadcast, return here.
+        if (_bootedUp || intent?.Action == Intent.ActionLockedBootCompleted)
             return;
 
         _bootedUp = true;

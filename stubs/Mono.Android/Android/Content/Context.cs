@@ -48,6 +48,8 @@ namespace Android.Content {
 
 		public virtual ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode)
 		{
+			if (Device.UserLocked)
+				throw Device.Fail ("java/lang/IllegalStateException", "SharedPreferences in credential encrypted storage are not available until after user is unlocked");
 			var p = Device.PackageOf (this);
 			lock (p.preferences)
 				return p.preferences.TryGetValue (name, out var s) ? s : p.preferences [name] = new SharedPreferences ();
