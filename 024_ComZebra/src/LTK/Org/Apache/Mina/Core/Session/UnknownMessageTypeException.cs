@@ -52,7 +52,7 @@ namespace Com.Zebra.LTK.Org.Apache.Mina.Core.Session {
 				var peerReference = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), null);;
 				// The handle is attached before FinishCreateInstance, so the Java constructor runs
 				// on an object that is already paired with this wrapper.
-				SetHandle (peerReference.Handle, JniHandleOwnership.TransferGlobalRef);
+				SetHandle (peerReference.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			} finally {
 			}
@@ -71,7 +71,7 @@ namespace Com.Zebra.LTK.Org.Apache.Mina.Core.Session {
 			const string __id = "(Ljava/lang/String;)V";
 			try {
 				var peerReference = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);;
-				SetHandle (peerReference.Handle, JniHandleOwnership.TransferGlobalRef);
+				SetHandle (peerReference.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_message);
@@ -91,7 +91,7 @@ namespace Com.Zebra.LTK.Org.Apache.Mina.Core.Session {
 			const string __id = "(Ljava/lang/String;Ljava/lang/Throwable;)V";
 			try {
 				var peerReference = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);;
-				SetHandle (peerReference.Handle, JniHandleOwnership.TransferGlobalRef);
+				SetHandle (peerReference.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_message);
@@ -113,7 +113,7 @@ namespace Com.Zebra.LTK.Org.Apache.Mina.Core.Session {
 				// Passing the runtime type lets a managed subclass get a Java instance of its own
 				// type instead of this base class.
 				var peerReference = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);;
-				SetHandle (peerReference.Handle, JniHandleOwnership.TransferGlobalRef);
+				SetHandle (peerReference.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (cause);
