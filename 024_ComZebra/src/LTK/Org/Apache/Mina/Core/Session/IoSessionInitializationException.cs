@@ -54,7 +54,7 @@ namespace Com.Zebra.LTK.Org.Apache.Mina.Core.Session {
 				var peerReference = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), null);;
 				// SetHandle must come before FinishCreateInstance, so the Java constructor runs on
 				// an object that already has this wrapper as its peer.
-				SetHandle (peerReference.Handle, JniHandleOwnership.TransferGlobalRef);
+				SetHandle (peerReference.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 			} finally {
 			}
@@ -71,7 +71,7 @@ namespace Com.Zebra.LTK.Org.Apache.Mina.Core.Session {
 			const string __id = "(Ljava/lang/String;)V";
 			try {
 				var peerReference = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);;
-				SetHandle (peerReference.Handle, JniHandleOwnership.TransferGlobalRef);
+				SetHandle (peerReference.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				// The string reference is freed here even if the Java constructor throws, so a
@@ -94,7 +94,7 @@ namespace Com.Zebra.LTK.Org.Apache.Mina.Core.Session {
 			const string __id = "(Ljava/lang/String;Ljava/lang/Throwable;)V";
 			try {
 				var peerReference = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);;
-				SetHandle (peerReference.Handle, JniHandleOwnership.TransferGlobalRef);
+				SetHandle (peerReference.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_message);
@@ -114,7 +114,7 @@ namespace Com.Zebra.LTK.Org.Apache.Mina.Core.Session {
 			const string __id = "(Ljava/lang/Throwable;)V";
 			try {
 				var peerReference = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);;
-				SetHandle (peerReference.Handle, JniHandleOwnership.TransferGlobalRef);
+				SetHandle (peerReference.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {
 				global::System.GC.KeepAlive (cause);
