@@ -36,7 +36,5 @@ namespace Java.Lang {
 			Jvm.DeleteRef (handle);
 			handle = IntPtr.Zero;
 		}
-
-		public static explicit operator Object (Throwable value) => value == null ? null : new Object (value.Handle);
 	}
 }

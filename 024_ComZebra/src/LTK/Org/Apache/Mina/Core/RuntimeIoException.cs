@@ -50,7 +50,7 @@ public class RuntimeIoException : global::Java.Lang.RuntimeException {
 	{
 		// The handle is already set when the peer is bound to an existing Java object, so
 		// returning avoids creating a second one.
-		if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+		if (((global::Java.Lang.Throwable) this).Handle != global::System.IntPtr.Zero)
 			return;
 
 		try {
@@ -68,7 +68,7 @@ public class RuntimeIoException : global::Java.Lang.RuntimeException {
 	[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;)V", "")]
 	public unsafe RuntimeIoException (string? message) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 	{
-		if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+		if (((global::Java.Lang.Throwable) this).Handle != global::System.IntPtr.Zero)
 			return;
 
 		var native_message = global::Android.Runtime.JNIEnv.NewString (message);
@@ -87,7 +87,7 @@ public class RuntimeIoException : global::Java.Lang.RuntimeException {
 	[global::Android.Runtime.Register (".ctor", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "")]
 	public unsafe RuntimeIoException (string? message, global::Java.Lang.Throwable? cause) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 	{
-		if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+		if (((global::Java.Lang.Throwable) this).Handle != global::System.IntPtr.Zero)
 			return;
 
 		var native_message = global::Android.Runtime.JNIEnv.NewString (message);
@@ -109,7 +109,7 @@ public class RuntimeIoException : global::Java.Lang.RuntimeException {
 	[global::Android.Runtime.Register (".ctor", "(Ljava/lang/Throwable;)V", "")]
 	public unsafe RuntimeIoException (global::Java.Lang.Throwable? cause) : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 	{
-		if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+		if (((global::Java.Lang.Throwable) this).Handle != global::System.IntPtr.Zero)
 			return;
 
 		try {

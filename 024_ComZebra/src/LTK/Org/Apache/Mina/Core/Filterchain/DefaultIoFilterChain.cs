@@ -259,7 +259,7 @@ namespace Com.Zebra.LTK.Org.Apache.Mina.Core.Filterchain {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// Although the parameter is declared non-nullable, a null cause is still passed to
 				// Java as a null reference.
-				__args [0] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+				__args [0] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("fireExceptionCaught.(Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				global::System.GC.KeepAlive (cause);

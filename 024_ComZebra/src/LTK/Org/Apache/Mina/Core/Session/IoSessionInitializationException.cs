@@ -90,7 +90,7 @@ namespace Com.Zebra.LTK.Org.Apache.Mina.Core.Session {
 			__args [0] = new JniArgumentValue (native_message);
 			// A null cause is passed as a null reference, so the Java exception is built with no
 			// cause.
-			__args [1] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+			__args [1] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 			const string __id = "(Ljava/lang/String;Ljava/lang/Throwable;)V";
 			try {
 				var peerReference = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);;
@@ -110,7 +110,7 @@ namespace Com.Zebra.LTK.Org.Apache.Mina.Core.Session {
 		{
 			if (Handle != IntPtr.Zero) return;
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+			__args [0] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 			const string __id = "(Ljava/lang/Throwable;)V";
 			try {
 				var peerReference = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);;

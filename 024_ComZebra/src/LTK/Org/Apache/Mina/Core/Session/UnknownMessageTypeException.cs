@@ -87,7 +87,7 @@ namespace Com.Zebra.LTK.Org.Apache.Mina.Core.Session {
 			var __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (native_message);
 			// When cause is null, IntPtr.Zero is passed, and the Java exception has no cause.
-			__args [1] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+			__args [1] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 			const string __id = "(Ljava/lang/String;Ljava/lang/Throwable;)V";
 			try {
 				var peerReference = _members.InstanceMethods.StartCreateInstance (__id, this.GetType (), __args);;
@@ -107,7 +107,7 @@ namespace Com.Zebra.LTK.Org.Apache.Mina.Core.Session {
 		{
 			if (Handle != IntPtr.Zero) return;
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+			__args [0] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Throwable) cause).Handle);
 			const string __id = "(Ljava/lang/Throwable;)V";
 			try {
 				// Passing the runtime type lets a managed subclass get a Java instance of its own

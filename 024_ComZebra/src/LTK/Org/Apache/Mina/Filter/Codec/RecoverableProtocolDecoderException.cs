@@ -58,7 +58,7 @@ public class RecoverableProtocolDecoderException : global::Com.Zebra.LTK.Org.Apa
 	{
 		// A non-zero handle means a Java object is already bound to this peer, so the constructor
 		// stops here and creates no second one.
-		if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+		if (((global::Java.Lang.Throwable) this).Handle != global::System.IntPtr.Zero)
 			return;
 
 		try {
@@ -78,7 +78,7 @@ public class RecoverableProtocolDecoderException : global::Com.Zebra.LTK.Org.Apa
 		: base (
 			global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 	{
-		if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+		if (((global::Java.Lang.Throwable) this).Handle != global::System.IntPtr.Zero)
 			return;
 
 		var native_message = global::Android.Runtime.JNIEnv.NewString (message);
@@ -99,7 +99,7 @@ public class RecoverableProtocolDecoderException : global::Com.Zebra.LTK.Org.Apa
 		: base (
 			global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 	{
-		if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+		if (((global::Java.Lang.Throwable) this).Handle != global::System.IntPtr.Zero)
 			return;
 
 		var native_message = global::Android.Runtime.JNIEnv.NewString (message);
@@ -124,7 +124,7 @@ public class RecoverableProtocolDecoderException : global::Com.Zebra.LTK.Org.Apa
 		: base (
 			global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 	{
-		if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+		if (((global::Java.Lang.Throwable) this).Handle != global::System.IntPtr.Zero)
 			return;
 
 		try {
