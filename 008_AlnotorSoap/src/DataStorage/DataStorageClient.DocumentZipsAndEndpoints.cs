@@ -399,7 +399,7 @@ namespace Alnotor.Soap.DataStorage
                 // Lifts the reader quotas. Their defaults cap string content at 8192 characters
                 // and arrays at 16384 elements, which attachments and large query XML can exceed.
                 result.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
-                result.MaxReceivedMessageSize = 2147483647;
+                result.MaxReceivedMessageSize = int.MaxValue;
                 // Keeps a cookie container, so cookies set by one response go out with later
                 // requests. ClientHandler also passes cookies from failed responses to the client.
                 result.AllowCookies = true;
