@@ -1,6 +1,6 @@
 namespace Alnotor.CompactForms;
 
-// The app menu (group B9): an item tapped in the navigation menu.
+// The app menu: an item tapped in the navigation menu.
 public partial class MainActivity
 {
     internal void SelectMenuItem(MenuItem item) => RaiseMenuItemSelected(item);

@@ -2,7 +2,7 @@ using Android.Views;
 
 namespace Alnotor.CompactForms;
 
-// The main window's chrome (group B3): the window counts as started once its layout is set.
+// The main window's chrome: the window counts as started once its layout is set.
 public partial class MainActivity
 {
     public override void SetContentView(View view)

@@ -1,6 +1,6 @@
 namespace Alnotor.CompactForms;
 
-// B7: the main window is the active context while it is in front (the update offer waits until then).
+// The main window is the active context while it is in front (the update offer waits until then).
 public partial class MainActivity
 {
     protected override void OnResume()
