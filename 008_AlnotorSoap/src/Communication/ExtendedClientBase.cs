@@ -229,7 +229,7 @@ namespace Alnotor.Soap.Communication
         /// The timeouts are set after the base constructor has run and override the binding's own
         /// values.
         /// </summary>
-        protected ExtendedClientBase(Binding binding, EndpointAddress getEndpointAddress) : base(binding, getEndpointAddress)
+        protected ExtendedClientBase(Binding binding, EndpointAddress remoteAddress) : base(binding, remoteAddress)
         {
             ChannelFactory.Endpoint.EndpointBehaviors.Add(new HttpTweaksEndpointBehavior());
             ChannelFactory.Endpoint.EndpointBehaviors.Add(new ClientHandlerEndpointBehavior<TChannel>(this));
@@ -385,11 +385,11 @@ namespace Alnotor.Soap.Communication
             }
         }
 
-        public void CallOnRequestSafe(WebRequest response)
+        public void CallOnRequestSafe(WebRequest request)
         {
             try
             {
-                OnRequest?.Invoke(response);
+                OnRequest?.Invoke(request);
             }
             catch (Exception ex)
             {
