@@ -28,15 +28,15 @@ namespace Honeywell.AIDC.Droid.OS
         /// <summary>
         /// Initializes a new instance of the <see cref="T:Honeywell.AIDC.Droid.OS.SystemConfigManager"/> class.
         /// </summary>
-        /// <param name="ct">Android context</param>
+        /// <param name="context">Android context</param>
         /// <returns>SystemConfigManager object.</returns>
-        public static async Task<SystemConfigManager> GetInstance(Android.Content.Context ct = null)
+        public static async Task<SystemConfigManager> GetInstance(Android.Content.Context context = null)
         {
             if (sSystemConfigManager == null)
             {
-                if (ct == null)
+                if (context == null)
                 {
-                    ct = Android.App.Application.Context;
+                    context = Android.App.Application.Context;
                 }
 
                 // A creation failure throws out of the await before the statics change, so the
@@ -44,7 +44,7 @@ namespace Honeywell.AIDC.Droid.OS
                 CreateAdapter managerCreateCallback = new CreateAdapter();
 
                 Com.Honeywell.Osservice.Sdk.SystemConfigManager.Create(
-                    ct,
+                    context,
                     managerCreateCallback);
 
                 sSystemConfigManagerLib = (Com.Honeywell.Osservice.Sdk.SystemConfigManager)await managerCreateCallback.WaitForResult();
