@@ -32,8 +32,7 @@ public class HttpResponseMessageWebResponseAdapter(HttpResponseMessage inner) : 
 
     public override Stream GetResponseStream()
     {
-        var stream = _inner.Content.ReadAsStream();
-        return stream;
+        return _inner.Content.ReadAsStream();
     }
 
     /// <summary>
