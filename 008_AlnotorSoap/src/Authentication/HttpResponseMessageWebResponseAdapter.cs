@@ -21,7 +21,7 @@ public class HttpResponseMessageWebResponseAdapter(HttpResponseMessage inner) : 
             {
                 result[header.Key] = string.Join(",", header.Value);
             }
-            // Content headers overwrite request-level headers of the same name.
+            // Content headers overwrite response headers of the same name.
             foreach (KeyValuePair<string, IEnumerable<string>> header in _inner.Content.Headers)
             {
                 result[header.Key] = string.Join(",", header.Value);
