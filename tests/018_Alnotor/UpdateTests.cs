@@ -14,13 +14,13 @@ namespace Tests.Part018 {
 	// The system's package installer: takes what it is asked to install.
 	class PackageInstaller : Activity { }
 
-	public class B7Tests : IDisposable {
+	public class UpdateTests : IDisposable {
 		readonly SoapHost server = SoapHost.Start ();
 		readonly byte [] package = { 0x50, 0x4B, 3, 4, 42 };
 
 		// The app started on a base of the server, which holds version 2.0.0 of it; the licence server's stand-in (it
 		// refuses) set in the app's settings.
-		public B7Tests ()
+		public UpdateTests ()
 		{
 			AppProcess.Start ();
 			StartedApp.Start (server, "<User Id='u1' Name='Anna' />", new ());
@@ -71,10 +71,10 @@ namespace Tests.Part018 {
 		}
 	}
 
-	// B7 from the start, reached from the app menu (B9) that the main form opens: "Check for updates" is offered for a
+	// Updates from the start, reached from the app menu that the main form opens: "Check for updates" is offered for a
 	// base whose configuration names an update path; the server holds a newer version, and the licence server's
 	// stand-in refuses the update subscription, so no download is offered.
-	public class B7StartTests {
+	public class UpdateFromAppMenuTests {
 		[Fact]
 		public void CheckForUpdatesInTheAppMenuFindsANewVersionButTheLicenceRefusesIt ()
 		{

@@ -45,10 +45,10 @@ namespace Tests.Part018 {
 		}
 	}
 
-	public class B2B8Tests {
+	public class DeviceIntegrationTests {
 		const string Driver = "AcmeDriver.dll";
 
-		public B2B8Tests ()
+		public DeviceIntegrationTests ()
 		{
 			AppProcess.Start ();
 			(Device.Manufacturer, Device.Model) = ("Acme", "T1");
@@ -84,12 +84,12 @@ namespace Tests.Part018 {
 			var form = Device.Activities.OfType<BaseForm> ().Single ();
 			var layout = typeof (MainActivity).GetField ("_layoutMain", BindingFlags.NonPublic | BindingFlags.Instance);
 			Assert.True (SpinWait.SpinUntil (() => layout.GetValue (form) != null, 20000));
-			// The start then goes on to the database: with none connected, the connect form opens (B4).
+			// The start then goes on to the database: with none connected, the connect form opens.
 			Assert.True (SpinWait.SpinUntil (() => Device.Screen ().Contains ("Connect to a database"), 20000));
 			return form;
 		}
 
-		// B2: the integration of this model names a driver DLL: it is taken from the downloads and loaded by reflection.
+		// The integration of this model names a driver DLL: it is taken from the downloads and loaded by reflection.
 		[Fact]
 		public void DriverOfTheModelIsLoadedFromItsDll ()
 		{
@@ -102,7 +102,7 @@ namespace Tests.Part018 {
 			Assert.Equal (Keycode.DpadCenter, FormOptions.EnterKey);
 		}
 
-		// B2: the integration of this model is a plugin app: its service is bound and the terminal connected.
+		// The integration of this model is a plugin app: its service is bound and the terminal connected.
 		[Fact]
 		public void PluginAppOfTheModelIsConnected ()
 		{
@@ -140,7 +140,7 @@ namespace Tests.Part018 {
 			Assert.Equal (1, clicks);
 		}
 
-		// B8: the form's scanner questions are answered by the driver, and its Enter key reaches it as Enter.
+		// The form's scanner questions are answered by the driver, and its Enter key reaches it as Enter.
 		[Fact]
 		public void DriverAnswersTheScannerAndGetsItsKeysRemapped ()
 		{

@@ -14,12 +14,12 @@ using SoapServer;
 using Xunit;
 
 namespace Tests.Part018 {
-	// B4: the database opened at start (the last one, the only one, or the one chosen in the connect form, or the one a
+	// The database opened at start (the last one, the only one, or the one chosen in the connect form, or the one a
 	// link names, asked from the manager service), its server's version checked; the app runs as examples/Device runs it.
-	public class B4Tests : IDisposable {
+	public class DatabaseOpeningTests : IDisposable {
 		readonly SoapHost server = SoapHost.Start ();
 
-		public B4Tests () => AppProcess.Start ();
+		public DatabaseOpeningTests () => AppProcess.Start ();
 
 		public void Dispose () => server.Dispose ();
 
@@ -47,7 +47,7 @@ namespace Tests.Part018 {
 
 		static void WaitScreen (string text) => WaitFor (() => Device.Screen ().Contains (text));
 
-		// The job: a mobilesmarts:// link (main host down, its alternative up) asks the manager service for the base,
+		// A mobilesmarts:// link (main host down, its alternative up) asks the manager service for the base,
 		// which is connected, opened, and its server's version checked.
 		[Fact]
 		public void LinkAsksTheManagerServiceForTheBaseAndOpensIt ()
@@ -121,7 +121,7 @@ namespace Tests.Part018 {
 			WaitScreen ("Connect to a database: Database b1 (1 of 1)");
 		}
 
-		// Slip 2 of app.md: a forced id that no database has fell into CallSelectApp(null) (a crash); now it is skipped.
+		// A forced id that no database has would fall into CallSelectApp(null) (a crash); it is skipped.
 		[Fact]
 		public void UnknownForcedDatabaseIsSkipped ()
 		{

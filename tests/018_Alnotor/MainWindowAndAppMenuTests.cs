@@ -19,9 +19,9 @@ using Xunit;
 using Application = Android.App.Application;
 
 namespace Tests.Part018 {
-	// B3 (main window) and B9 (app menu), from the launcher activity on a 9-inch tablet whose database "b3" (on the server
+	// The main window and the app menu, from the launcher activity on a 9-inch tablet whose database "b3" (on the server
 	// stand-in, its configuration's sole user signed in at once) was opened before.
-	public class B3B9Tests : IDisposable {
+	public class MainWindowAndAppMenuTests : IDisposable {
 		readonly SoapHost server = SoapHost.Start ();
 
 		public void Dispose ()
@@ -30,7 +30,7 @@ namespace Tests.Part018 {
 			(Device.WidthPixels, Device.HeightPixels, Device.Density) = (1080, 1920, 3f);
 		}
 
-		public B3B9Tests ()
+		public MainWindowAndAppMenuTests ()
 		{
 			AppProcess.Start ();
 			server.Store.Environment = "<Environment><User Id='u1' Name='Anna' /></Environment>";

@@ -32,15 +32,15 @@ namespace Tests.Part018 {
 		public override IBinder OnBind (Intent intent) => null;
 	}
 
-	// B1 start-up (with R1, the boot receiver) and B6 exit, restart, crash, state.
-	public class B16Tests {
+	// Start-up (with the boot receiver) and exit, restart, crash, state.
+	public class StartUpExitAndCrashTests {
 		const string Storage = "android.permission.WRITE_EXTERNAL_STORAGE";
 		readonly Package app = AppProcess.Start ();
 		// A terminal not connected yet: the start's own thread waits for it (at most 10 s), so the start stays where
-		// these jobs end, whatever the later jobs do.
+		// these tests look at it, whatever its later stages do.
 		readonly MobileComputer terminal = new () { IsConnected = false };
 
-		public B16Tests ()
+		public StartUpExitAndCrashTests ()
 		{
 			AppMetricaBackend.Reset ();
 			LifeMonitor.Starts = 0;

@@ -65,14 +65,14 @@ namespace Tests.Part018 {
 		public override bool Run (Workflow workflow) { ran.Add (name); return work?.Invoke () ?? true; }
 	}
 
-	// The rules of sign-in (B5) on the database b1 opened from the start, its configuration (users, document types,
+	// The rules of sign-in on the database b1 opened from the start, its configuration (users, document types,
 	// workflows) loaded from its server.
-	public class B5Tests : IDisposable {
+	public class SignInTests : IDisposable {
 		readonly SoapHost server = SoapHost.Start ();
 		readonly List<object> opened = new ();
 		readonly List<string> ran = new ();
 
-		public B5Tests () => AppProcess.Start ();
+		public SignInTests () => AppProcess.Start ();
 
 		public void Dispose () => server.Dispose ();
 
@@ -203,11 +203,11 @@ namespace Tests.Part018 {
 		}
 	}
 
-	// B5 from the start, with B6's exit: the configuration (two users, the start, after-login and exit workflows) comes
+	// Sign-in from the start, with the exit: the configuration (two users, the start, after-login and exit workflows) comes
 	// from the server; the login form refuses a wrong password and signs the user in with the right one; back on the
 	// main form ends the app through the exit workflow.
-	public class B5StartTests {
-		public B5StartTests () => AppProcess.Start ();
+	public class SignInFromStartTests {
+		public SignInFromStartTests () => AppProcess.Start ();
 
 		[Fact]
 		public void TheLoginFormSignsInBetweenTheWorkflowsAndBackOnTheMainFormRunsTheExitWorkflow ()
