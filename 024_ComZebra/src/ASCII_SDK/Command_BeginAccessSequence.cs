@@ -184,7 +184,7 @@ public class Command_BeginAccessSequence : global::Com.Zebra.ASCII_SDK.Command {
 	}
 
 #pragma warning disable 0169
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.ASCII_SDK']/class[@name='Command_BeginAccessSequence']/method[@name='toString' and count(parameter)=0]"
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.ASCII_SDK']/class[@name='Command_BeginAccessSequence']/method[@name='ToString' and count(parameter)=0]"
 	[Register ("ToString", "()Ljava/lang/String;", "GetToStringHandler")]
 	public override unsafe string? ToString ()
 	{
