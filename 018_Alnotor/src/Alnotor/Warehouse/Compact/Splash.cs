@@ -385,7 +385,7 @@ namespace Alnotor.Warehouse.Compact
             try
             {
                 // Used as an extra top logo margin in dp. At density 3 it adds 96 px.
-                int argbColor = 32;
+                int logoExtraTopMarginDp = 32;
                 DisplayMetrics displayMetrics = Resources.DisplayMetrics;
                 int height = displayMetrics.HeightPixels;
                 int width = displayMetrics.WidthPixels;
@@ -407,7 +407,7 @@ namespace Alnotor.Warehouse.Compact
                 if (_uiOptions == SplashUiOptions.WithLogoText)
                 {
                     var logoimg = FindViewById<ImageView>(Resource.Id.logoimage);
-                    float apiAddMargin = argbColor * Resources.DisplayMetrics.Density;
+                    float apiAddMargin = logoExtraTopMarginDp * Resources.DisplayMetrics.Density;
                     if (logoimg != null)
                     {
                         var logoParmas = logoimg.LayoutParameters;
