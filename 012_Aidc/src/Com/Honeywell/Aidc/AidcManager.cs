@@ -43,7 +43,7 @@ namespace Com.Honeywell.Aidc
 		/// Used by the runtime to wrap an existing Java reference; the ownership flag decides
 		/// whether this wrapper takes over or copies the incoming handle.
 		/// </summary>
-		internal AidcManager (IntPtr a, JniHandleOwnership b) : base (a, b)
+		internal AidcManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 
@@ -234,7 +234,7 @@ namespace Com.Honeywell.Aidc
 			/// <summary>
 			/// Built by the runtime when a Java listener with no managed peer reaches managed code.
 			/// </summary>
-			public IBarcodeDeviceListenerInvoker (IntPtr a, JniHandleOwnership b) : base (a, b) {}
+			public IBarcodeDeviceListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 			static Delegate? cb_onBarcodeDeviceConnectionEvent_OnBarcodeDeviceConnectionEvent_Lcom_honeywell_aidc_BarcodeDeviceConnectionEvent__V;
 			/// <summary>
 			/// The delegate is created once and cached, and the runtime binds
@@ -336,7 +336,7 @@ namespace Com.Honeywell.Aidc
 				get { return _members_com_honeywell_aidc_AidcManager_CreatedCallback.ManagedPeerType; }
 			}
 
-			public ICreatedCallbackInvoker (IntPtr a, JniHandleOwnership b) : base (a, b) {}
+			public ICreatedCallbackInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 			static Delegate? cb_onCreated_OnCreated_Lcom_honeywell_aidc_AidcManager__V;
 #pragma warning disable 0169

@@ -37,7 +37,7 @@ namespace Com.Honeywell.Aidc
 			get { return _members.ManagedPeerType; }
 		}
 
-		internal BarcodeDeviceConnectionEvent (IntPtr a, JniHandleOwnership b) : base (a, b)
+		internal BarcodeDeviceConnectionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 

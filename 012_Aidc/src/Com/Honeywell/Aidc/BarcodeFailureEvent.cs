@@ -36,7 +36,7 @@ namespace Com.Honeywell.Aidc
 			get { return _members.ManagedPeerType; }
 		}
 
-		internal BarcodeFailureEvent (IntPtr a, JniHandleOwnership b) : base (a, b)
+		internal BarcodeFailureEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 
