@@ -389,7 +389,6 @@ namespace Alnotor.Warehouse.Compact
                 DisplayMetrics displayMetrics = Resources.DisplayMetrics;
                 int height = displayMetrics.HeightPixels;
                 int width = displayMetrics.WidthPixels;
-                int oldWidth = width;
                 float scaleFactorVertical = displayMetrics.HeightPixels / Resources.DisplayMetrics.Density;
 
                 int logoSize = (int)System.Math.Ceiling(height * 0.235);
@@ -413,14 +412,14 @@ namespace Alnotor.Warehouse.Compact
                         var logoParmas = logoimg.LayoutParameters;
                         logoParmas.Width = logoSizeSmallPicture;
                         logoParmas.Height = logoSizeSmallPicture;
-                        ((ViewGroup.MarginLayoutParams)logoParmas).SetMargins(0, (int)logoTopMargin + (int)apiAddMargin, 0, 0);
+                        ((ViewGroup.MarginLayoutParams)logoParmas).SetMargins(0, logoTopMargin + (int)apiAddMargin, 0, 0);
                     }
 
                     var namelabel = FindViewById<TextView>(Resource.Id.namelabel);
                     if (namelabel != null)
                     {
                         namelabel.SetTypeface(null, TypefaceStyle.Bold);
-                        ((ViewGroup.MarginLayoutParams)namelabel.LayoutParameters).SetMargins(0, (int)logoBottomMargin, 0, 0);
+                        ((ViewGroup.MarginLayoutParams)namelabel.LayoutParameters).SetMargins(0, logoBottomMargin, 0, 0);
                         namelabel.SetTextSize(Android.Util.ComplexUnitType.Sp, (float)(fontSizePixel));
                     }
                 }
@@ -439,7 +438,7 @@ namespace Alnotor.Warehouse.Compact
 
                 var versionlabel = FindViewById<TextView>(Resource.Id.versionlabel);
                 int versionlabelMargin = (int)System.Math.Ceiling(height * 0.00325);
-                int copyrightLabelMargin = (int)System.Math.Ceiling((double)(oldWidth * 0.0805));
+                int copyrightLabelMargin = (int)System.Math.Ceiling(width * 0.0805);
                 if (versionlabel != null)
                 {
                     versionlabel.SetTextSize(Android.Util.ComplexUnitType.Sp, fontSizeSystemLabel);
@@ -459,11 +458,11 @@ namespace Alnotor.Warehouse.Compact
                 if (namelabel0 != null)
                 {
                     namelabel0.SetTypeface(null, TypefaceStyle.Bold);
-                    ((ViewGroup.MarginLayoutParams)namelabel0.LayoutParameters).SetMargins(0, (int)logoBottomMargin, 0, 0);
+                    ((ViewGroup.MarginLayoutParams)namelabel0.LayoutParameters).SetMargins(0, logoBottomMargin, 0, 0);
                     namelabel0.SetTextSize(Android.Util.ComplexUnitType.Sp, (float)(fontSizePixel));
                 }
 
-                int progressBarMargin = (int)System.Math.Ceiling(oldWidth * 0.07);
+                int progressBarMargin = (int)System.Math.Ceiling(width * 0.07);
 
                 var pb = FindViewById<ProgressBar>(Resource.Id.progressBar);
                 if (pb != null)
