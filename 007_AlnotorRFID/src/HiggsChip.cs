@@ -44,9 +44,9 @@ namespace Alnotor.RFID
 		protected override ulong GetSelfSerializationSerialNumber(BitStream bits)
 		{
 			Core.ThrowHelper.ArgumentNull.NotNull("bits", bits);
-			var madlTmnMask = bits[20, 12];
+			var tmn = bits[20, 12];
 			// Only the Higgs-3, Higgs-4 and Higgs-9 TMN are accepted.
-			if (madlTmnMask != Higgs3_Tmn && madlTmnMask != Higgs4_Tmn && madlTmnMask != Higgs9_Tmn)
+			if (tmn != Higgs3_Tmn && tmn != Higgs4_Tmn && tmn != Higgs9_Tmn)
 				throw new NotSupportedException("Incorrect tid value for this chip model");
 			// The 35 bits at the end of the 96-bit TID, bits 61..95.
 			var value = (ulong)bits[61, 35];

@@ -28,9 +28,9 @@ namespace Alnotor.RFID
 			var value = (ulong)bits[61, 35];
 			// Checks all 16 bits 16..31 against a separate combined value, not the 12-bit TMN that
 			// HiggsChip checks.
-			var published = bits[16, 16];
+			var tmdTmn = bits[16, 16];
 
-			if (published != HigsEC_Tmd_Tmn)
+			if (tmdTmn != HigsEC_Tmd_Tmn)
 				throw new NotSupportedException("Incorrect tid value for HiggsEC_Chip model");
 			return value;
 		}

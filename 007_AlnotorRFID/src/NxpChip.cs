@@ -42,11 +42,11 @@ namespace Alnotor.RFID
 		}
 
 		/// <summary>
-		/// Accepts a model only if it is one of the constants in _suportedModels.
+		/// Accepts a model only if it is one of the constants in _supportedModels.
 		/// </summary>
 		private bool IsSupportedModel(ulong model)
 		{
-			foreach(var x in _suportedModels)
+			foreach(var x in _supportedModels)
 				if (x == (long)model)
 					return true;
 			return false;
@@ -96,9 +96,9 @@ namespace Alnotor.RFID
 			try
 			{
 				// Writes one 16-bit word at bit 496, which is word 31 of the EPC bank.
-				var a = new CustomRfidField("", RfidBankId.EPC, 496/*31*16*/, 16, CustomRfidFieldConvertion.Hex);
+				var sizeField = new CustomRfidField("", RfidBankId.EPC, 496/*31*16*/, 16, CustomRfidFieldConvertion.Hex);
 				var s = lenEPCtoWrite.ToString("X4");
-				return new RfidCommandWriteParam(a, s);
+				return new RfidCommandWriteParam(sizeField, s);
 			}
 			catch (Exception ex)
 			{
@@ -108,6 +108,6 @@ namespace Alnotor.RFID
 		}
 		#endregion
 
-		static int[] _suportedModels = new int[] { G2il, G2ilPlus, G2XM, G2XL, G2iM, G2iMPlus, UCODE9, UCODE8 };
+		static int[] _supportedModels = new int[] { G2il, G2ilPlus, G2XM, G2XL, G2iM, G2iMPlus, UCODE9, UCODE8 };
 	}
 }

@@ -168,10 +168,10 @@ namespace Alnotor.RFID.GS1
 
 		public static Epc FromError(string error)
 		{
-			Epc XepcTagInfo = new Epc(EpcScheme.Unknown);
-            XepcTagInfo.errorString = "[" + error + "]";
-			XepcTagInfo.IsValid = false;
-			return XepcTagInfo;
+			Epc epc = new Epc(EpcScheme.Unknown);
+            epc.errorString = "[" + error + "]";
+			epc.IsValid = false;
+			return epc;
 		}
 
 		public static Epc FromBarcode(byte filterValue, string barcode, string serial)
@@ -636,21 +636,21 @@ namespace Alnotor.RFID.GS1
 				sscc = new string('0', paddingDigits) + sscc;
 			}
 
-			Sscc sscc2 = new Sscc();
-			sscc2.FilterValue = EpcFilterValue.GetValue(EpcScheme.SSCC, filterValue);
+			Sscc epc = new Sscc();
+			epc.FilterValue = EpcFilterValue.GetValue(EpcScheme.SSCC, filterValue);
 			// The company is looked up on digits 2..18. The reference is the extension digit
 			// followed by the digits after the company, without the final check digit.
-			sscc2.company.SetCompanyByGTIN(sscc.Substring(1));
-			int referenceStart = 1 + sscc2.CompanyDigitCount;
-			sscc2.Reference = ulong.Parse(sscc[0] + sscc.Substring(referenceStart, sscc.Length - referenceStart - 1));
-			return sscc2;
+			epc.company.SetCompanyByGTIN(sscc.Substring(1));
+			int referenceStart = 1 + epc.CompanyDigitCount;
+			epc.Reference = ulong.Parse(sscc[0] + sscc.Substring(referenceStart, sscc.Length - referenceStart - 1));
+			return epc;
 		}
 
 		internal static Epc FromSSCC(byte filterValue, ulong company, ulong extension, string reserved)
 		{
-			Epc xepcTag = Epc.FromSSCC(filterValue, company, extension);
-			xepcTag.serial = reserved;
-			return xepcTag;
+			Epc epc = Epc.FromSSCC(filterValue, company, extension);
+			epc.serial = reserved;
+			return epc;
 		}
 
 		internal static class BinaryCoding
@@ -760,9 +760,9 @@ namespace Alnotor.RFID.GS1
                     foreach (var coding in partitionCodings)
                     {
                         this.partitionCodings.Add(coding);
-                        int free = coding.ItemReferenceOffset + coding.ItemReferenceLength;
-                        if (free > serialOffset)
-                            serialOffset = free;
+                        int end = coding.ItemReferenceOffset + coding.ItemReferenceLength;
+                        if (end > serialOffset)
+                            serialOffset = end;
                     }
                     this.SerialLength = serialLength;
                     this.SerialOffset = serialOffset;
@@ -790,7 +790,7 @@ namespace Alnotor.RFID.GS1
                     }
                 }
 
-                private IEnumerable<PartitionCoding> SortedPartionCoding
+                private IEnumerable<PartitionCoding> SortedPartitionCodings
                 {
                     get
                     {
@@ -801,13 +801,13 @@ namespace Alnotor.RFID.GS1
                             lst.Add(encode);
                         }
 
-                        lst.Sort(PartitonComparation);
+                        lst.Sort(CompareByCompanyPrefixDigits);
 
                         return lst;
                     }
                 }
 
-                private int PartitonComparation(PartitionCoding p1, PartitionCoding p2)
+                private int CompareByCompanyPrefixDigits(PartitionCoding p1, PartitionCoding p2)
                 {
                     if (p1.CompanyPrefixDigits > p2.CompanyPrefixDigits) return 1;
                     else if (p1.CompanyPrefixDigits < p2.CompanyPrefixDigits) return -1;
@@ -982,7 +982,7 @@ namespace Alnotor.RFID.GS1
                     bool referenceOk = false;
                     PartitionCoding partitionCoding = null;
 
-                    foreach (PartitionCoding coding in this.SortedPartionCoding)
+                    foreach (PartitionCoding coding in this.SortedPartitionCodings)
                     {
                         // The partitions are tried in ascending order of company digits, so the
                         // first fit is the narrowest company field that still holds the company.
@@ -1808,13 +1808,13 @@ namespace Alnotor.RFID.GS1
 					return this;
 				}
 
-				Sgtin sgtin2 = new Sgtin();
+				Sgtin rebased = new Sgtin();
 				string ean = this.EAN13;
-				sgtin2.Company = ulong.Parse(ean.Substring(0, 6));
-				sgtin2.Reference = ulong.Parse(ean.Substring(6, 6));
-				sgtin2.FilterValue = this.FilterValue;
-				sgtin2.serial = this.serial;
-				return sgtin2;
+				rebased.Company = ulong.Parse(ean.Substring(0, 6));
+				rebased.Reference = ulong.Parse(ean.Substring(6, 6));
+				rebased.FilterValue = this.FilterValue;
+				rebased.serial = this.serial;
+				return rebased;
 			}
 
 			[ComVisible(false)]
@@ -1854,14 +1854,14 @@ namespace Alnotor.RFID.GS1
 				SaveWrongDecodedArray(encoded);
 			}
 
-			private object findedProduct;
+			private object foundProduct;
 
 			public object SelectedProduct
 			{
 				get
 				{
-					if (findedProduct != null)
-						return findedProduct;
+					if (foundProduct != null)
+						return foundProduct;
 
 					var prodCode = ProductSearchCode;
 					// Lookup happens only for a 13-digit EAN; error strings and custom outputs of
