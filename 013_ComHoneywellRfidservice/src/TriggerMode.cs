@@ -57,8 +57,8 @@ namespace Com.Honeywell.Rfidservice {
 		/// Wraps an existing Java reference. Apps get instances only through BarcodeScan, Rfid,
 		/// ValueOf or Values.
 		/// </summary>
-		internal TriggerMode (IntPtr l, JniHandleOwnership ap) :
-			base (l, ap)
+		internal TriggerMode (IntPtr javaReference, JniHandleOwnership transfer) :
+			base (javaReference, transfer)
 		{
 		}
 

@@ -79,7 +79,7 @@ namespace Com.Honeywell.Rfidservice.Rfid {
 		/// <summary>
 		/// Wraps a Java object that already exists, when Java hands one to managed code.
 		/// </summary>
-		protected AntennaPower (IntPtr l, JniHandleOwnership ap) : base (l, ap) {}
+		protected AntennaPower (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.honeywell.rfidservice.rfid']/class[@name='AntennaPower']/constructor[@name='AntennaPower' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
 		[Register (".ctor", "(II)V", "")]

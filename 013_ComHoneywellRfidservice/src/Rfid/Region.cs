@@ -21,8 +21,8 @@ namespace Com.Honeywell.Rfidservice.Rfid {
 		/// Used by the runtime to wrap an existing Java Region handle. Java enum constants cannot
 		/// be created from managed code, so this constructor stays internal.
 		/// </summary>
-		internal Region (nint l, global::Android.Runtime.JniHandleOwnership ap)
-			:   base (l, ap)
+		internal Region (nint javaReference, global::Android.Runtime.JniHandleOwnership transfer)
+			:   base (javaReference, transfer)
 		{
 		}
 

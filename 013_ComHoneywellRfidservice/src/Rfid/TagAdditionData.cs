@@ -79,10 +79,10 @@ namespace Com.Honeywell.Rfidservice.Rfid
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/honeywell/rfidservice/rfid/TagAdditionData", typeof (TagAdditionData));
 		/// <summary>
-		/// Called by the runtime when wrapping a handle; ap decides whether the new peer takes over
+		/// Called by the runtime when wrapping a handle; transfer decides whether the new peer takes over
 		/// or copies the reference.
 		/// </summary>
-		internal TagAdditionData (IntPtr l, JniHandleOwnership ap) : base (l, ap)
+		internal TagAdditionData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 

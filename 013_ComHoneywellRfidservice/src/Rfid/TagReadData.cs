@@ -38,7 +38,7 @@ namespace Com.Honeywell.Rfidservice.Rfid
 		/// <summary>
 		/// Protected, not internal, so subclasses bound elsewhere can wrap existing handles.
 		/// </summary>
-		protected TagReadData (IntPtr l, JniHandleOwnership ap) : base (l, ap)
+		protected TagReadData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 
