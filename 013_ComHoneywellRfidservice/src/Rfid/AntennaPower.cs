@@ -104,17 +104,17 @@ namespace Com.Honeywell.Rfidservice.Rfid {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.honeywell.rfidservice.rfid']/class[@name='AntennaPower']/constructor[@name='AntennaPower' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
 		[Register (".ctor", "(III)V", "")]
-		public unsafe AntennaPower (int l, int ap, int aq) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe AntennaPower (int antennaId, int readPower, int writePower) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// This uses the same guard and order as the two-argument constructor, with the three
-			// ints passed in the order l, ap, aq.
+			// ints passed in the order antennaId, readPower, writePower.
 			if (Handle != IntPtr.Zero)
 				return;
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue (l);
-			__args [1] = new JniArgumentValue (ap);
-			__args [2] = new JniArgumentValue (aq);
+			__args [0] = new JniArgumentValue (antennaId);
+			__args [1] = new JniArgumentValue (readPower);
+			__args [2] = new JniArgumentValue (writePower);
 			var __r = _members.InstanceMethods.StartCreateInstance ("(III)V", ((object) this).GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(III)V", this, __args);
