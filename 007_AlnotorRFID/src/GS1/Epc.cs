@@ -112,7 +112,7 @@ namespace Alnotor.RFID.GS1
         {
             // The first 8 bits select the scheme; everything after that is laid out by the
             // scheme's partition table.
-            byte headerValue = (byte)bits[0, 8];
+            byte headerValue = (byte)bits[BinaryCoding.EPCHeaderValueOffset, BinaryCoding.EPCHeaderValueLength];
             BinaryCoding.CodingScheme scheme = BinaryCoding.GetCodingScheme(headerValue);
 
             if (scheme != null)
@@ -704,7 +704,7 @@ namespace Alnotor.RFID.GS1
 
                     public int CompanyPrefixOffset
                     {
-                        get { return 11 + 3; }
+                        get { return PartitionOffset + PartitionLength; }
                     }
 
                     public int CompanyPrefixLength { get; private set; }
@@ -832,11 +832,11 @@ namespace Alnotor.RFID.GS1
                 }
                 internal Epc Decode(BitStream bits)
                 {
-                    if (bits[0, 8] != this.HeaderValue.Value)
+                    if (bits[EPCHeaderValueOffset, EPCHeaderValueLength] != this.HeaderValue.Value)
                         throw new ArgumentException();
 
-                    byte filter = (byte)bits[8, 3];
-                    byte partition = (byte)bits[11, 3];
+                    byte filter = (byte)bits[FilterOffset, FilterLength];
+                    byte partition = (byte)bits[PartitionOffset, PartitionLength];
                     PartitionCoding partitionCoding = partitionCodings[partition];
                     if (partitionCoding == null)
                         throw new ArgumentException();
@@ -898,8 +898,8 @@ namespace Alnotor.RFID.GS1
                     var bits = new BitStream(new byte[length]);
 
 
-                    bits[0, 8] = (long)this.HeaderValue.Value;
-                    bits[8, 3] = (long)epc.FilterValue.Value;
+                    bits[EPCHeaderValueOffset, EPCHeaderValueLength] = (long)this.HeaderValue.Value;
+                    bits[FilterOffset, FilterLength] = (long)epc.FilterValue.Value;
                     ulong serialNumber = 0;
                     bool serialOk = false;
                     bool serialNumeric = false;
@@ -946,7 +946,7 @@ namespace Alnotor.RFID.GS1
                         pCoding = suggestedCoding;
                     }
 
-                    bits[11, 3] = (long)pCoding.Partition;
+                    bits[PartitionOffset, PartitionLength] = (long)pCoding.Partition;
                     bits[pCoding.CompanyPrefixOffset, pCoding.CompanyPrefixLength] = (long)epc.company;
                     bits[pCoding.ItemReferenceOffset, pCoding.ItemReferenceLength] = (long)epc.reference;
                     if (serialOk)
