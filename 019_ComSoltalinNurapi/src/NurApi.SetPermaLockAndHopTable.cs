@@ -6,37 +6,37 @@ namespace Com.Soltalin.Nurapi {
 		/// setBlockPermaLock
 		/// </java-name>
 		[Android.Runtime.RegisterAttribute("setBlockPermaLock", "(III[S)Lcom/soltalin/nurapi/NurRespPermalock;", "GetSetBlockPermaLock_IIIarraySHandler")]
-		public virtual unsafe global::Com.Soltalin.Nurapi.NurRespPermalock SetBlockPermaLock(int l, int ab, int ac, short[] ad) {
+		public virtual unsafe global::Com.Soltalin.Nurapi.NurRespPermalock SetBlockPermaLock(int passwd, int plBank, int firstBlock, short[] lockWords) {
 			// JNIEnv.NewArray copies the managed array into a new Java array and returns a local
 			// reference to it. A null array gives a zero handle, which reaches Java as null. That
 			// is why the cleanup in the finally block only runs when the array is non-null.
-			nint ae = Android.Runtime.JNIEnv.NewArray(ad);
+			nint native_lockWords = Android.Runtime.JNIEnv.NewArray(lockWords);
 			try {
 				// The argument slots must follow the order of the JNI descriptor "(III[S)".
 				// Reordering them passes values to the wrong Java parameters without any error.
-				var af = stackalloc global::Java.Interop.JniArgumentValue[4];
-				*af = new global::Java.Interop.JniArgumentValue(l);
-				af [1] = new global::Java.Interop.JniArgumentValue(ab);
-				af [2] = new global::Java.Interop.JniArgumentValue(ac);
-				af [3] = new global::Java.Interop.JniArgumentValue(ae);
+				var __args = stackalloc global::Java.Interop.JniArgumentValue[4];
+				*__args = new global::Java.Interop.JniArgumentValue(passwd);
+				__args [1] = new global::Java.Interop.JniArgumentValue(plBank);
+				__args [2] = new global::Java.Interop.JniArgumentValue(firstBlock);
+				__args [3] = new global::Java.Interop.JniArgumentValue(native_lockWords);
 				// This string must match the descriptor in the Register attribute exactly. A
 				// mismatch makes the method lookup fail at run time, not at compile time.
-				var ag = _members.InstanceMethods.InvokeVirtualObjectMethod ("setBlockPermaLock.(III[S)Lcom/soltalin/nurapi/NurRespPermalock;", this, af);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setBlockPermaLock.(III[S)Lcom/soltalin/nurapi/NurRespPermalock;", this, __args);
 				// TransferLocalRef hands the returned local reference to the wrapper, which takes
 				// ownership of it. The reference must not be deleted again here.
-				return global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurRespPermalock> (ag.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurRespPermalock> (__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The copy back runs in finally, so anything the Java side wrote into the array
 				// reaches the caller's managed array even if the call threw. The local reference
 				// is deleted only after that copy, because the copy reads through it.
-				if (ad != null) {
-					Android.Runtime.JNIEnv.CopyArray (ae, ad);
-					Android.Runtime.JNIEnv.DeleteLocalRef (ae);
+				if (lockWords != null) {
+					Android.Runtime.JNIEnv.CopyArray (native_lockWords, lockWords);
+					Android.Runtime.JNIEnv.DeleteLocalRef (native_lockWords);
 				}
 				
 				// This keeps the managed array reachable until the Java call and the copy back
 				// have both finished.
-				global::System.GC.KeepAlive (ad);
+				global::System.GC.KeepAlive (lockWords);
 			}
 		}
 		
@@ -93,24 +93,24 @@ namespace Com.Soltalin.Nurapi {
 		/// setBlockPermaLock
 		/// </java-name>
 		[Android.Runtime.RegisterAttribute("setBlockPermaLock", "(II[S)Lcom/soltalin/nurapi/NurRespPermalock;", "GetSetBlockPermaLock_IIarraySHandler")]
-		public virtual unsafe global::Com.Soltalin.Nurapi.NurRespPermalock SetBlockPermaLock(int l, int ab, short[] ac) {
+		public virtual unsafe global::Com.Soltalin.Nurapi.NurRespPermalock SetBlockPermaLock(int plBank, int firstBlock, short[] lockWords) {
 			// This overload uses the same copy-in and copy-back pattern as the four-argument form,
 			// with three argument slots to match "(II[S)".
-			nint ad = Android.Runtime.JNIEnv.NewArray(ac);
+			nint native_lockWords = Android.Runtime.JNIEnv.NewArray(lockWords);
 			try {
-				var ae = stackalloc global::Java.Interop.JniArgumentValue[3];
-				*ae = new global::Java.Interop.JniArgumentValue(l);
-				ae [1] = new global::Java.Interop.JniArgumentValue(ab);
-				ae [2] = new global::Java.Interop.JniArgumentValue(ad);
-				var af = _members.InstanceMethods.InvokeVirtualObjectMethod ("setBlockPermaLock.(II[S)Lcom/soltalin/nurapi/NurRespPermalock;", this, ae);
-				return global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurRespPermalock> (af.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				var __args = stackalloc global::Java.Interop.JniArgumentValue[3];
+				*__args = new global::Java.Interop.JniArgumentValue(plBank);
+				__args [1] = new global::Java.Interop.JniArgumentValue(firstBlock);
+				__args [2] = new global::Java.Interop.JniArgumentValue(native_lockWords);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setBlockPermaLock.(II[S)Lcom/soltalin/nurapi/NurRespPermalock;", this, __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurRespPermalock> (__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
-				if (ac != null) {
-					Android.Runtime.JNIEnv.CopyArray (ad, ac);
-					Android.Runtime.JNIEnv.DeleteLocalRef (ad);
+				if (lockWords != null) {
+					Android.Runtime.JNIEnv.CopyArray (native_lockWords, lockWords);
+					Android.Runtime.JNIEnv.DeleteLocalRef (native_lockWords);
 				}
 				
-				global::System.GC.KeepAlive (ac);
+				global::System.GC.KeepAlive (lockWords);
 			}
 		}
 		
@@ -158,38 +158,38 @@ namespace Com.Soltalin.Nurapi {
 		/// setBlockPermaLockByEpc
 		/// </java-name>
 		[Android.Runtime.RegisterAttribute("setBlockPermaLockByEpc", "([BII[S)Lcom/soltalin/nurapi/NurRespPermalock;", "GetSetBlockPermaLockByEpc_arrayBIIarraySHandler")]
-		public virtual unsafe global::Com.Soltalin.Nurapi.NurRespPermalock SetBlockPermaLockByEpc(byte[] l, int ab, int ac, short[] ad) {
+		public virtual unsafe global::Com.Soltalin.Nurapi.NurRespPermalock SetBlockPermaLockByEpc(byte[] epcBuffer, int plBank, int firstBlock, short[] lockWords) {
 			// Two Java arrays are created before the try block. If the second NewArray throws, the
 			// first local reference is not released by this finally block.
-			nint ae = Android.Runtime.JNIEnv.NewArray(l);
-			nint af = Android.Runtime.JNIEnv.NewArray(ad);
+			nint native_epcBuffer = Android.Runtime.JNIEnv.NewArray(epcBuffer);
+			nint native_lockWords = Android.Runtime.JNIEnv.NewArray(lockWords);
 			try {
 				// Slot order follows "([BII[S)": the EPC array handle first and the lock-word
 				// array handle last.
-				var ag = stackalloc global::Java.Interop.JniArgumentValue[4];
-				*ag = new global::Java.Interop.JniArgumentValue(ae);
-				ag [1] = new global::Java.Interop.JniArgumentValue(ab);
-				ag [2] = new global::Java.Interop.JniArgumentValue(ac);
-				ag [3] = new global::Java.Interop.JniArgumentValue(af);
-				var ah = _members.InstanceMethods.InvokeVirtualObjectMethod ("setBlockPermaLockByEpc.([BII[S)Lcom/soltalin/nurapi/NurRespPermalock;", this, ag);
-				return global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurRespPermalock> (ah.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				var __args = stackalloc global::Java.Interop.JniArgumentValue[4];
+				*__args = new global::Java.Interop.JniArgumentValue(native_epcBuffer);
+				__args [1] = new global::Java.Interop.JniArgumentValue(plBank);
+				__args [2] = new global::Java.Interop.JniArgumentValue(firstBlock);
+				__args [3] = new global::Java.Interop.JniArgumentValue(native_lockWords);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setBlockPermaLockByEpc.([BII[S)Lcom/soltalin/nurapi/NurRespPermalock;", this, __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurRespPermalock> (__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Each array gets its own null-guarded copy back and delete, so one null argument
 				// does not block cleanup of the other.
-				if (l != null) {
-					Android.Runtime.JNIEnv.CopyArray (ae, l);
-					Android.Runtime.JNIEnv.DeleteLocalRef (ae);
+				if (epcBuffer != null) {
+					Android.Runtime.JNIEnv.CopyArray (native_epcBuffer, epcBuffer);
+					Android.Runtime.JNIEnv.DeleteLocalRef (native_epcBuffer);
 				}
 				
-				if (ad != null) {
-					Android.Runtime.JNIEnv.CopyArray (af, ad);
-					Android.Runtime.JNIEnv.DeleteLocalRef (af);
+				if (lockWords != null) {
+					Android.Runtime.JNIEnv.CopyArray (native_lockWords, lockWords);
+					Android.Runtime.JNIEnv.DeleteLocalRef (native_lockWords);
 				}
 				
 				// Both managed arrays are kept alive until after the copy back that reads into
 				// them.
-				global::System.GC.KeepAlive (l);
-				global::System.GC.KeepAlive (ad);
+				global::System.GC.KeepAlive (epcBuffer);
+				global::System.GC.KeepAlive (lockWords);
 			}
 		}
 		
@@ -232,32 +232,32 @@ namespace Com.Soltalin.Nurapi {
 		/// setBlockPermaLockByEpc
 		/// </java-name>
 		[Android.Runtime.RegisterAttribute("setBlockPermaLockByEpc", "(I[BII[S)Lcom/soltalin/nurapi/NurRespPermalock;", "GetSetBlockPermaLockByEpc_IarrayBIIarraySHandler")]
-		public virtual unsafe global::Com.Soltalin.Nurapi.NurRespPermalock SetBlockPermaLockByEpc(int l, byte[] ab, int ac, int ad, short[] ae) {
-			nint af = Android.Runtime.JNIEnv.NewArray(ab);
-			nint ag = Android.Runtime.JNIEnv.NewArray(ae);
+		public virtual unsafe global::Com.Soltalin.Nurapi.NurRespPermalock SetBlockPermaLockByEpc(int passwd, byte[] epcBuffer, int plBank, int firstBlock, short[] lockWords) {
+			nint native_epcBuffer = Android.Runtime.JNIEnv.NewArray(epcBuffer);
+			nint native_lockWords = Android.Runtime.JNIEnv.NewArray(lockWords);
 			try {
 				// Five slots match "(I[BII[S)". The password comes first, before the EPC array.
-				var ah = stackalloc global::Java.Interop.JniArgumentValue[5];
-				*ah = new global::Java.Interop.JniArgumentValue(l);
-				ah [1] = new global::Java.Interop.JniArgumentValue(af);
-				ah [2] = new global::Java.Interop.JniArgumentValue(ac);
-				ah [3] = new global::Java.Interop.JniArgumentValue(ad);
-				ah [4] = new global::Java.Interop.JniArgumentValue(ag);
-				var ai = _members.InstanceMethods.InvokeVirtualObjectMethod ("setBlockPermaLockByEpc.(I[BII[S)Lcom/soltalin/nurapi/NurRespPermalock;", this, ah);
-				return global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurRespPermalock> (ai.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				var __args = stackalloc global::Java.Interop.JniArgumentValue[5];
+				*__args = new global::Java.Interop.JniArgumentValue(passwd);
+				__args [1] = new global::Java.Interop.JniArgumentValue(native_epcBuffer);
+				__args [2] = new global::Java.Interop.JniArgumentValue(plBank);
+				__args [3] = new global::Java.Interop.JniArgumentValue(firstBlock);
+				__args [4] = new global::Java.Interop.JniArgumentValue(native_lockWords);
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("setBlockPermaLockByEpc.(I[BII[S)Lcom/soltalin/nurapi/NurRespPermalock;", this, __args);
+				return global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurRespPermalock> (__rm.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
-				if (ab != null) {
-					Android.Runtime.JNIEnv.CopyArray (af, ab);
-					Android.Runtime.JNIEnv.DeleteLocalRef (af);
+				if (epcBuffer != null) {
+					Android.Runtime.JNIEnv.CopyArray (native_epcBuffer, epcBuffer);
+					Android.Runtime.JNIEnv.DeleteLocalRef (native_epcBuffer);
 				}
 				
-				if (ae != null) {
-					Android.Runtime.JNIEnv.CopyArray (ag, ae);
-					Android.Runtime.JNIEnv.DeleteLocalRef (ag);
+				if (lockWords != null) {
+					Android.Runtime.JNIEnv.CopyArray (native_lockWords, lockWords);
+					Android.Runtime.JNIEnv.DeleteLocalRef (native_lockWords);
 				}
 				
-				global::System.GC.KeepAlive (ab);
-				global::System.GC.KeepAlive (ae);
+				global::System.GC.KeepAlive (epcBuffer);
+				global::System.GC.KeepAlive (lockWords);
 			}
 		}
 		
@@ -292,12 +292,12 @@ namespace Com.Soltalin.Nurapi {
 		/// setConstantChannelIndex
 		/// </java-name>
 		[Android.Runtime.RegisterAttribute("setConstantChannelIndex", "(I)V", "GetSetConstantChannelIndex_IHandler")]
-		public virtual unsafe void SetConstantChannelIndex(int l) {
+		public virtual unsafe void SetConstantChannelIndex(int channelIdx) {
 			// Primitive-only calls need no Java arrays or KeepAlive. The int value is passed by
 			// value.
-			var ab = stackalloc global::Java.Interop.JniArgumentValue[1];
-			*ab = new global::Java.Interop.JniArgumentValue(l);
-			_members.InstanceMethods.InvokeVirtualVoidMethod ("setConstantChannelIndex.(I)V", this, ab);
+			var __args = stackalloc global::Java.Interop.JniArgumentValue[1];
+			*__args = new global::Java.Interop.JniArgumentValue(channelIdx);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("setConstantChannelIndex.(I)V", this, __args);
 		}
 		
 		static Delegate GetSetCustomHopTable_arrayIIIIIIHandler () {
@@ -334,26 +334,26 @@ namespace Com.Soltalin.Nurapi {
 		/// setCustomHopTable
 		/// </java-name>
 		[Android.Runtime.RegisterAttribute("setCustomHopTable", "([IIIIII)V", "GetSetCustomHopTable_arrayIIIIIIHandler")]
-		public virtual unsafe void SetCustomHopTable(int[] l, int ab, int ac, int ad, int ae, int af) {
+		public virtual unsafe void SetCustomHopTable(int[] freqs, int nChan, int chTime, int pauseTime, int lf, int Tari) {
 			// The frequency array is the first slot, matching "([IIIIII)". The five ints that
 			// follow keep their order.
-			nint ag = Android.Runtime.JNIEnv.NewArray(l);
+			nint native_freqs = Android.Runtime.JNIEnv.NewArray(freqs);
 			try {
-				var ah = stackalloc global::Java.Interop.JniArgumentValue[6];
-				*ah = new global::Java.Interop.JniArgumentValue(ag);
-				ah [1] = new global::Java.Interop.JniArgumentValue(ab);
-				ah [2] = new global::Java.Interop.JniArgumentValue(ac);
-				ah [3] = new global::Java.Interop.JniArgumentValue(ad);
-				ah [4] = new global::Java.Interop.JniArgumentValue(ae);
-				ah [5] = new global::Java.Interop.JniArgumentValue(af);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setCustomHopTable.([IIIIII)V", this, ah);
+				var __args = stackalloc global::Java.Interop.JniArgumentValue[6];
+				*__args = new global::Java.Interop.JniArgumentValue(native_freqs);
+				__args [1] = new global::Java.Interop.JniArgumentValue(nChan);
+				__args [2] = new global::Java.Interop.JniArgumentValue(chTime);
+				__args [3] = new global::Java.Interop.JniArgumentValue(pauseTime);
+				__args [4] = new global::Java.Interop.JniArgumentValue(lf);
+				__args [5] = new global::Java.Interop.JniArgumentValue(Tari);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setCustomHopTable.([IIIIII)V", this, __args);
 			} finally {
-				if (l != null) {
-					Android.Runtime.JNIEnv.CopyArray (ag, l);
-					Android.Runtime.JNIEnv.DeleteLocalRef (ag);
+				if (freqs != null) {
+					Android.Runtime.JNIEnv.CopyArray (native_freqs, freqs);
+					Android.Runtime.JNIEnv.DeleteLocalRef (native_freqs);
 				}
 				
-				global::System.GC.KeepAlive (l);
+				global::System.GC.KeepAlive (freqs);
 			}
 		}
 		
@@ -389,28 +389,28 @@ namespace Com.Soltalin.Nurapi {
 		/// setCustomHopTableEx
 		/// </java-name>
 		[Android.Runtime.RegisterAttribute("setCustomHopTableEx", "([IIIIIIII)V", "GetSetCustomHopTableEx_arrayIIIIIIIIHandler")]
-		public virtual unsafe void SetCustomHopTableEx(int[] l, int ab, int ac, int ad, int ae, int af, int ag, int ah) {
-			nint ai = Android.Runtime.JNIEnv.NewArray(l);
+		public virtual unsafe void SetCustomHopTableEx(int[] freqs, int nChan, int chTime, int pauseTime, int lf, int Tari, int lbtThresh, int maxTxLevel) {
+			nint native_freqs = Android.Runtime.JNIEnv.NewArray(freqs);
 			try {
 				// Eight slots match "([IIIIIIII)". Adding a parameter means updating both this
 				// count and the descriptor string.
-				var aj = stackalloc global::Java.Interop.JniArgumentValue[8];
-				*aj = new global::Java.Interop.JniArgumentValue(ai);
-				aj [1] = new global::Java.Interop.JniArgumentValue(ab);
-				aj [2] = new global::Java.Interop.JniArgumentValue(ac);
-				aj [3] = new global::Java.Interop.JniArgumentValue(ad);
-				aj [4] = new global::Java.Interop.JniArgumentValue(ae);
-				aj [5] = new global::Java.Interop.JniArgumentValue(af);
-				aj [6] = new global::Java.Interop.JniArgumentValue(ag);
-				aj [7] = new global::Java.Interop.JniArgumentValue(ah);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setCustomHopTableEx.([IIIIIIII)V", this, aj);
+				var __args = stackalloc global::Java.Interop.JniArgumentValue[8];
+				*__args = new global::Java.Interop.JniArgumentValue(native_freqs);
+				__args [1] = new global::Java.Interop.JniArgumentValue(nChan);
+				__args [2] = new global::Java.Interop.JniArgumentValue(chTime);
+				__args [3] = new global::Java.Interop.JniArgumentValue(pauseTime);
+				__args [4] = new global::Java.Interop.JniArgumentValue(lf);
+				__args [5] = new global::Java.Interop.JniArgumentValue(Tari);
+				__args [6] = new global::Java.Interop.JniArgumentValue(lbtThresh);
+				__args [7] = new global::Java.Interop.JniArgumentValue(maxTxLevel);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setCustomHopTableEx.([IIIIIIII)V", this, __args);
 			} finally {
-				if (l != null) {
-					Android.Runtime.JNIEnv.CopyArray (ai, l);
-					Android.Runtime.JNIEnv.DeleteLocalRef (ai);
+				if (freqs != null) {
+					Android.Runtime.JNIEnv.CopyArray (native_freqs, freqs);
+					Android.Runtime.JNIEnv.DeleteLocalRef (native_freqs);
 				}
 				
-				global::System.GC.KeepAlive (l);
+				global::System.GC.KeepAlive (freqs);
 			}
 		}
 		
@@ -443,11 +443,11 @@ namespace Com.Soltalin.Nurapi {
 		/// setDiagConfig
 		/// </java-name>
 		[Android.Runtime.RegisterAttribute("setDiagConfig", "(II)V", "GetSetDiagConfig_IIHandler")]
-		public virtual unsafe void SetDiagConfig(int l, int ab) {
-			var ac = stackalloc global::Java.Interop.JniArgumentValue[2];
-			*ac = new global::Java.Interop.JniArgumentValue(l);
-			ac [1] = new global::Java.Interop.JniArgumentValue(ab);
-			_members.InstanceMethods.InvokeVirtualVoidMethod ("setDiagConfig.(II)V", this, ac);
+		public virtual unsafe void SetDiagConfig(int flags, int interval) {
+			var __args = stackalloc global::Java.Interop.JniArgumentValue[2];
+			*__args = new global::Java.Interop.JniArgumentValue(flags);
+			__args [1] = new global::Java.Interop.JniArgumentValue(interval);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("setDiagConfig.(II)V", this, __args);
 		}
 		
 		static Delegate GetSetEthConfigBroadcast_Lcom_soltalin_nurapi_NurEthConfig_Handler () {
@@ -482,14 +482,14 @@ namespace Com.Soltalin.Nurapi {
 		/// setEthConfigBroadcast
 		/// </java-name>
 		[Android.Runtime.RegisterAttribute("setEthConfigBroadcast", "(Lcom/soltalin/nurapi/NurEthConfig;)V", "GetSetEthConfigBroadcast_Lcom_soltalin_nurapi_NurEthConfig_Handler")]
-		public virtual unsafe void SetEthConfigBroadcast(global::Com.Soltalin.Nurapi.NurEthConfig? l) {
+		public virtual unsafe void SetEthConfigBroadcast(global::Com.Soltalin.Nurapi.NurEthConfig? ethConfig) {
 			try {
-				var ab = stackalloc global::Java.Interop.JniArgumentValue[1];
-				*ab = new global::Java.Interop.JniArgumentValue(l == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) l).Handle);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setEthConfigBroadcast.(Lcom/soltalin/nurapi/NurEthConfig;)V", this, ab);
+				var __args = stackalloc global::Java.Interop.JniArgumentValue[1];
+				*__args = new global::Java.Interop.JniArgumentValue(ethConfig == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) ethConfig).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setEthConfigBroadcast.(Lcom/soltalin/nurapi/NurEthConfig;)V", this, __args);
 			} finally {
 				// The config wrapper is kept alive so its handle stays valid during the Java call.
-				global::System.GC.KeepAlive (l);
+				global::System.GC.KeepAlive (ethConfig);
 			}
 		}
 		
@@ -524,10 +524,10 @@ namespace Com.Soltalin.Nurapi {
 		/// setExtendedCarrier
 		/// </java-name>
 		[Android.Runtime.RegisterAttribute("setExtendedCarrier", "(Z)V", "GetSetExtendedCarrier_ZHandler")]
-		public virtual unsafe void SetExtendedCarrier(bool l) {
-			var ab = stackalloc global::Java.Interop.JniArgumentValue[1];
-			*ab = new global::Java.Interop.JniArgumentValue(l);
-			_members.InstanceMethods.InvokeVirtualVoidMethod ("setExtendedCarrier.(Z)V", this, ab);
+		public virtual unsafe void SetExtendedCarrier(bool on) {
+			var __args = stackalloc global::Java.Interop.JniArgumentValue[1];
+			*__args = new global::Java.Interop.JniArgumentValue(on);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("setExtendedCarrier.(Z)V", this, __args);
 		}
 		
 		static Delegate GetSetGPIOConfigure_Lcom_soltalin_nurapi_NurGPIOConfig_Handler () {
@@ -560,13 +560,13 @@ namespace Com.Soltalin.Nurapi {
 		/// setGPIOConfigure
 		/// </java-name>
 		[Android.Runtime.RegisterAttribute("setGPIOConfigure", "(Lcom/soltalin/nurapi/NurGPIOConfig;)V", "GetSetGPIOConfigure_Lcom_soltalin_nurapi_NurGPIOConfig_Handler")]
-		public virtual unsafe void SetGPIOConfigure(global::Com.Soltalin.Nurapi.NurGPIOConfig? l) {
+		public virtual unsafe void SetGPIOConfigure(global::Com.Soltalin.Nurapi.NurGPIOConfig? config) {
 			try {
-				var ab = stackalloc global::Java.Interop.JniArgumentValue[1];
-				*ab = new global::Java.Interop.JniArgumentValue(l == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) l).Handle);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setGPIOConfigure.(Lcom/soltalin/nurapi/NurGPIOConfig;)V", this, ab);
+				var __args = stackalloc global::Java.Interop.JniArgumentValue[1];
+				*__args = new global::Java.Interop.JniArgumentValue(config == null ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) config).Handle);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setGPIOConfigure.(Lcom/soltalin/nurapi/NurGPIOConfig;)V", this, __args);
 			} finally {
-				global::System.GC.KeepAlive (l);
+				global::System.GC.KeepAlive (config);
 			}
 		}
 		
@@ -604,23 +604,23 @@ namespace Com.Soltalin.Nurapi {
 		/// setGPIOConfigure
 		/// </java-name>
 		[Android.Runtime.RegisterAttribute("setGPIOConfigure", "([Lcom/soltalin/nurapi/NurGPIOConfig;)V", "GetSetGPIOConfigure_arrayLcom_soltalin_nurapi_NurGPIOConfig_Handler")]
-		public virtual unsafe void SetGPIOConfigure(global::Com.Soltalin.Nurapi.NurGPIOConfig?[]? l) {
+		public virtual unsafe void SetGPIOConfigure(global::Com.Soltalin.Nurapi.NurGPIOConfig?[]? config) {
 			// NewArray creates a Java object array holding the handles of the elements. Null
 			// elements stay null.
-			nint ab = Android.Runtime.JNIEnv.NewArray(l);
+			nint native_config = Android.Runtime.JNIEnv.NewArray(config);
 			try {
-				var ac = stackalloc global::Java.Interop.JniArgumentValue[1];
-				*ac = new global::Java.Interop.JniArgumentValue(ab);
-				_members.InstanceMethods.InvokeVirtualVoidMethod ("setGPIOConfigure.([Lcom/soltalin/nurapi/NurGPIOConfig;)V", this, ac);
+				var __args = stackalloc global::Java.Interop.JniArgumentValue[1];
+				*__args = new global::Java.Interop.JniArgumentValue(native_config);
+				_members.InstanceMethods.InvokeVirtualVoidMethod ("setGPIOConfigure.([Lcom/soltalin/nurapi/NurGPIOConfig;)V", this, __args);
 			} finally {
-				if (l != null) {
+				if (config != null) {
 					// The copy back replaces the caller's elements with wrappers for whatever Java
 					// left in each slot.
-					Android.Runtime.JNIEnv.CopyArray (ab, l);
-					Android.Runtime.JNIEnv.DeleteLocalRef (ab);
+					Android.Runtime.JNIEnv.CopyArray (native_config, config);
+					Android.Runtime.JNIEnv.DeleteLocalRef (native_config);
 				}
 				
-				global::System.GC.KeepAlive (l);
+				global::System.GC.KeepAlive (config);
 			}
 		}
 		
