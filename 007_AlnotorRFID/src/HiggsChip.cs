@@ -60,7 +60,7 @@ namespace Alnotor.RFID
 			// The EPC bank maximum includes the user bank size, so those chips are treated as able
 			// to use user memory for EPC.
 			if (bankid == RfidBankId.EPC)
-				return (int)(base.GetBankMaxSize(bankid) + (long)UserBankSize);
+				return (int)(base.GetBankMaxSize(bankid) + UserBankSize);
 			else
 				return base.GetBankMaxSize(bankid);
 		}

@@ -898,8 +898,8 @@ namespace Alnotor.RFID.GS1
                     var bits = new BitStream(new byte[length]);
 
 
-                    bits[EPCHeaderValueOffset, EPCHeaderValueLength] = (long)this.HeaderValue.Value;
-                    bits[FilterOffset, FilterLength] = (long)epc.FilterValue.Value;
+                    bits[EPCHeaderValueOffset, EPCHeaderValueLength] = this.HeaderValue.Value;
+                    bits[FilterOffset, FilterLength] = epc.FilterValue.Value;
                     ulong serialNumber = 0;
                     bool serialOk = false;
                     bool serialNumeric = false;
@@ -946,7 +946,7 @@ namespace Alnotor.RFID.GS1
                         pCoding = suggestedCoding;
                     }
 
-                    bits[PartitionOffset, PartitionLength] = (long)pCoding.Partition;
+                    bits[PartitionOffset, PartitionLength] = pCoding.Partition;
                     bits[pCoding.CompanyPrefixOffset, pCoding.CompanyPrefixLength] = (long)epc.company;
                     bits[pCoding.ItemReferenceOffset, pCoding.ItemReferenceLength] = (long)epc.reference;
                     if (serialOk)
@@ -1064,8 +1064,8 @@ namespace Alnotor.RFID.GS1
                     Itip itip = epc.ITIP;
                     if (itip == null)
                         return;
-                    bits[this._pieceNumberOffset, 7] = (long)itip.PieceNumber;
-                    bits[this._totalNumberOfPiecesOffset, 7] = (long)itip.TotalNumberOfPieces;
+                    bits[this._pieceNumberOffset, 7] = itip.PieceNumber;
+                    bits[this._totalNumberOfPiecesOffset, 7] = itip.TotalNumberOfPieces;
                 }
 
                 protected override Epc AdditionalDecodingTry(
