@@ -64,19 +64,19 @@ namespace Com.Honeywell.Rfidservice {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.rfidservice']/class[@name='TriggerMode']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("valueOf", "(Ljava/lang/String;)Lcom/honeywell/rfidservice/TriggerMode;", "")]
-		public static unsafe global::Com.Honeywell.Rfidservice.TriggerMode ValueOf (string l)
+		public static unsafe global::Com.Honeywell.Rfidservice.TriggerMode ValueOf (string name)
 		{
 			// A null name reaches Java as a null reference. Java enum valueOf throws for null and
 			// for a name that matches no constant.
-			IntPtr native_l = JNIEnv.NewString (l);
+			IntPtr native_name = JNIEnv.NewString (name);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_l);
+				__args [0] = new JniArgumentValue (native_name);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/honeywell/rfidservice/TriggerMode;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Honeywell.Rfidservice.TriggerMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Runs even when valueOf throws, so the local string reference is always released.
-				JNIEnv.DeleteLocalRef (native_l);
+				JNIEnv.DeleteLocalRef (native_name);
 			}
 		}
 

@@ -152,15 +152,15 @@ namespace Com.Honeywell.Rfidservice.Rfid
 
             // Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.rfidservice.rfid']/class[@name='Gen2.LockBank']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
             [Register ("valueOf", "(Ljava/lang/String;)Lcom/honeywell/rfidservice/rfid/Gen2$LockBank;", "")]
-            public static unsafe global::Com.Honeywell.Rfidservice.Rfid.Gen2.LockBank? ValueOf (string? handleValue)
+            public static unsafe global::Com.Honeywell.Rfidservice.Rfid.Gen2.LockBank? ValueOf (string? name)
             {
                 const string __id = "valueOf.(Ljava/lang/String;)Lcom/honeywell/rfidservice/rfid/Gen2$LockBank;";
                 // A Java string is created from the managed text and passed as the single
                 // argument.
-                IntPtr native_handleValue = JNIEnv.NewString (handleValue);
+                IntPtr native_name = JNIEnv.NewString (name);
                 try {
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                    __args [0] = new JniArgumentValue (native_handleValue);
+                    __args [0] = new JniArgumentValue (native_name);
                     // Java valueOf matches the exact constant name and throws for unknown names,
                     // and the exception surfaces in managed code.
                     var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
@@ -168,7 +168,7 @@ namespace Com.Honeywell.Rfidservice.Rfid
                 } finally {
                     // Freed in finally because each call creates a new local reference and local
                     // reference tables are limited.
-                    JNIEnv.DeleteLocalRef (native_handleValue);
+                    JNIEnv.DeleteLocalRef (native_name);
                 }
             }
 

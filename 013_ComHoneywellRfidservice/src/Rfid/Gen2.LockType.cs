@@ -127,20 +127,20 @@ namespace Com.Honeywell.Rfidservice.Rfid
 
             // Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.rfidservice.rfid']/class[@name='Gen2.LockType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
             [Register ("valueOf", "(Ljava/lang/String;)Lcom/honeywell/rfidservice/rfid/Gen2$LockType;", "")]
-            public static unsafe global::Com.Honeywell.Rfidservice.Rfid.Gen2.LockType? ValueOf (string? handleValue)
+            public static unsafe global::Com.Honeywell.Rfidservice.Rfid.Gen2.LockType? ValueOf (string? name)
             {
                 const string __id = "valueOf.(Ljava/lang/String;)Lcom/honeywell/rfidservice/rfid/Gen2$LockType;";
                 // The native string stays alive until finally, covering the whole Java call.
-                IntPtr native_handleValue = JNIEnv.NewString (handleValue);
+                IntPtr native_name = JNIEnv.NewString (name);
                 try {
                     JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-                    __args [0] = new JniArgumentValue (native_handleValue);
+                    __args [0] = new JniArgumentValue (native_name);
                     // Java valueOf throws for names that are not constants, and the exception
                     // surfaces in managed code.
                     var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
                     return global::Java.Lang.Object.GetObject<global::Com.Honeywell.Rfidservice.Rfid.Gen2.LockType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
-                    JNIEnv.DeleteLocalRef (native_handleValue);
+                    JNIEnv.DeleteLocalRef (native_name);
                 }
             }
 

@@ -323,7 +323,7 @@ namespace Com.Honeywell.Rfidservice.Rfid {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.rfidservice.rfid']/class[@name='Region']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/honeywell/rfidservice/rfid/Region;", "")]
-		public static unsafe global::Com.Honeywell.Rfidservice.Rfid.Region ValueOf (string l)
+		public static unsafe global::Com.Honeywell.Rfidservice.Rfid.Region ValueOf (string name)
 		{
 			// Java enum's valueOf matches the exact constant name (for example "OPEN", "ANZ",
 			// "NA"), not the C# property name. By Java enum rules an unmatched name raises
@@ -332,14 +332,14 @@ namespace Com.Honeywell.Rfidservice.Rfid {
 			const string __id = "valueOf.(Ljava/lang/String;)Lcom/honeywell/rfidservice/rfid/Region;";
 			// Same reference handling as in Get: make a local Java string, pass it, and always
 			// delete it afterwards.
-			nint native_l = global::Android.Runtime.JNIEnv.NewString (l);
+			nint native_name = global::Android.Runtime.JNIEnv.NewString (name);
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-				__args [0] = new global::Java.Interop.JniArgumentValue (native_l);
+				__args [0] = new global::Java.Interop.JniArgumentValue (native_name);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Honeywell.Rfidservice.Rfid.Region> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_l);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
 			}
 		}
 

@@ -119,19 +119,19 @@ namespace Com.Honeywell.Rfidservice.Rfid
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.honeywell.rfidservice.rfid']/enum[@name='TagAdditionData']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("valueOf", "(Ljava/lang/String;)Lcom/honeywell/rfidservice/rfid/TagAdditionData;", "")]
-		public static unsafe global::Com.Honeywell.Rfidservice.Rfid.TagAdditionData ValueOf (string l)
+		public static unsafe global::Com.Honeywell.Rfidservice.Rfid.TagAdditionData ValueOf (string name)
 		{
 			// As in Get, the local string reference is freed in finally even if valueOf throws.
-			var native_l = JNIEnv.NewString (l);
+			var native_name = JNIEnv.NewString (name);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_l);
+				__args [0] = new JniArgumentValue (native_name);
 				// A name that matches no constant makes Java throw, which reaches the caller as an
 				// exception instead of a null result.
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/honeywell/rfidservice/rfid/TagAdditionData;", __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Honeywell.Rfidservice.Rfid.TagAdditionData> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
-				JNIEnv.DeleteLocalRef (native_l);
+				JNIEnv.DeleteLocalRef (native_name);
 			}
 		}
 
