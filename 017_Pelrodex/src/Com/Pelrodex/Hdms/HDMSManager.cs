@@ -92,20 +92,20 @@ namespace Com.Pelrodex.Hdms {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.pelrodex.hdms']/class[@name='HDMSManager.MODULE_TYPE']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("valueOf", "(Ljava/lang/String;)Lcom/pelrodex/hdms/HDMSManager$MODULE_TYPE;", "")]
-			public static unsafe global::Com.Pelrodex.Hdms.HDMSManager.MODULE_TYPE? ValueOf (string? a)
+			public static unsafe global::Com.Pelrodex.Hdms.HDMSManager.MODULE_TYPE? ValueOf (string? name)
 			{
 				// A null string becomes a null jstring. Java's Enum.valueOf then throws, and an
 				// unknown name throws too; neither returns null.
-				var native_a = JNIEnv.NewString (a);
+				var native_name = JNIEnv.NewString (name);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_a);
+					__args [0] = new JniArgumentValue (native_name);
 					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/pelrodex/hdms/HDMSManager$MODULE_TYPE;", __args);
 					return global::Java.Lang.Object.GetObject<global::Com.Pelrodex.Hdms.HDMSManager.MODULE_TYPE> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Frees the local string reference even if valueOf throws. Otherwise local
 					// references would pile up on repeated calls from a long-lived thread.
-					JNIEnv.DeleteLocalRef (native_a);
+					JNIEnv.DeleteLocalRef (native_name);
 				}
 			}
 
