@@ -16,7 +16,7 @@ internal class ConnectivityManagerInvoker : Com.Seltetec.Commonlib.Connectivity.
 	/// <summary>
 	/// Handle ownership is decided by the caller and passed straight to the base peer.
 	/// </summary>
-	public ConnectivityManagerInvoker (IntPtr o, JniHandleOwnership p) : base (o, p) {}
+	public ConnectivityManagerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 	[EditorBrowsable (EditorBrowsableState.Never)]
 	public override JniPeerMembers JniPeerMembers => _members;

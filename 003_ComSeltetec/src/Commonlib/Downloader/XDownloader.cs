@@ -32,7 +32,7 @@ namespace Com.Seltetec.Commonlib.Downloader
 			get { return _members.ManagedPeerType; }
 		}
 
-		protected XDownloader (IntPtr o, JniHandleOwnership p) : base(o, p)
+		protected XDownloader (IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
 		{
 		}
 

@@ -53,8 +53,8 @@ namespace Com.Seltetec.Commonlib.Listener {
 		/// Ownership decides whether this wrapper takes over or copies the JNI reference it is
 		/// given.
 		/// </summary>
-		public IPortReadListenerInvoker (IntPtr o, JniHandleOwnership p)
-			: base (o, p)
+		public IPortReadListenerInvoker (IntPtr handle, JniHandleOwnership transfer)
+			: base (handle, transfer)
 		{
 		}
 

@@ -24,8 +24,8 @@ namespace Com.Seltetec.Commonlib.Listener {
 			get { return _members_com_seltetec_commonlib_listener_SendingProgressListener.ManagedPeerType; }
 		}
 
-		public ISendingProgressListenerInvoker (IntPtr o, JniHandleOwnership p)
-			: base (o, p)
+		public ISendingProgressListenerInvoker (IntPtr handle, JniHandleOwnership transfer)
+			: base (handle, transfer)
 		{
 		}
 

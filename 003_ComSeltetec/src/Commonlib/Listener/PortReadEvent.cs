@@ -24,5 +24,5 @@ public class PortReadEvent : global::Java.Util.EventObject
 		get { return _members.ManagedPeerType; }
 	}
 
-	protected PortReadEvent (IntPtr o, JniHandleOwnership p) : base (o, p) {}
+	protected PortReadEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 }

@@ -24,5 +24,5 @@ public class PowerStateEvent : global::Java.Util.EventObject
 		get { return _members.ManagedPeerType; }
 	}
 
-	protected PowerStateEvent (IntPtr o, JniHandleOwnership p) : base (o, p) {}
+	protected PowerStateEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 }

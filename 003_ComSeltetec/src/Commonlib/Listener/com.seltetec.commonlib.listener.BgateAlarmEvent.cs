@@ -38,7 +38,7 @@ public class BgateAlarmEvent : global::Java.Util.EventObject
 		get { return _members.ManagedPeerType; }
 	}
 
-	protected BgateAlarmEvent (IntPtr o, JniHandleOwnership p) : base (o, p) {}
+	protected BgateAlarmEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	[Register (".ctor", "(Ljava/lang/Object;IIII)V", "")]
 	public unsafe BgateAlarmEvent (global::Java.Lang.Object? o, int p, int q, int r, int s) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{

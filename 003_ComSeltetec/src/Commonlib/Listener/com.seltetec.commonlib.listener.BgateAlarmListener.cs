@@ -40,7 +40,7 @@ internal class IBgateAlarmListenerInvoker : global::Java.Lang.Object, global::Co
 	/// Used by the runtime to wrap an existing reference. The ownership value decides whether the
 	/// wrapper takes over that reference.
 	/// </summary>
-	public IBgateAlarmListenerInvoker (IntPtr o, JniHandleOwnership p) : base (o, p) {}
+	public IBgateAlarmListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 #pragma warning disable 0169
 	static Delegate? cb_bgateAlarmOccurred_BgateAlarmOccurred_Lcom_seltetec_commonlib_listener_BgateAlarmEvent__V;

@@ -34,7 +34,7 @@ public class BgatePnPEvent : global::Java.Util.EventObject
 		get { return _members.ManagedPeerType; }
 	}
 
-	protected BgatePnPEvent (IntPtr o, JniHandleOwnership p) : base (o, p) {}
+	protected BgatePnPEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	[Register (".ctor", "(Ljava/lang/Object;IILjava/lang/Object;)V", "")]
 	public unsafe BgatePnPEvent (global::Java.Lang.Object? o, int p, int q, global::Java.Lang.Object? r) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{

@@ -24,5 +24,5 @@ public class WlanInfo : global::Java.Lang.Object
 		get { return _members.ManagedPeerType; }
 	}
 
-	protected WlanInfo (IntPtr o, JniHandleOwnership p) : base (o, p) {}
+	protected WlanInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 }
