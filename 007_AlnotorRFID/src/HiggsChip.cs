@@ -49,8 +49,7 @@ namespace Alnotor.RFID
 			if (tmn != Higgs3_Tmn && tmn != Higgs4_Tmn && tmn != Higgs9_Tmn)
 				throw new NotSupportedException("Incorrect tid value for this chip model");
 			// The 35 bits at the end of the 96-bit TID, bits 61..95.
-			var value = (ulong)bits[61, 35];
-			return value;
+			return (ulong)bits[61, 35];
 		}
 		#endregion
 

@@ -97,8 +97,7 @@ namespace Alnotor.RFID
 			{
 				// Writes one 16-bit word at bit 496, which is word 31 of the EPC bank.
 				var sizeField = new CustomRfidField("", RfidBankId.EPC, 496/*31*16*/, 16, CustomRfidFieldConvertion.Hex);
-				var s = lenEPCtoWrite.ToString("X4");
-				return new RfidCommandWriteParam(sizeField, s);
+				return new RfidCommandWriteParam(sizeField, lenEPCtoWrite.ToString("X4"));
 			}
 			catch (Exception ex)
 			{

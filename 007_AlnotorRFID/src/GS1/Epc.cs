@@ -1229,8 +1229,7 @@ namespace Alnotor.RFID.GS1
             public static bool DoesValueFitIntoDigits(ulong value, int numberOfDigits)
             {
                 // Log10(0) is negative infinity, so zero counts as 0 digits and always fits.
-                var valLength = Math.Floor(Math.Log10(value)) + 1;
-                return valLength <= numberOfDigits;
+                return Math.Floor(Math.Log10(value)) + 1 <= numberOfDigits;
             }
 
             public static bool DoesValueFitInto(string value, int numberOfBits)
@@ -1778,8 +1777,7 @@ namespace Alnotor.RFID.GS1
 				// The reference is the indicator digit followed by the digits after the company,
 				// without the check digit. For example, company length 7 on 1-1234567-89012-C
 				// gives 189012.
-				var gtinSub = gtin[0] + gtin.Substring(referenceStart, gtin.Length - referenceStart - 1);
-				reference = ulong.Parse(gtinSub);
+				reference = ulong.Parse(gtin[0] + gtin.Substring(referenceStart, gtin.Length - referenceStart - 1));
 			}
 
 			public override string ToString()
