@@ -65,7 +65,7 @@ namespace Com.Soltalin.Nurapi {
 		/// Wraps a Java object that already exists; the ownership flag says whether this wrapper
 		/// takes over the JNI reference it is handed.
 		/// </summary>
-		protected NurRespDiagConfig (IntPtr l, JniHandleOwnership ab) : base (l, ab)
+		protected NurRespDiagConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 

@@ -244,7 +244,7 @@ namespace Com.Soltalin.Nurapi {
 		/// Wraps an existing Java report, for instance one returned by the reader library, without
 		/// creating a new Java object.
 		/// </summary>
-		protected NurRespDiagGetReport (IntPtr l, JniHandleOwnership ab) : base (l, ab)
+		protected NurRespDiagGetReport (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 

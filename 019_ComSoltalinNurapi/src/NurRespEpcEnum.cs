@@ -131,7 +131,7 @@ namespace Com.Soltalin.Nurapi {
 		/// <summary>
 		/// Wraps an existing Java result object; ownership of the reference follows the given flag.
 		/// </summary>
-		protected NurRespEpcEnum (IntPtr l, JniHandleOwnership ab) : base (l, ab)
+		protected NurRespEpcEnum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 

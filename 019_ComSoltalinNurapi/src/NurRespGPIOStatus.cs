@@ -70,7 +70,7 @@ namespace Com.Soltalin.Nurapi {
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/soltalin/nurapi/NurRespGPIOStatus", typeof (NurRespGPIOStatus));
 
-		protected NurRespGPIOStatus (IntPtr l, JniHandleOwnership ab) : base (l, ab)
+		protected NurRespGPIOStatus (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 

@@ -95,7 +95,7 @@ namespace Com.Soltalin.Nurapi {
 		/// <summary>
 		/// Wraps an existing Java inventory result handed back across JNI.
 		/// </summary>
-		protected NurRespInventory (IntPtr l, JniHandleOwnership ab) : base (l, ab)
+		protected NurRespInventory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 

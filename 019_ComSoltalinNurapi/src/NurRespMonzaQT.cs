@@ -59,7 +59,7 @@ namespace Com.Soltalin.Nurapi {
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/soltalin/nurapi/NurRespMonzaQT", typeof (NurRespMonzaQT));
 
-		protected NurRespMonzaQT (IntPtr l, JniHandleOwnership ab) : base (l, ab)
+		protected NurRespMonzaQT (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 

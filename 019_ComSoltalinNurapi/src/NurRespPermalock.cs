@@ -113,7 +113,7 @@ namespace Com.Soltalin.Nurapi {
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/soltalin/nurapi/NurRespPermalock", typeof (NurRespPermalock));
 
-		protected NurRespPermalock (IntPtr l, JniHandleOwnership ab) : base (l, ab)
+		protected NurRespPermalock (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 

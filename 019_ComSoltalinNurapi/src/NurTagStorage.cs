@@ -45,7 +45,7 @@ namespace Com.Soltalin.Nurapi {
         /// The runtime uses this to wrap a Java object that already exists. The ownership value
         /// says whether the wrapper takes over the incoming reference or only borrows it.
         /// </summary>
-        protected NurTagStorage (IntPtr l, JniHandleOwnership ab) : base (l, ab)
+        protected NurTagStorage (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
         {
         }
 
