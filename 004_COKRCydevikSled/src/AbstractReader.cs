@@ -47,7 +47,7 @@ namespace CO.KR.Cydevik.Sled
 		/// ownership value decides whether this wrapper takes over the incoming reference or only
 		/// borrows it.
 		/// </summary>
-		protected AbstractReader (IntPtr a, JniHandleOwnership b) : base (a, b)
+		protected AbstractReader (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 
