@@ -44,7 +44,7 @@ namespace Com.Velrara.RFIDLibrary {
 			get { return _members_com_velrara_RFIDLibrary_DLRFIDEventListener.ManagedPeerType; }
 		}
 
-		public IDLRFIDEventListenerInvoker (IntPtr a, JniHandleOwnership b) : base (a, b) {}
+		public IDLRFIDEventListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		/// <summary>
 		/// Cached so the delegate handed to native code stays reachable and is never collected

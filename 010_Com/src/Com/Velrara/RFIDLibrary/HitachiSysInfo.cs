@@ -38,7 +38,7 @@ namespace Com.Velrara.RFIDLibrary {
 		/// Used only by the runtime to wrap an existing Java instance. It is internal and there is
 		/// no public constructor, so instances come only from the native library.
 		/// </summary>
-		internal HitachiSysInfo (IntPtr a, JniHandleOwnership b) : base (a, b) {}
+		internal HitachiSysInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.velrara.RFIDLibrary']/class[@name='HitachiSysInfo']/method[@name='GetBankLock' and count(parameter)=0]"
 		public unsafe short BankLock {

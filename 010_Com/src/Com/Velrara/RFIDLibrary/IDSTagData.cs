@@ -33,7 +33,7 @@ namespace Com.Velrara.RFIDLibrary {
 		/// Lets the runtime or a subclass wrap an existing Java handle without creating a new Java
 		/// object.
 		/// </summary>
-		protected IDSTagData (IntPtr a, JniHandleOwnership b) : base (a, b) {}
+		protected IDSTagData (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.velrara.RFIDLibrary']/class[@name='IDSTagData']/constructor[@name='IDSTagData' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
