@@ -10,79 +10,79 @@ namespace Com.Soltalin.Nurapi {
 		/// so a null from the reader reaches the handler unchanged.
 		/// </summary>
 		NurEventIOChange p0;
-		public IOChangeEventEventArgs (NurEventIOChange l)
+		public IOChangeEventEventArgs (NurEventIOChange p0)
 		{
-			this.p0 = l;
+			this.p0 = p0;
 		}
 	}
 	public class AutotuneEventEventArgs : EventArgs {
 		NurEventAutotune p0;
-		public AutotuneEventEventArgs (NurEventAutotune l)
+		public AutotuneEventEventArgs (NurEventAutotune p0)
 		{
-			this.p0 = l;
+			this.p0 = p0;
 		}
 	}
 	public class BootEventEventArgs : EventArgs {
 		string p0;
-		public BootEventEventArgs (string l)
+		public BootEventEventArgs (string p0)
 		{
-			this.p0 = l;
+			this.p0 = p0;
 		}
 	}
 	public class ClientConnectedEventEventArgs : EventArgs {
 		NurEventClientInfo p0;
-		public ClientConnectedEventEventArgs (NurEventClientInfo l)
+		public ClientConnectedEventEventArgs (NurEventClientInfo p0)
 		{
-			this.p0 = l;
+			this.p0 = p0;
 		}
 	}
 	public class ClientDisconnectedEventEventArgs : EventArgs {
 		NurEventClientInfo p0;
-		public ClientDisconnectedEventEventArgs (NurEventClientInfo l)
+		public ClientDisconnectedEventEventArgs (NurEventClientInfo p0)
 		{
-			this.p0 = l;
+			this.p0 = p0;
 		}
 	}
 	public class DebugMessageEventEventArgs : EventArgs {
 		string p0;
-		public DebugMessageEventEventArgs (string l)
+		public DebugMessageEventEventArgs (string p0)
 		{
-			this.p0 = l;
+			this.p0 = p0;
 		}
 	}
 	public class DeviceSearchEventEventArgs : EventArgs {
 		NurEventDeviceInfo p0;
-		public DeviceSearchEventEventArgs (NurEventDeviceInfo l)
+		public DeviceSearchEventEventArgs (NurEventDeviceInfo p0)
 		{
-			this.p0 = l;
+			this.p0 = p0;
 		}
 	}
 	public class EpcEnumEventEventArgs : EventArgs {
 		NurEventEpcEnum p0;
-		public EpcEnumEventEventArgs (NurEventEpcEnum l)
+		public EpcEnumEventEventArgs (NurEventEpcEnum p0)
 		{
-			this.p0 = l;
+			this.p0 = p0;
 		}
 	}
 	public class FrequencyHopEventEventArgs : EventArgs {
 		NurEventFrequencyHop p0;
-		public FrequencyHopEventEventArgs (NurEventFrequencyHop l)
+		public FrequencyHopEventEventArgs (NurEventFrequencyHop p0)
 		{
-			this.p0 = l;
+			this.p0 = p0;
 		}
 	}
 	public class InventoryExtendedStreamEventEventArgs : EventArgs {
 		NurEventInventory p0;
-		public InventoryExtendedStreamEventEventArgs (NurEventInventory l)
+		public InventoryExtendedStreamEventEventArgs (NurEventInventory p0)
 		{
-			this.p0 = l;
+			this.p0 = p0;
 		}
 	}
 	public class InventoryStreamEventEventArgs : EventArgs {
 		NurEventInventory p0;
-		public InventoryStreamEventEventArgs (NurEventInventory l)
+		public InventoryStreamEventEventArgs (NurEventInventory p0)
 		{
-			this.p0 = l;
+			this.p0 = p0;
 		}
 	}
 	/// <summary>
@@ -91,52 +91,52 @@ namespace Com.Soltalin.Nurapi {
 	public class LogEventEventArgs : EventArgs {
 		int p0;
 		string p1;
-		public LogEventEventArgs (int l, string a1)
+		public LogEventEventArgs (int p0, string p1)
 		{
-			this.p0 = l;
-			this.p1 = a1;
+			this.p0 = p0;
+			this.p1 = p1;
 		}
 	}
 	public class NxpEasAlarmEventEventArgs : EventArgs {
 		NurEventNxpAlarm p0;
-		public NxpEasAlarmEventEventArgs (NurEventNxpAlarm l)
+		public NxpEasAlarmEventEventArgs (NurEventNxpAlarm p0)
 		{
-			this.p0 = l;
+			this.p0 = p0;
 		}
 	}
 	public class ProgrammingProgressEventEventArgs : EventArgs {
 		NurEventProgrammingProgress p0;
-		public ProgrammingProgressEventEventArgs (NurEventProgrammingProgress l)
+		public ProgrammingProgressEventEventArgs (NurEventProgrammingProgress p0)
 		{
-			this.p0 = l;
+			this.p0 = p0;
 		}
 	}
 	public class TagTrackingChangeEventEventArgs : EventArgs {
 		NurEventTagTrackingChange p0;
-		public TagTrackingChangeEventEventArgs (NurEventTagTrackingChange l)
+		public TagTrackingChangeEventEventArgs (NurEventTagTrackingChange p0)
 		{
-			this.p0 = l;
+			this.p0 = p0;
 		}
 	}
 	public class TagTrackingScanEventEventArgs : EventArgs {
 		NurEventTagTrackingData p0;
-		public TagTrackingScanEventEventArgs (NurEventTagTrackingData l)
+		public TagTrackingScanEventEventArgs (NurEventTagTrackingData p0)
 		{
-			this.p0 = l;
+			this.p0 = p0;
 		}
 	}
 	public class TraceTagEventEventArgs : EventArgs {
 		NurEventTraceTag p0;
-		public TraceTagEventEventArgs (NurEventTraceTag l)
+		public TraceTagEventEventArgs (NurEventTraceTag p0)
 		{
-			this.p0 = l;
+			this.p0 = p0;
 		}
 	}
 	public class TriggeredReadEventEventArgs : EventArgs {
 		NurEventTriggeredRead p0;
-		public TriggeredReadEventEventArgs (NurEventTriggeredRead l)
+		public TriggeredReadEventEventArgs (NurEventTriggeredRead p0)
 		{
-			this.p0 = l;
+			this.p0 = p0;
 		}
 	}
 
