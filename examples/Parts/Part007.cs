@@ -23,7 +23,7 @@ static class Part007
 		Console.WriteLine("TID E280680B7CCFB24E77C02CE7 -> MDID " + tid.MaskDesignerId + ", TMN 0x" + tid.ModelNumber.ToString("X")
 			+ ", serial " + RfidChipModels.G2IM_Plus.GetSerialNumber(tid.Bits));
 		Console.WriteLine("UII 25S+UN043325711MH8031200000000001 -> " + api.UIIfromDI("25S", "UN043325711MH8031200000000001").BinaryString);
-		var z = Epc.FromSGTIN(5, 0, 123456, "77");
-		Console.WriteLine("company 0: " + z.EAN13 + " " + Epc.Decode(z.BinaryString).URI + " " + Epc.Decode(z.BinaryString).SGTIN.EAN13 + " " + Epc.FromSGTIN(0, "20123451", null).EAN13);
+		var companyZero = Epc.FromSGTIN(5, 0, 123456, "77");
+		Console.WriteLine("company 0: " + companyZero.EAN13 + " " + Epc.Decode(companyZero.BinaryString).URI + " " + Epc.Decode(companyZero.BinaryString).SGTIN.EAN13 + " " + Epc.FromSGTIN(0, "20123451", null).EAN13);
 	}
 }
