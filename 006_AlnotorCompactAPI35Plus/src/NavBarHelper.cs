@@ -30,7 +30,7 @@ public class NavBarHelper
         {
             // Elevation 10 draws the background above content in the decor view.
             bg = new View(activity!) { Elevation = 10 };
-            decorView.AddView(bg, new FrameLayout.LayoutParams(-1, height, GravityFlags.Bottom));
+            decorView.AddView(bg, new FrameLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, height, GravityFlags.Bottom));
             _navBarBackgrounds.Add(activity!, bg);
         }
 

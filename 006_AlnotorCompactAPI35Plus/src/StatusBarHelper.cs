@@ -41,7 +41,7 @@ public static class StatusBarHelper
             if (!_statusBarBackgrounds.TryGetValue(activity, out var bg))
             {
                 bg = new View(activity) { Elevation = 10 };
-                decorView.AddView(bg, new FrameLayout.LayoutParams(-1, height, GravityFlags.Top));
+                decorView.AddView(bg, new FrameLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, height, GravityFlags.Top));
                 _statusBarBackgrounds.Add(activity, bg);
             }
 
