@@ -31,8 +31,8 @@ public partial class DeviceControlManager : global::Com.Pelrodex.Hdms.Base.Devic
 	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 	protected override IntPtr ThresholdClass {
 		// ThresholdClass and ThresholdType tell the runtime which type's methods count as
-		// overridden; calls on a managed subclass are routed through Java virtual dispatch only
-		// when the runtime type differs from this one.
+		// overridden; calls are routed through Java virtual dispatch only when the runtime type
+		// is this one, and on a managed subclass they are made non-virtually.
 		get { return _members.JniPeerType.PeerReference.Handle; }
 	}
 
