@@ -396,8 +396,8 @@ public class DeviceInfo : Java.Lang.Object, Android.OS.IParcelable {
     [Register ("describeContents", "()I", "GetDescribeContentsHandler")]
     public virtual unsafe int DescribeContents ()
     {
-        // Virtual dispatch means a managed override is reached through Java, so this call can come
-        // back through the callback above.
+        // Called virtually only for an exact DeviceInfo; a managed subclass gets a non-virtual call,
+        // so this does not come back through the callback above.
         return _members.InstanceMethods.InvokeVirtualInt32Method ("describeContents.()I", this, null);
     }
 
