@@ -702,17 +702,17 @@ namespace Alnotor.Warehouse.Compact
             {
                 if (!string.IsNullOrEmpty(appInstance))
                 {
-                    var rectInfoTemp = DataExchanging.Serializer.Deserialize(appInstance) as AppInstanceInfo;
+                    var appInfo = DataExchanging.Serializer.Deserialize(appInstance) as AppInstanceInfo;
 
-                    if (rectInfoTemp != null && !Config.Config.Instance.IsAppFiltered(rectInfoTemp))
+                    if (appInfo != null && !Config.Config.Instance.IsAppFiltered(appInfo))
                     {
-                        rectInfoTemp.MSServerAddress = addressPort;
+                        appInfo.MSServerAddress = addressPort;
 
-                        RegisterNewApp(rectInfoTemp);
+                        RegisterNewApp(appInfo);
 
                         FormStack.Session["QuickRun"] = quickRun;
                         FormStack.Session["QuickLogin"] = quickLogin;
-                        FormStack.Session["AppId"] = rectInfoTemp.Id;
+                        FormStack.Session["AppId"] = appInfo.Id;
 
                         success = true;
                     }
