@@ -53,169 +53,169 @@ namespace RU.Zendaren.Drivers10.Fptr {
         /// setNonPrintableParam overload is told apart only by the type of its second argument.
         /// </summary>
         [Register("setNonPrintableParam", "(IZ)V", "GetSetNonPrintableParam_IZHandler")]
-        public virtual unsafe void SetNonPrintableParam(int a, bool b) {
+        public virtual unsafe void SetNonPrintableParam(int param, bool value) {
             // The arguments are built on the stack, and their order must follow the JNI signature,
             // with the int first and the value second.
             JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-            __args[0] = new JniArgumentValue(a);
+            __args[0] = new JniArgumentValue(param);
             // Java boolean is passed as a jboolean byte, so true becomes 1 and false becomes 0.
-            __args[1] = new JniArgumentValue(b ? (sbyte) 1 : (sbyte) 0);
+            __args[1] = new JniArgumentValue(value ? (sbyte) 1 : (sbyte) 0);
             _members.InstanceMethods.InvokeVirtualVoidMethod("setNonPrintableParam.(IZ)V", this, __args);
         }
 
         [Register("setNonPrintableParam", "(I[B)V", "GetSetNonPrintableParam_IarrayBHandler")]
-        public virtual unsafe void SetNonPrintableParam(int a, byte[] b) {
+        public virtual unsafe void SetNonPrintableParam(int param, byte[] value) {
             // The byte array is copied into a new Java array, so the Java method works on that
             // copy and not on the managed array.
-            IntPtr native_b = JNIEnv.NewArray(b);
+            IntPtr native_value = JNIEnv.NewArray(value);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(a);
-                __args[1] = new JniArgumentValue(native_b);
+                __args[0] = new JniArgumentValue(param);
+                __args[1] = new JniArgumentValue(native_value);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("setNonPrintableParam.(I[B)V", this, __args);
             } finally {
                 // These steps run only for a non-null array, because there is no managed array to
                 // copy into otherwise.
-                if (b != null) {
+                if (value != null) {
                     // The Java method may change the array's contents. Copying back here makes
                     // those changes show in the caller's byte[]. The copy has to run before
                     // DeleteLocalRef, because the handle is not valid after the reference is
                     // deleted.
-                    JNIEnv.CopyArray(native_b, b);
-                    JNIEnv.DeleteLocalRef(native_b);
+                    JNIEnv.CopyArray(native_value, value);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
                 // This keeps the managed array reachable until the call and the copy-back are
                 // done.
-                GC.KeepAlive(b);
+                GC.KeepAlive(value);
             }
         }
 
         [Register("setNonPrintableParam", "(ID)V", "GetSetNonPrintableParam_IDHandler")]
-        public virtual unsafe void SetNonPrintableParam(int a, double b) {
+        public virtual unsafe void SetNonPrintableParam(int param, double value) {
             JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-            __args[0] = new JniArgumentValue(a);
+            __args[0] = new JniArgumentValue(param);
             // A double maps straight to a Java double, so no conversion or cleanup is needed.
-            __args[1] = new JniArgumentValue(b);
+            __args[1] = new JniArgumentValue(value);
             _members.InstanceMethods.InvokeVirtualVoidMethod("setNonPrintableParam.(ID)V", this, __args);
         }
 
         [Register("setNonPrintableParam", "(ILjava/lang/String;)V", "GetSetNonPrintableParam_ILjava_lang_String_Handler")]
-        public virtual unsafe void SetNonPrintableParam(int a, string b) {
+        public virtual unsafe void SetNonPrintableParam(int param, string value) {
             // NewString creates a Java string and returns a local reference to it. That reference
             // has to be released in the finally block below.
-            IntPtr native_b = JNIEnv.NewString(b);
+            IntPtr native_value = JNIEnv.NewString(value);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(a);
-                __args[1] = new JniArgumentValue(native_b);
+                __args[0] = new JniArgumentValue(param);
+                __args[1] = new JniArgumentValue(native_value);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("setNonPrintableParam.(ILjava/lang/String;)V", this, __args);
             } finally {
                 // The local reference to the string is deleted even if the call throws. Local
                 // references are limited per native frame, so leaking them in a loop would exhaust
                 // the table.
-                JNIEnv.DeleteLocalRef(native_b);
+                JNIEnv.DeleteLocalRef(native_value);
             }
         }
 
         [Register("setNonPrintableParam", "(ILjava/util/Date;)V", "GetSetNonPrintableParam_ILjava_util_Date_Handler")]
-        public virtual unsafe void SetNonPrintableParam(int a, Java.Util.Date b) {
+        public virtual unsafe void SetNonPrintableParam(int param, Java.Util.Date value) {
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(a);
+                __args[0] = new JniArgumentValue(param);
                 // A null Date is passed as a zero handle, which Java receives as null. Otherwise
                 // the wrapper's own handle is passed without making a copy.
-                __args[1] = new JniArgumentValue(b == null ? IntPtr.Zero : ((global::Java.Lang.Object) b).Handle);
+                __args[1] = new JniArgumentValue(value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("setNonPrintableParam.(ILjava/util/Date;)V", this, __args);
             } finally {
                 // This keeps the Date wrapper alive until the call returns, so its handle cannot
                 // be released in the middle of the call.
-                GC.KeepAlive(b);
+                GC.KeepAlive(value);
             }
         }
 
         [Register("setNonPrintableParam", "(IJ)V", "GetSetNonPrintableParam_IJHandler")]
-        public virtual unsafe void SetNonPrintableParam(int a, long b) {
+        public virtual unsafe void SetNonPrintableParam(int param, long value) {
             JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-            __args[0] = new JniArgumentValue(a);
+            __args[0] = new JniArgumentValue(param);
             // A long maps directly to a Java long, and the whole 64-bit range is passed unchanged.
-            __args[1] = new JniArgumentValue(b);
+            __args[1] = new JniArgumentValue(value);
             _members.InstanceMethods.InvokeVirtualVoidMethod("setNonPrintableParam.(IJ)V", this, __args);
         }
 
         [Register("setParam", "(IZ)V", "GetSetParam_IZHandler")]
-        public virtual unsafe void SetParam(int a, bool b) {
+        public virtual unsafe void SetParam(int param, bool value) {
             JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-            __args[0] = new JniArgumentValue(a);
+            __args[0] = new JniArgumentValue(param);
             // The bool is encoded as a jboolean, where 1 means true and 0 means false.
-            __args[1] = new JniArgumentValue(b ? (sbyte) 1 : (sbyte) 0);
+            __args[1] = new JniArgumentValue(value ? (sbyte) 1 : (sbyte) 0);
             _members.InstanceMethods.InvokeVirtualVoidMethod("setParam.(IZ)V", this, __args);
         }
 
         [Register("setParam", "(I[B)V", "GetSetParam_IarrayBHandler")]
-        public virtual unsafe void SetParam(int a, byte[] b) {
-            IntPtr native_b = JNIEnv.NewArray(b);
+        public virtual unsafe void SetParam(int param, byte[] value) {
+            IntPtr native_value = JNIEnv.NewArray(value);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(a);
-                __args[1] = new JniArgumentValue(native_b);
+                __args[0] = new JniArgumentValue(param);
+                __args[1] = new JniArgumentValue(native_value);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("setParam.(I[B)V", this, __args);
             } finally {
-                if (b != null) {
+                if (value != null) {
                     // Changes the Java method makes to the array copy are written back into the
                     // caller's array. This has to happen before the local reference is deleted.
-                    JNIEnv.CopyArray(native_b, b);
-                    JNIEnv.DeleteLocalRef(native_b);
+                    JNIEnv.CopyArray(native_value, value);
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
                 // This keeps the managed array reachable until the copy-back has finished.
-                GC.KeepAlive(b);
+                GC.KeepAlive(value);
             }
         }
 
         [Register("setParam", "(ID)V", "GetSetParam_IDHandler")]
-        public virtual unsafe void SetParam(int a, double b) {
+        public virtual unsafe void SetParam(int param, double value) {
             JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-            __args[0] = new JniArgumentValue(a);
-            __args[1] = new JniArgumentValue(b);
+            __args[0] = new JniArgumentValue(param);
+            __args[1] = new JniArgumentValue(value);
             _members.InstanceMethods.InvokeVirtualVoidMethod("setParam.(ID)V", this, __args);
         }
 
         [Register("setParam", "(II)V", "GetSetParam_IIHandler")]
-        public virtual unsafe void SetParam(int a, int b) {
+        public virtual unsafe void SetParam(int param, int value) {
             JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-            __args[0] = new JniArgumentValue(a);
+            __args[0] = new JniArgumentValue(param);
             // Both arguments are plain 32-bit ints.
-            __args[1] = new JniArgumentValue(b);
+            __args[1] = new JniArgumentValue(value);
             _members.InstanceMethods.InvokeVirtualVoidMethod("setParam.(II)V", this, __args);
         }
 
         [Register("setParam", "(ILjava/lang/String;)V", "GetSetParam_ILjava_lang_String_Handler")]
-        public virtual unsafe void SetParam(int a, string b) {
+        public virtual unsafe void SetParam(int param, string value) {
             // This creates a Java copy of the string, which is owned by this method until it is
             // deleted below.
-            IntPtr native_b = JNIEnv.NewString(b);
+            IntPtr native_value = JNIEnv.NewString(value);
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(a);
-                __args[1] = new JniArgumentValue(native_b);
+                __args[0] = new JniArgumentValue(param);
+                __args[1] = new JniArgumentValue(native_value);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("setParam.(ILjava/lang/String;)V", this, __args);
             } finally {
                 // The string reference is released whether or not the call succeeded.
-                JNIEnv.DeleteLocalRef(native_b);
+                JNIEnv.DeleteLocalRef(native_value);
             }
         }
 
         [Register("setParam", "(ILjava/util/Date;)V", "GetSetParam_ILjava_util_Date_Handler")]
-        public virtual unsafe void SetParam(int a, Java.Util.Date b) {
+        public virtual unsafe void SetParam(int param, Java.Util.Date value) {
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
-                __args[0] = new JniArgumentValue(a);
+                __args[0] = new JniArgumentValue(param);
                 // Null is passed as a zero handle. A non-null Date is passed by its existing
                 // handle, with no new reference created.
-                __args[1] = new JniArgumentValue(b == null ? IntPtr.Zero : ((global::Java.Lang.Object) b).Handle);
+                __args[1] = new JniArgumentValue(value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod("setParam.(ILjava/util/Date;)V", this, __args);
             } finally {
                 // This keeps the wrapper reachable while Java uses its handle.
-                GC.KeepAlive(b);
+                GC.KeepAlive(value);
             }
         }
 
