@@ -6,4 +6,4 @@ using System.Runtime.InteropServices;
 /// (the string).
 /// </summary>
 [UnmanagedFunctionPointer (CallingConvention.Winapi)]
-internal delegate void _JniMarshal_PPL_V (IntPtr p0, IntPtr p1, IntPtr p2);
+internal delegate void _JniMarshal_PPL_V (IntPtr jnienv, IntPtr klass, IntPtr p0);
