@@ -153,10 +153,10 @@ namespace SELDANOR.Core
 			}
 
 			/// <summary>
-			/// This constructor wraps an existing Java object from its handle; b says whether this
+			/// This constructor wraps an existing Java object from its handle; transfer says whether this
 			/// peer takes ownership of that reference.
 			/// </summary>
-			protected Stub (global::System.IntPtr a, global::Android.Runtime.JniHandleOwnership b) : base (a, b)
+			protected Stub (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
 			}
 
@@ -245,7 +245,7 @@ namespace SELDANOR.Core
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='rs.core']/class[@name='CoreInterface.Stub']/method[@name='asInterface' and count(parameter)=1 and parameter[1][@type='android.os.IBinder']]"
 			[global::Android.Runtime.Register ("asInterface", "(Landroid/os/IBinder;)Lrs/core/CoreInterface;", "")]
-			public static unsafe global::SELDANOR.Core.ICoreInterface? AsInterface (global::Android.OS.IBinder? a)
+			public static unsafe global::SELDANOR.Core.ICoreInterface? AsInterface (global::Android.OS.IBinder? binder)
 			{
 				// The lookup key is the method name, a dot, and the exact JNI signature. Any
 				// mismatch with the Java method fails at call time.
@@ -254,14 +254,14 @@ namespace SELDANOR.Core
 					var __args = stackalloc JniArgumentValue [1];
 					// A null binder is passed to Java as a null reference instead of being
 					// dereferenced.
-					__args [0] = new JniArgumentValue ((a == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
+					__args [0] = new JniArgumentValue ((binder == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) binder).Handle);
 					global::Java.Interop.JniObjectReference __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 					return global::Java.Lang.Object.GetObject<global::SELDANOR.Core.ICoreInterface> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
-					// KeepAlive keeps the managed wrapper of a alive until the Java call returns.
+					// KeepAlive keeps the managed wrapper of binder alive until the Java call returns.
 					// Without it, a finalizer could release the handle while the call is still
 					// using it.
-					global::System.GC.KeepAlive (a);
+					global::System.GC.KeepAlive (binder);
 				}
 			}
 
@@ -307,23 +307,23 @@ namespace SELDANOR.Core
 			}
 
 			[global::Android.Runtime.Register ("onTransact", "(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z", "GetOnTransact_ILandroid_os_Parcel_Landroid_os_Parcel_IHandler")]
-			public virtual unsafe bool OnTransact (int a, global::Android.OS.Parcel? b, global::Android.OS.Parcel? c, int d)
+			public virtual unsafe bool OnTransact (int code, global::Android.OS.Parcel? data, global::Android.OS.Parcel? reply, int flags)
 			{
 				const string __id = "onTransact.(ILandroid/os/Parcel;Landroid/os/Parcel;I)Z";
 				try {
 					var __args = stackalloc JniArgumentValue [4];
-					__args [0] = new JniArgumentValue (a);
+					__args [0] = new JniArgumentValue (code);
 					// Both parcels are passed by handle without a copy. Null stands for a missing
 					// parcel.
-					__args [1] = new JniArgumentValue ((b == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) b).Handle);
-					__args [2] = new JniArgumentValue ((c == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) c).Handle);
-					__args [3] = new JniArgumentValue (d);
+					__args [1] = new JniArgumentValue ((data == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+					__args [2] = new JniArgumentValue ((reply == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) reply).Handle);
+					__args [3] = new JniArgumentValue (flags);
 					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				} finally {
 					// Both parcels are kept alive until the Java onTransact returns, so their
 					// handles stay valid throughout.
-					global::System.GC.KeepAlive (b);
-					global::System.GC.KeepAlive (c);
+					global::System.GC.KeepAlive (data);
+					global::System.GC.KeepAlive (reply);
 				}
 			}
 
@@ -1144,9 +1144,9 @@ namespace SELDANOR.Core
 
 			/// <summary>
 			/// This is the wrapping path used when Java hands over an existing Stub object;
-			/// ownership follows b.
+			/// ownership follows transfer.
 			/// </summary>
-			public StubInvoker (global::System.IntPtr a, global::Android.Runtime.JniHandleOwnership b) : base (a, b) {}
+			public StubInvoker (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -1226,17 +1226,17 @@ namespace SELDANOR.Core
 
 			// AIDL method: callExtension
 			[global::Android.Runtime.Register ("callExtension", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", "GetCallExtension_Ljava_lang_String_Ljava_lang_String_Handler")]
-			public override unsafe string? CallExtension (string? a, string? b)
+			public override unsafe string? CallExtension (string? p0, string? p1)
 			{
 				const string __id = "callExtension.(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;";
-				// Both Java strings are created before the try. If NewString for b throws, the
-				// reference already made for a is not released.
-				var native_a = global::Android.Runtime.JNIEnv.NewString (a);
-				var native_b = global::Android.Runtime.JNIEnv.NewString (b);
+				// Both Java strings are created before the try. If NewString for p1 throws, the
+				// reference already made for p0 is not released.
+				var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+				var native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
 				try {
 					var __args = stackalloc JniArgumentValue [2];
-					__args [0] = new JniArgumentValue (native_a);
-					__args [1] = new JniArgumentValue (native_b);
+					__args [0] = new JniArgumentValue (native_p0);
+					__args [1] = new JniArgumentValue (native_p1);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 					// The string is copied out and the returned local reference is released as
 					// part of that conversion.
@@ -1244,120 +1244,120 @@ namespace SELDANOR.Core
 				} finally {
 					// Local references are released in finally, so even a throwing call does not
 					// use up the JNI local reference table.
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_b);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
 				}
 			}
 
 			// AIDL method: fireNfc
 			[global::Android.Runtime.Register ("fireNfc", "(Landroid/nfc/Tag;)V", "GetFireNfc_Landroid_nfc_Tag_Handler")]
-			public override unsafe void FireNfc (global::Android.Nfc.Tag? a)
+			public override unsafe void FireNfc (global::Android.Nfc.Tag? p0)
 			{
 				const string __id = "fireNfc.(Landroid/nfc/Tag;)V";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
 					// The Tag is passed as a borrowed handle, and KeepAlive below keeps it valid
 					// until the call returns.
-					__args [0] = new JniArgumentValue ((a == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
+					__args [0] = new JniArgumentValue ((p0 == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
-					global::System.GC.KeepAlive (a);
+					global::System.GC.KeepAlive (p0);
 				}
 			}
 
 			// AIDL method: getResultIntent
 			[global::Android.Runtime.Register ("getResultIntent", "(Ljava/lang/String;)Landroid/content/Intent;", "GetGetResultIntent_Ljava_lang_String_Handler")]
-			public override unsafe global::Android.Content.Intent? GetResultIntent (string? a)
+			public override unsafe global::Android.Content.Intent? GetResultIntent (string? p0)
 			{
 				const string __id = "getResultIntent.(Ljava/lang/String;)Landroid/content/Intent;";
-				var native_a = global::Android.Runtime.JNIEnv.NewString (a);
+				var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_a);
+					__args [0] = new JniArgumentValue (native_p0);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 					// The Intent wrapper takes ownership of the returned reference; a null handle
 					// yields null.
 					return global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 
 			// AIDL method: isDeviceAvailable
 			[global::Android.Runtime.Register ("isDeviceAvailable", "(Ljava/lang/String;)Z", "GetIsDeviceAvailable_Ljava_lang_String_Handler")]
-			public override unsafe bool IsDeviceAvailable (string? a)
+			public override unsafe bool IsDeviceAvailable (string? p0)
 			{
 				const string __id = "isDeviceAvailable.(Ljava/lang/String;)Z";
-				var native_a = global::Android.Runtime.JNIEnv.NewString (a);
+				var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_a);
+					__args [0] = new JniArgumentValue (native_p0);
 					var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 					return __rm;
 				} finally {
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 
 			// AIDL method: isDeviceEnable
 			[global::Android.Runtime.Register ("isDeviceEnable", "(Ljava/lang/String;)Z", "GetIsDeviceEnable_Ljava_lang_String_Handler")]
-			public override unsafe bool IsDeviceEnable (string? a)
+			public override unsafe bool IsDeviceEnable (string? p0)
 			{
 				const string __id = "isDeviceEnable.(Ljava/lang/String;)Z";
-				var native_a = global::Android.Runtime.JNIEnv.NewString (a);
+				var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_a);
+					__args [0] = new JniArgumentValue (native_p0);
 					var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 					return __rm;
 				} finally {
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 
 			// AIDL method: isSymbologyEnabled
 			[global::Android.Runtime.Register ("isSymbologyEnabled", "(I)Z", "GetIsSymbologyEnabled_IHandler")]
-			public override unsafe bool IsSymbologyEnabled (int a)
+			public override unsafe bool IsSymbologyEnabled (int p0)
 			{
 				const string __id = "isSymbologyEnabled.(I)Z";
 				var __args = stackalloc JniArgumentValue [1];
 				// A primitive argument needs no local reference, so this method has no
 				// try/finally.
-				__args [0] = new JniArgumentValue (a);
+				__args [0] = new JniArgumentValue (p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 				return __rm;
 			}
 
 			// AIDL method: nfcWrite
 			[global::Android.Runtime.Register ("nfcWrite", "(Ljava/lang/String;)V", "GetNfcWrite_Ljava_lang_String_Handler")]
-			public override unsafe void NfcWrite (string? a)
+			public override unsafe void NfcWrite (string? p0)
 			{
 				const string __id = "nfcWrite.(Ljava/lang/String;)V";
-				var native_a = global::Android.Runtime.JNIEnv.NewString (a);
+				var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_a);
+					__args [0] = new JniArgumentValue (native_p0);
 					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 
 			// AIDL method: nfcWriteDone
 			[global::Android.Runtime.Register ("nfcWriteDone", "(Ljava/lang/String;Ljava/lang/String;)V", "GetNfcWriteDone_Ljava_lang_String_Ljava_lang_String_Handler")]
-			public override unsafe void NfcWriteDone (string? a, string? b)
+			public override unsafe void NfcWriteDone (string? p0, string? p1)
 			{
 				const string __id = "nfcWriteDone.(Ljava/lang/String;Ljava/lang/String;)V";
-				var native_a = global::Android.Runtime.JNIEnv.NewString (a);
-				var native_b = global::Android.Runtime.JNIEnv.NewString (b);
+				var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+				var native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
 				try {
 					var __args = stackalloc JniArgumentValue [2];
-					__args [0] = new JniArgumentValue (native_a);
-					__args [1] = new JniArgumentValue (native_b);
+					__args [0] = new JniArgumentValue (native_p0);
+					__args [1] = new JniArgumentValue (native_p1);
 					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_b);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
 				}
 			}
 
@@ -1375,22 +1375,22 @@ namespace SELDANOR.Core
 
 			// AIDL method: readFile
 			[global::Android.Runtime.Register ("readFile", "(Ljava/lang/String;Ljava/lang/String;)[B", "GetReadFile_Ljava_lang_String_Ljava_lang_String_Handler")]
-			public override unsafe byte[]? ReadFile (string? a, string? b)
+			public override unsafe byte[]? ReadFile (string? p0, string? p1)
 			{
 				const string __id = "readFile.(Ljava/lang/String;Ljava/lang/String;)[B";
-				var native_a = global::Android.Runtime.JNIEnv.NewString (a);
-				var native_b = global::Android.Runtime.JNIEnv.NewString (b);
+				var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
+				var native_p1 = global::Android.Runtime.JNIEnv.NewString (p1);
 				try {
 					var __args = stackalloc JniArgumentValue [2];
-					__args [0] = new JniArgumentValue (native_a);
-					__args [1] = new JniArgumentValue (native_b);
+					__args [0] = new JniArgumentValue (native_p0);
+					__args [1] = new JniArgumentValue (native_p1);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 					// GetArray copies the Java bytes into a new managed array; a null handle gives
 					// null, not an empty array.
 					return (byte[]?) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (byte));
 				} finally {
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_b);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
 				}
 			}
 
@@ -1404,109 +1404,109 @@ namespace SELDANOR.Core
 
 			// AIDL method: setDeviceEnabled
 			[global::Android.Runtime.Register ("setDeviceEnabled", "(Ljava/lang/String;Z)V", "GetSetDeviceEnabled_Ljava_lang_String_ZHandler")]
-			public override unsafe void SetDeviceEnabled (string? a, bool b)
+			public override unsafe void SetDeviceEnabled (string? p0, bool p1)
 			{
 				const string __id = "setDeviceEnabled.(Ljava/lang/String;Z)V";
-				var native_a = global::Android.Runtime.JNIEnv.NewString (a);
+				var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 				try {
 					var __args = stackalloc JniArgumentValue [2];
-					__args [0] = new JniArgumentValue (native_a);
+					__args [0] = new JniArgumentValue (native_p0);
 					// The bool goes to Java as a jboolean byte, with true as 1 and false as 0.
-					__args [1] = new JniArgumentValue ((sbyte) (b ? 1 : 0));
+					__args [1] = new JniArgumentValue ((sbyte) (p1 ? 1 : 0));
 					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 
 			// AIDL method: setNFCKey
 			[global::Android.Runtime.Register ("setNFCKey", "(Ljava/lang/String;)Z", "GetSetNFCKey_Ljava_lang_String_Handler")]
-			public override unsafe bool SetNFCKey (string? a)
+			public override unsafe bool SetNFCKey (string? p0)
 			{
 				const string __id = "setNFCKey.(Ljava/lang/String;)Z";
-				var native_a = global::Android.Runtime.JNIEnv.NewString (a);
+				var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_a);
+					__args [0] = new JniArgumentValue (native_p0);
 					var __rm = _members.InstanceMethods.InvokeAbstractBooleanMethod (__id, this, __args);
 					return __rm;
 				} finally {
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 
 			// AIDL method: setSymbologyEnabled
 			[global::Android.Runtime.Register ("setSymbologyEnabled", "(IZ)V", "GetSetSymbologyEnabled_IZHandler")]
-			public override unsafe void SetSymbologyEnabled (int a, bool b)
+			public override unsafe void SetSymbologyEnabled (int p0, bool p1)
 			{
 				const string __id = "setSymbologyEnabled.(IZ)V";
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (a);
+				__args [0] = new JniArgumentValue (p0);
 				// The flag is encoded the same way as in SetDeviceEnabled, and the int passes
 				// unchanged.
-				__args [1] = new JniArgumentValue ((sbyte) (b ? 1 : 0));
+				__args [1] = new JniArgumentValue ((sbyte) (p1 ? 1 : 0));
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			}
 
 			// AIDL method: showExtensionSettings
 			[global::Android.Runtime.Register ("showExtensionSettings", "(Ljava/lang/String;)V", "GetShowExtensionSettings_Ljava_lang_String_Handler")]
-			public override unsafe void ShowExtensionSettings (string? a)
+			public override unsafe void ShowExtensionSettings (string? p0)
 			{
 				const string __id = "showExtensionSettings.(Ljava/lang/String;)V";
-				var native_a = global::Android.Runtime.JNIEnv.NewString (a);
+				var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_a);
+					__args [0] = new JniArgumentValue (native_p0);
 					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 
 			// AIDL method: subscribe
 			[global::Android.Runtime.Register ("subscribe", "(Ljava/lang/String;)V", "GetSubscribe_Ljava_lang_String_Handler")]
-			public override unsafe void Subscribe (string? a)
+			public override unsafe void Subscribe (string? p0)
 			{
 				const string __id = "subscribe.(Ljava/lang/String;)V";
 				// The subscribe and unsubscribe names pass through as they are. This layer does
 				// not check for duplicate or unknown names.
-				var native_a = global::Android.Runtime.JNIEnv.NewString (a);
+				var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_a);
+					__args [0] = new JniArgumentValue (native_p0);
 					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 
 			// AIDL method: unloadExtension
 			[global::Android.Runtime.Register ("unloadExtension", "(Ljava/lang/String;)V", "GetUnloadExtension_Ljava_lang_String_Handler")]
-			public override unsafe void UnloadExtension (string? a)
+			public override unsafe void UnloadExtension (string? p0)
 			{
 				const string __id = "unloadExtension.(Ljava/lang/String;)V";
-				var native_a = global::Android.Runtime.JNIEnv.NewString (a);
+				var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_a);
+					__args [0] = new JniArgumentValue (native_p0);
 					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 
 			// AIDL method: unsubscribe
 			[global::Android.Runtime.Register ("unsubscribe", "(Ljava/lang/String;)V", "GetUnsubscribe_Ljava_lang_String_Handler")]
-			public override unsafe void Unsubscribe (string? a)
+			public override unsafe void Unsubscribe (string? p0)
 			{
 				const string __id = "unsubscribe.(Ljava/lang/String;)V";
-				var native_a = global::Android.Runtime.JNIEnv.NewString (a);
+				var native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
 				try {
 					var __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_a);
+					__args [0] = new JniArgumentValue (native_p0);
 					_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 				} finally {
-					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_a);
+					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				}
 			}
 
