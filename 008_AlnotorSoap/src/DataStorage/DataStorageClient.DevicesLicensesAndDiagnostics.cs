@@ -5,9 +5,9 @@ namespace Alnotor.Soap.DataStorage {
         public System.Threading.Tasks.Task<GetCurrentDateTimeResponse> GetCurrentDateTimeAsync() {
             GetCurrentDateTimeRequest inValue = new GetCurrentDateTimeRequest();
             inValue.Body = new GetCurrentDateTimeRequestBody();
-            // Unlike the other operations, only the async form of GetCurrentDateTime appears in
-            // this class. The request body carries no fields, but it is still created so the
-            // message has a body element.
+            // Only this async form of GetCurrentDateTime is in this file; its other members are in
+            // DataStorageClient.ServerTasksAndContainers.cs. The request body carries no fields,
+            // but it is still created so the message has a body element.
             return ((DataStorage)(this)).GetCurrentDateTimeAsync(inValue);
         }
         
