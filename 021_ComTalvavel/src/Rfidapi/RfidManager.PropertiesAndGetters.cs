@@ -191,14 +191,14 @@ namespace Com.Talvavel.Rfidapi
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='EnableDeviceTrigger' and count(parameter)=1 and parameter[1][@type='boolean']]"
         [Register ("EnableDeviceTrigger", "(Z)I", "GetEnableDeviceTrigger_ZHandler")]
-        public virtual unsafe int EnableDeviceTrigger (bool a)
+        public virtual unsafe int EnableDeviceTrigger (bool value)
         {
             const string __id = "EnableDeviceTrigger.(Z)I";
 
             // One stackalloc slot per JNI argument, matching the single parameter in the "(Z)I"
             // signature. If the signature gains a parameter, the slot count must change with it.
             var __args = stackalloc JniArgumentValue [1];
-            __args [0] = new JniArgumentValue (a);
+            __args [0] = new JniArgumentValue (value);
             var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
             return __rm;
         }
@@ -231,12 +231,12 @@ namespace Com.Talvavel.Rfidapi
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='FirmwareUpdate' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [Register ("FirmwareUpdate", "(Ljava/lang/String;)I", "GetFirmwareUpdate_Ljava_lang_String_Handler")]
-        public virtual unsafe int FirmwareUpdate (string? a)
+        public virtual unsafe int FirmwareUpdate (string? path)
         {
             const string __id = "FirmwareUpdate.(Ljava/lang/String;)I";
             // The managed path is copied into a Java string before the call. A null path is passed
             // to Java as null.
-            IntPtr native_path = JNIEnv.NewString (a);
+            IntPtr native_path = JNIEnv.NewString (path);
             try {
 
                 var __args = stackalloc JniArgumentValue [1];
@@ -280,7 +280,7 @@ namespace Com.Talvavel.Rfidapi
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='GetAllGen2' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.AllGen2Settings']]"
         [Register ("GetAllGen2", "(Lcom/talvavel/rfid/AllGen2Settings;)I", "GetGetAllGen2_Lcom_talvavel_rfid_AllGen2Settings_Handler")]
-        public virtual unsafe int GetAllGen2 (global::Com.Talvavel.Rfid.AllGen2Settings? a)
+        public virtual unsafe int GetAllGen2 (global::Com.Talvavel.Rfid.AllGen2Settings? allsettings)
         {
             const string __id = "GetAllGen2.(Lcom/talvavel/rfid/AllGen2Settings;)I";
             try {
@@ -288,14 +288,14 @@ namespace Com.Talvavel.Rfidapi
                 var __args = stackalloc JniArgumentValue [1];
                 // A null settings object is sent as a null Java reference. What the Java method
                 // does with null, and the meaning of its int result, are decided on the Java side.
-                __args [0] = new JniArgumentValue ((a is null) ? IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
+                __args [0] = new JniArgumentValue ((allsettings is null) ? IntPtr.Zero : ((global::Java.Lang.Object) allsettings).Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
                 return __rm;
             } finally {
                 // Keeps the wrapper alive until the Java call has finished. If the GC collected it
                 // partway through, the handle passed in the argument could be released while Java
                 // is still using it.
-                GC.KeepAlive (a);
+                GC.KeepAlive (allsettings);
             }
         }
 
@@ -328,17 +328,17 @@ namespace Com.Talvavel.Rfidapi
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='GetAllQValue' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.AllQValue']]"
         [Register ("GetAllQValue", "(Lcom/talvavel/rfid/AllQValue;)I", "GetGetAllQValue_Lcom_talvavel_rfid_AllQValue_Handler")]
-        public virtual unsafe int GetAllQValue (global::Com.Talvavel.Rfid.AllQValue? a)
+        public virtual unsafe int GetAllQValue (global::Com.Talvavel.Rfid.AllQValue? allq)
         {
             const string __id = "GetAllQValue.(Lcom/talvavel/rfid/AllQValue;)I";
             try {
 
                 var __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((a is null) ? IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
+                __args [0] = new JniArgumentValue ((allq is null) ? IntPtr.Zero : ((global::Java.Lang.Object) allq).Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
                 return __rm;
             } finally {
-                GC.KeepAlive (a);
+                GC.KeepAlive (allq);
             }
         }
 
@@ -369,17 +369,17 @@ namespace Com.Talvavel.Rfidapi
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='GetAllRFLink' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.AllRFLink']]"
         [Register ("GetAllRFLink", "(Lcom/talvavel/rfid/AllRFLink;)I", "GetGetAllRFLink_Lcom_talvavel_rfid_AllRFLink_Handler")]
-        public virtual unsafe int GetAllRFLink (global::Com.Talvavel.Rfid.AllRFLink? a)
+        public virtual unsafe int GetAllRFLink (global::Com.Talvavel.Rfid.AllRFLink? allrf)
         {
             const string __id = "GetAllRFLink.(Lcom/talvavel/rfid/AllRFLink;)I";
             try {
 
                 var __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((a is null) ? IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
+                __args [0] = new JniArgumentValue ((allrf is null) ? IntPtr.Zero : ((global::Java.Lang.Object) allrf).Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
                 return __rm;
             } finally {
-                GC.KeepAlive (a);
+                GC.KeepAlive (allrf);
             }
         }
 
@@ -410,17 +410,17 @@ namespace Com.Talvavel.Rfidapi
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='GetBatteryLifePercent' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.DeviceVoltageInfo']]"
         [Register ("GetBatteryLifePercent", "(Lcom/talvavel/rfid/DeviceVoltageInfo;)I", "GetGetBatteryLifePercent_Lcom_talvavel_rfid_DeviceVoltageInfo_Handler")]
-        public virtual unsafe int GetBatteryLifePercent (global::Com.Talvavel.Rfid.DeviceVoltageInfo? a)
+        public virtual unsafe int GetBatteryLifePercent (global::Com.Talvavel.Rfid.DeviceVoltageInfo? info)
         {
             const string __id = "GetBatteryLifePercent.(Lcom/talvavel/rfid/DeviceVoltageInfo;)I";
             try {
 
                 var __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((a is null) ? IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
+                __args [0] = new JniArgumentValue ((info is null) ? IntPtr.Zero : ((global::Java.Lang.Object) info).Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
                 return __rm;
             } finally {
-                GC.KeepAlive (a);
+                GC.KeepAlive (info);
             }
         }
 
@@ -451,17 +451,17 @@ namespace Com.Talvavel.Rfidapi
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='GetContinuousInventoryTime' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.ContinuousInventoryTime']]"
         [Register ("GetContinuousInventoryTime", "(Lcom/talvavel/rfid/ContinuousInventoryTime;)I", "GetGetContinuousInventoryTime_Lcom_talvavel_rfid_ContinuousInventoryTime_Handler")]
-        public virtual unsafe int GetContinuousInventoryTime (global::Com.Talvavel.Rfid.ContinuousInventoryTime? a)
+        public virtual unsafe int GetContinuousInventoryTime (global::Com.Talvavel.Rfid.ContinuousInventoryTime? time)
         {
             const string __id = "GetContinuousInventoryTime.(Lcom/talvavel/rfid/ContinuousInventoryTime;)I";
             try {
 
                 var __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((a is null) ? IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
+                __args [0] = new JniArgumentValue ((time is null) ? IntPtr.Zero : ((global::Java.Lang.Object) time).Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
                 return __rm;
             } finally {
-                GC.KeepAlive (a);
+                GC.KeepAlive (time);
             }
         }
 
@@ -492,17 +492,17 @@ namespace Com.Talvavel.Rfidapi
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='GetDataOutputSettings' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.RfidOutputConfiguration']]"
         [Register ("GetDataOutputSettings", "(Lcom/talvavel/rfid/RfidOutputConfiguration;)I", "GetGetDataOutputSettings_Lcom_talvavel_rfid_RfidOutputConfiguration_Handler")]
-        public virtual unsafe int GetDataOutputSettings (global::Com.Talvavel.Rfid.RfidOutputConfiguration? a)
+        public virtual unsafe int GetDataOutputSettings (global::Com.Talvavel.Rfid.RfidOutputConfiguration? settings)
         {
             const string __id = "GetDataOutputSettings.(Lcom/talvavel/rfid/RfidOutputConfiguration;)I";
             try {
 
                 var __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((a is null) ? IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
+                __args [0] = new JniArgumentValue ((settings is null) ? IntPtr.Zero : ((global::Java.Lang.Object) settings).Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
                 return __rm;
             } finally {
-                GC.KeepAlive (a);
+                GC.KeepAlive (settings);
             }
         }
 
@@ -533,17 +533,17 @@ namespace Com.Talvavel.Rfidapi
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='GetExcludedEPCFilter' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.RfidEpcFilter']]"
         [Register ("GetExcludedEPCFilter", "(Lcom/talvavel/rfid/RfidEpcFilter;)I", "GetGetExcludedEPCFilter_Lcom_talvavel_rfid_RfidEpcFilter_Handler")]
-        public virtual unsafe int GetExcludedEPCFilter (global::Com.Talvavel.Rfid.RfidEpcFilter? a)
+        public virtual unsafe int GetExcludedEPCFilter (global::Com.Talvavel.Rfid.RfidEpcFilter? epcfilter)
         {
             const string __id = "GetExcludedEPCFilter.(Lcom/talvavel/rfid/RfidEpcFilter;)I";
             try {
 
                 var __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((a is null) ? IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
+                __args [0] = new JniArgumentValue ((epcfilter is null) ? IntPtr.Zero : ((global::Java.Lang.Object) epcfilter).Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
                 return __rm;
             } finally {
-                GC.KeepAlive (a);
+                GC.KeepAlive (epcfilter);
             }
         }
 
@@ -574,17 +574,17 @@ namespace Com.Talvavel.Rfidapi
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfidapi']/class[@name='RfidManager']/method[@name='GetGen2' and count(parameter)=1 and parameter[1][@type='com.talvavel.rfid.Gen2Settings']]"
         [Register ("GetGen2", "(Lcom/talvavel/rfid/Gen2Settings;)I", "GetGetGen2_Lcom_talvavel_rfid_Gen2Settings_Handler")]
-        public virtual unsafe int GetGen2 (global::Com.Talvavel.Rfid.Gen2Settings? a)
+        public virtual unsafe int GetGen2 (global::Com.Talvavel.Rfid.Gen2Settings? settings)
         {
             const string __id = "GetGen2.(Lcom/talvavel/rfid/Gen2Settings;)I";
             try {
 
                 var __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((a is null) ? IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
+                __args [0] = new JniArgumentValue ((settings is null) ? IntPtr.Zero : ((global::Java.Lang.Object) settings).Handle);
                 var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
                 return __rm;
             } finally {
-                GC.KeepAlive (a);
+                GC.KeepAlive (settings);
             }
         }
 
