@@ -667,8 +667,9 @@ namespace Alnotor.Soap.DataStorage {
         }
         
         /// <summary>
-        /// Only a synchronous form of GetClientDataMini appears in this class, and its parameter is
-        /// named deviceInfo rather than deviceInfoXml like the other operations.
+        /// Only the synchronous form of GetClientDataMini is in this file (the async one is in
+        /// DataStorageClient.CellsAndCollections.cs), and its parameter is named deviceInfo rather
+        /// than deviceInfoXml like the other operations.
         /// </summary>
         public string GetClientDataMini(string deviceInfo) {
             GetClientDataMiniRequest inValue = new GetClientDataMiniRequest();
