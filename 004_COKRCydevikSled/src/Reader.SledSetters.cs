@@ -33,25 +33,25 @@ namespace CO.KR.Cydevik.Sled {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.kr.cydevik.sled']/class[@name='Reader']/method[@name='SD_Open' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("SD_Open", "(Ljava/lang/String;)Z", "GetSD_Open_Ljava_lang_String_Handler")]
-		public override unsafe bool SD_Open (string? a)
+		public override unsafe bool SD_Open (string? clientId)
 		{
 			// NewString makes a JNI local reference that this method owns. A null string yields a
 			// zero handle, which Java receives as null.
-			var native_a = JNIEnv.NewString (a);
+			var native_clientId = JNIEnv.NewString (clientId);
 			const string __id = "SD_Open.(Ljava/lang/String;)Z";
 			try {
 				// A single stack slot holds the one JNI argument, so no heap allocation happens
 				// per call. The slot only lives until this method returns, which covers the
 				// synchronous Java call.
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_a);
+				__args [0] = new JniArgumentValue (native_clientId);
 				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 				return __rm;
 			} finally {
 				// This runs even when the Java call throws, so every call frees its string
 				// reference. The JNI local reference table is bounded, and a long-running loop on
 				// a thread that never returns to Java would otherwise fill it.
-				JNIEnv.DeleteLocalRef (native_a);
+				JNIEnv.DeleteLocalRef (native_clientId);
 			}
 		}
 
@@ -68,74 +68,74 @@ namespace CO.KR.Cydevik.Sled {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.kr.cydevik.sled']/class[@name='Reader']/method[@name='SD_SetAutoSleepTimeout' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("SD_SetAutoSleepTimeout", "(I)I", "GetSD_SetAutoSleepTimeout_IHandler")]
-		public override unsafe int SD_SetAutoSleepTimeout (int a)
+		public override unsafe int SD_SetAutoSleepTimeout (int SDSleepTimeout)
 		{
 			const string __id = "SD_SetAutoSleepTimeout.(I)I";
 			// An int is passed by value as a JNI jint, so no reference needs freeing afterwards.
 			// Any int is forwarded unchecked, and the Java library decides which values it
 			// accepts.
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (a);
+			__args [0] = new JniArgumentValue (SDSleepTimeout);
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			return __rm;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.kr.cydevik.sled']/class[@name='Reader']/method[@name='SD_SetBTName' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("SD_SetBTName", "(Ljava/lang/String;)I", "GetSD_SetBTName_Ljava_lang_String_Handler")]
-		public override unsafe int SD_SetBTName (string? a)
+		public override unsafe int SD_SetBTName (string? SledBluetoothDeviceName)
 		{
-			var native_a = JNIEnv.NewString (a);
+			var native_SledBluetoothDeviceName = JNIEnv.NewString (SledBluetoothDeviceName);
 			const string __id = "SD_SetBTName.(Ljava/lang/String;)I";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_a);
+				__args [0] = new JniArgumentValue (native_SledBluetoothDeviceName);
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
-				JNIEnv.DeleteLocalRef (native_a);
+				JNIEnv.DeleteLocalRef (native_SledBluetoothDeviceName);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.kr.cydevik.sled']/class[@name='Reader']/method[@name='SD_SetBuzzerEnable' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("SD_SetBuzzerEnable", "(I)I", "GetSD_SetBuzzerEnable_IHandler")]
-		public override unsafe int SD_SetBuzzerEnable (int a)
+		public override unsafe int SD_SetBuzzerEnable (int SDBuzzerMute)
 		{
 			const string __id = "SD_SetBuzzerEnable.(I)I";
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (a);
+			__args [0] = new JniArgumentValue (SDBuzzerMute);
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			return __rm;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.kr.cydevik.sled']/class[@name='Reader']/method[@name='SD_SetBuzzerLevel' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("SD_SetBuzzerLevel", "(I)I", "GetSD_SetBuzzerLevel_IHandler")]
-		public override unsafe int SD_SetBuzzerLevel (int a)
+		public override unsafe int SD_SetBuzzerLevel (int SDBuzzerLevel)
 		{
 			const string __id = "SD_SetBuzzerLevel.(I)I";
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (a);
+			__args [0] = new JniArgumentValue (SDBuzzerLevel);
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			return __rm;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.kr.cydevik.sled']/class[@name='Reader']/method[@name='SD_SetLEDEnable' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("SD_SetLEDEnable", "(I)I", "GetSD_SetLEDEnable_IHandler")]
-		public override unsafe int SD_SetLEDEnable (int a)
+		public override unsafe int SD_SetLEDEnable (int SDLEDState)
 		{
 			const string __id = "SD_SetLEDEnable.(I)I";
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (a);
+			__args [0] = new JniArgumentValue (SDLEDState);
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			return __rm;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.kr.cydevik.sled']/class[@name='Reader']/method[@name='SD_SetModeKeyEnable' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("SD_SetModeKeyEnable", "(I)I", "GetSD_SetModeKeyEnable_IHandler")]
-		public override unsafe int SD_SetModeKeyEnable (int a)
+		public override unsafe int SD_SetModeKeyEnable (int SDModeKeyState)
 		{
 			const string __id = "SD_SetModeKeyEnable.(I)I";
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (a);
+			__args [0] = new JniArgumentValue (SDModeKeyState);
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			return __rm;
 		}
@@ -151,23 +151,23 @@ namespace CO.KR.Cydevik.Sled {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.kr.cydevik.sled']/class[@name='Reader']/method[@name='SD_SetRegionInfoVersion' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("SD_SetRegionInfoVersion", "(I)I", "GetSD_SetRegionInfoVersion_IHandler")]
-		public virtual unsafe int SD_SetRegionInfoVersion (int a)
+		public virtual unsafe int SD_SetRegionInfoVersion (int regionVer)
 		{
 			// The same is true here: this is introduced on Reader and is not an override.
 			const string __id = "SD_SetRegionInfoVersion.(I)I";
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (a);
+			__args [0] = new JniArgumentValue (regionVer);
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			return __rm;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.kr.cydevik.sled']/class[@name='Reader']/method[@name='SD_SetTagBuzzerEnable' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("SD_SetTagBuzzerEnable", "(I)I", "GetSD_SetTagBuzzerEnable_IHandler")]
-		public override unsafe int SD_SetTagBuzzerEnable (int a)
+		public override unsafe int SD_SetTagBuzzerEnable (int SDTagBuzzerState)
 		{
 			const string __id = "SD_SetTagBuzzerEnable.(I)I";
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (a);
+			__args [0] = new JniArgumentValue (SDTagBuzzerState);
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			return __rm;
 		}
@@ -183,22 +183,22 @@ namespace CO.KR.Cydevik.Sled {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.kr.cydevik.sled']/class[@name='Reader']/method[@name='SD_SetTriggerKeyEnable' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("SD_SetTriggerKeyEnable", "(I)I", "GetSD_SetTriggerKeyEnable_IHandler")]
-		public override unsafe int SD_SetTriggerKeyEnable (int a)
+		public override unsafe int SD_SetTriggerKeyEnable (int SDTriggerKeyState)
 		{
 			const string __id = "SD_SetTriggerKeyEnable.(I)I";
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (a);
+			__args [0] = new JniArgumentValue (SDTriggerKeyState);
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			return __rm;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.kr.cydevik.sled']/class[@name='Reader']/method[@name='SD_SetTriggerMode' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("SD_SetTriggerMode", "(I)I", "GetSD_SetTriggerMode_IHandler")]
-		public override unsafe int SD_SetTriggerMode (int a)
+		public override unsafe int SD_SetTriggerMode (int SDTriggerMode)
 		{
 			const string __id = "SD_SetTriggerMode.(I)I";
 			var __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (a);
+			__args [0] = new JniArgumentValue (SDTriggerMode);
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			return __rm;
 		}
@@ -206,38 +206,38 @@ namespace CO.KR.Cydevik.Sled {
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.kr.cydevik.sled']/class[@name='Reader']/method[@name='SD_SmartUpdateSLEDFirmware' and count(parameter)=1 and parameter[1][@type='android.net.Uri']]"
 		[global::System.Obsolete ("deprecated")]
 		[global::Android.Runtime.Register ("SD_SmartUpdateSLEDFirmware", "(Landroid/net/Uri;)I", "GetSD_SmartUpdateSLEDFirmware_Landroid_net_Uri_Handler")]
-		public override unsafe int SD_SmartUpdateSLEDFirmware (global::Android.Net.Uri? a)
+		public override unsafe int SD_SmartUpdateSLEDFirmware (global::Android.Net.Uri? uri)
 		{
 			const string __id = "SD_SmartUpdateSLEDFirmware.(Landroid/net/Uri;)I";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				// The Uri goes across by its existing handle, so no new reference is made and none
 				// is deleted. A null Uri is sent as IntPtr.Zero, which Java sees as null.
-				__args [0] = new JniArgumentValue ((a == null) ? IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
+				__args [0] = new JniArgumentValue ((uri == null) ? IntPtr.Zero : ((global::Java.Lang.Object) uri).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
 				// This keeps the managed Uri peer reachable until the Java call returns. Otherwise
 				// the peer could be collected while the call runs, and the handle read from it
 				// could be released mid-call.
-				GC.KeepAlive (a);
+				GC.KeepAlive (uri);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='co.kr.cydevik.sled']/class[@name='Reader']/method[@name='SD_SmartUpdateSLEDFirmware' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::System.Obsolete ("deprecated")]
 		[global::Android.Runtime.Register ("SD_SmartUpdateSLEDFirmware", "(Ljava/lang/String;)I", "GetSD_SmartUpdateSLEDFirmware_Ljava_lang_String_Handler")]
-		public override unsafe int SD_SmartUpdateSLEDFirmware (string? a)
+		public override unsafe int SD_SmartUpdateSLEDFirmware (string? filepath)
 		{
-			var native_a = JNIEnv.NewString (a);
+			var native_filepath = JNIEnv.NewString (filepath);
 			const string __id = "SD_SmartUpdateSLEDFirmware.(Ljava/lang/String;)I";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_a);
+				__args [0] = new JniArgumentValue (native_filepath);
 				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				return __rm;
 			} finally {
-				JNIEnv.DeleteLocalRef (native_a);
+				JNIEnv.DeleteLocalRef (native_filepath);
 			}
 		}
 

@@ -12,22 +12,22 @@ public partial class Reader : AbstractReader, global::Android.Runtime.IJavaObjec
 	/// </summary>
 	[global::Android.Runtime.Register("RF_UpdateDYNProfile", "(Ljava/lang/String;)I", "GetRF_UpdateDYNProfile_Ljava_lang_String_Handler")]
 	
-	public override unsafe int RF_UpdateDYNProfile (string? a)
+	public override unsafe int RF_UpdateDYNProfile (string? path)
 	{
 		// The Java string is a JNI local reference and has to be freed in the finally below. A
 		// thread that keeps calling into Java without returning to it would otherwise use up the
 		// local reference table.
-		var native_a = JNIEnv.NewString (a);
+		var native_path = JNIEnv.NewString (path);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (native_a);
+			__args [0] = new JniArgumentValue (native_path);
 			// Invoked virtually, so a Java subclass override of this method is the one that runs.
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("RF_UpdateDYNProfile.(Ljava/lang/String;)I", this, __args);
 			return __rm;
 		} finally {
 			// Runs even when the Java method throws, so the local reference is released on every
 			// path.
-			JNIEnv.DeleteLocalRef (native_a);
+			JNIEnv.DeleteLocalRef (native_path);
 		}
 	}
 
@@ -83,20 +83,20 @@ public partial class Reader : AbstractReader, global::Android.Runtime.IJavaObjec
 	/// </summary>
 	[global::Android.Runtime.Register ("RF_UpdateRFIDFirmware", "(Landroid/net/Uri;)I", "GetRF_UpdateRFIDFirmware_Landroid_net_Uri_Handler")]
 	
-	public override unsafe int RF_UpdateRFIDFirmware (global::Android.Net.Uri? a)
+	public override unsafe int RF_UpdateRFIDFirmware (global::Android.Net.Uri? uri)
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null Uri is passed to Java as a null reference (IntPtr.Zero) rather than throwing
 			// here; what the Java side does with null is up to it.
-			__args [0] = new JniArgumentValue ((a == null) ? IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
+			__args [0] = new JniArgumentValue ((uri == null) ? IntPtr.Zero : ((global::Java.Lang.Object) uri).Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("RF_UpdateRFIDFirmware.(Landroid/net/Uri;)I", this, __args);
 			return __rm;
 		} finally {
 			// Keeps the managed Uri wrapper reachable until the Java call returns; only its raw
 			// Handle goes into the argument block, so without this the wrapper could be collected
 			// and its peer released mid-call.
-			GC.KeepAlive (a);
+			GC.KeepAlive (uri);
 		}
 	}
 
@@ -135,18 +135,18 @@ public partial class Reader : AbstractReader, global::Android.Runtime.IJavaObjec
 
 	[global::Android.Runtime.Register ("RF_UpdateRFIDFirmware", "(Ljava/lang/String;)I", "GetRF_UpdateRFIDFirmware_Ljava_lang_String_Handler")]
 	
-	public override unsafe int RF_UpdateRFIDFirmware (string? a)
+	public override unsafe int RF_UpdateRFIDFirmware (string? filepath)
 	{
 		// Same lifetime rule as the profile overload: the local string created here is deleted in
 		// finally whatever the call returns.
-		var native_a = JNIEnv.NewString (a);
+		var native_filepath = JNIEnv.NewString (filepath);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (native_a);
+			__args [0] = new JniArgumentValue (native_filepath);
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("RF_UpdateRFIDFirmware.(Ljava/lang/String;)I", this, __args);
 			return __rm;
 		} finally {
-			JNIEnv.DeleteLocalRef (native_a);
+			JNIEnv.DeleteLocalRef (native_filepath);
 		}
 	}
 
@@ -189,29 +189,29 @@ public partial class Reader : AbstractReader, global::Android.Runtime.IJavaObjec
 
 	[global::Android.Runtime.Register ("RF_WRITE", "(IILjava/lang/String;Ljava/lang/String;Z)I", "GetRF_WRITE_IILjava_lang_String_Ljava_lang_String_ZHandler")]
 	
-	public override unsafe int RF_WRITE (int a, int b, string? c, string? d, bool e)
+	public override unsafe int RF_WRITE (int RFMemType, int startlocation, string? data, string? accessPassword, bool enableSelection)
 	{
 		// Both strings are created before the try, so both exist whenever the finally block
-		// deletes them. A null c or d reaches Java as a null reference.
-		var native_c = JNIEnv.NewString (c);
-		var native_d = JNIEnv.NewString (d);
+		// deletes them. A null data or accessPassword reaches Java as a null reference.
+		var native_data = JNIEnv.NewString (data);
+		var native_accessPassword = JNIEnv.NewString (accessPassword);
 		try {
 			// The slot count must equal the number of Java parameters: five for
 			// (IILjava/lang/String;Ljava/lang/String;Z).
 			JniArgumentValue* __args = stackalloc JniArgumentValue [5];
-			__args [0] = new JniArgumentValue (a);
-			__args [1] = new JniArgumentValue (b);
-			__args [2] = new JniArgumentValue (native_c);
-			__args [3] = new JniArgumentValue (native_d);
+			__args [0] = new JniArgumentValue (RFMemType);
+			__args [1] = new JniArgumentValue (startlocation);
+			__args [2] = new JniArgumentValue (native_data);
+			__args [3] = new JniArgumentValue (native_accessPassword);
 			// JNI takes a Java boolean as a single byte, so true goes over as 1 and false as 0.
-			__args [4] = new JniArgumentValue (e ? (sbyte) 1 : (sbyte) 0);
+			__args [4] = new JniArgumentValue (enableSelection ? (sbyte) 1 : (sbyte) 0);
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("RF_WRITE.(IILjava/lang/String;Ljava/lang/String;Z)I", this, __args);
 			return __rm;
 		} finally {
 			// Both local references are released on every exit path; the order they are deleted in
 			// does not matter.
-			JNIEnv.DeleteLocalRef (native_c);
-			JNIEnv.DeleteLocalRef (native_d);
+			JNIEnv.DeleteLocalRef (native_data);
+			JNIEnv.DeleteLocalRef (native_accessPassword);
 		}
 	}
 
@@ -250,22 +250,22 @@ public partial class Reader : AbstractReader, global::Android.Runtime.IJavaObjec
 
 	[global::Android.Runtime.Register ("RF_WriteAccessPassword", "(Ljava/lang/String;Ljava/lang/String;Z)I", "GetRF_WriteAccessPassword_Ljava_lang_String_Ljava_lang_String_ZHandler")]
 	
-	public override unsafe int RF_WriteAccessPassword (string? a, string? b, bool c)
+	public override unsafe int RF_WriteAccessPassword (string? data, string? accessPassword, bool enableSelection)
 	{
-		// The two strings are freed independently, so a null a or b is still passed through as a
-		// null Java reference.
-		var native_a = JNIEnv.NewString (a);
-		var native_b = JNIEnv.NewString (b);
+		// The two strings are freed independently, so a null data or accessPassword is still passed
+		// through as a null Java reference.
+		var native_data = JNIEnv.NewString (data);
+		var native_accessPassword = JNIEnv.NewString (accessPassword);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue (native_a);
-			__args [1] = new JniArgumentValue (native_b);
-			__args [2] = new JniArgumentValue (c ? (sbyte) 1 : (sbyte) 0);
+			__args [0] = new JniArgumentValue (native_data);
+			__args [1] = new JniArgumentValue (native_accessPassword);
+			__args [2] = new JniArgumentValue (enableSelection ? (sbyte) 1 : (sbyte) 0);
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("RF_WriteAccessPassword.(Ljava/lang/String;Ljava/lang/String;Z)I", this, __args);
 			return __rm;
 		} finally {
-			JNIEnv.DeleteLocalRef (native_a);
-			JNIEnv.DeleteLocalRef (native_b);
+			JNIEnv.DeleteLocalRef (native_data);
+			JNIEnv.DeleteLocalRef (native_accessPassword);
 		}
 	}
 
@@ -304,20 +304,20 @@ public partial class Reader : AbstractReader, global::Android.Runtime.IJavaObjec
 
 	[global::Android.Runtime.Register ("RF_WriteKillPassword", "(Ljava/lang/String;Ljava/lang/String;Z)I", "GetRF_WriteKillPassword_Ljava_lang_String_Ljava_lang_String_ZHandler")]
 	
-	public override unsafe int RF_WriteKillPassword (string? a, string? b, bool c)
+	public override unsafe int RF_WriteKillPassword (string? data, string? accessPassword, bool enableSelection)
 	{
-		var native_a = JNIEnv.NewString (a);
-		var native_b = JNIEnv.NewString (b);
+		var native_data = JNIEnv.NewString (data);
+		var native_accessPassword = JNIEnv.NewString (accessPassword);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-			__args [0] = new JniArgumentValue (native_a);
-			__args [1] = new JniArgumentValue (native_b);
-			__args [2] = new JniArgumentValue (c ? (sbyte) 1 : (sbyte) 0);
+			__args [0] = new JniArgumentValue (native_data);
+			__args [1] = new JniArgumentValue (native_accessPassword);
+			__args [2] = new JniArgumentValue (enableSelection ? (sbyte) 1 : (sbyte) 0);
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("RF_WriteKillPassword.(Ljava/lang/String;Ljava/lang/String;Z)I", this, __args);
 			return __rm;
 		} finally {
-			JNIEnv.DeleteLocalRef (native_a);
-			JNIEnv.DeleteLocalRef (native_b);
+			JNIEnv.DeleteLocalRef (native_data);
+			JNIEnv.DeleteLocalRef (native_accessPassword);
 		}
 	}
 
@@ -358,24 +358,24 @@ public partial class Reader : AbstractReader, global::Android.Runtime.IJavaObjec
 
 	[global::Android.Runtime.Register ("RF_WriteTagID", "(ILjava/lang/String;Ljava/lang/String;Z)I", "GetRF_WriteTagID_ILjava_lang_String_Ljava_lang_String_ZHandler")]
 	
-	public override unsafe int RF_WriteTagID (int a, string? b, string? c, bool d)
+	public override unsafe int RF_WriteTagID (int startlocation, string? data, string? accessPassword, bool enableSelection)
 	{
 		// The int comes first in the argument block, matching the
 		// (ILjava/lang/String;Ljava/lang/String;Z) order of the signature; reordering the __args
 		// slots would send values to the wrong Java parameters.
-		var native_b = JNIEnv.NewString (b);
-		var native_c = JNIEnv.NewString (c);
+		var native_data = JNIEnv.NewString (data);
+		var native_accessPassword = JNIEnv.NewString (accessPassword);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [4];
-			__args [0] = new JniArgumentValue (a);
-			__args [1] = new JniArgumentValue (native_b);
-			__args [2] = new JniArgumentValue (native_c);
-			__args [3] = new JniArgumentValue (d ? (sbyte) 1 : (sbyte) 0);
+			__args [0] = new JniArgumentValue (startlocation);
+			__args [1] = new JniArgumentValue (native_data);
+			__args [2] = new JniArgumentValue (native_accessPassword);
+			__args [3] = new JniArgumentValue (enableSelection ? (sbyte) 1 : (sbyte) 0);
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("RF_WriteTagID.(ILjava/lang/String;Ljava/lang/String;Z)I", this, __args);
 			return __rm;
 		} finally {
-			JNIEnv.DeleteLocalRef (native_b);
-			JNIEnv.DeleteLocalRef (native_c);
+			JNIEnv.DeleteLocalRef (native_data);
+			JNIEnv.DeleteLocalRef (native_accessPassword);
 		}
 	}
 
@@ -414,16 +414,16 @@ public partial class Reader : AbstractReader, global::Android.Runtime.IJavaObjec
 
 	[global::Android.Runtime.Register ("RF_checkRegionISO", "(Ljava/lang/String;)Z", "GetRF_checkRegionISO_Ljava_lang_String_Handler")]
 	
-	public override unsafe bool RF_checkRegionISO (string? a)
+	public override unsafe bool RF_checkRegionISO (string? iso_code)
 	{
-		var native_a = JNIEnv.NewString (a);
+		var native_iso_code = JNIEnv.NewString (iso_code);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue (native_a);
+			__args [0] = new JniArgumentValue (native_iso_code);
 			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("RF_checkRegionISO.(Ljava/lang/String;)Z", this, __args);
 			return __rm;
 		} finally {
-			JNIEnv.DeleteLocalRef (native_a);
+			JNIEnv.DeleteLocalRef (native_iso_code);
 		}
 	}
 
@@ -463,12 +463,12 @@ public partial class Reader : AbstractReader, global::Android.Runtime.IJavaObjec
 	/// </summary>
 	[global::Android.Runtime.Register ("SB_EnableAim", "(Z)I", "GetSB_EnableAim_ZHandler")]
 	
-	public override unsafe int SB_EnableAim (bool a)
+	public override unsafe int SB_EnableAim (bool enable)
 	{
 		// Only primitive arguments here, so no local references are created and no try/finally is
 		// needed.
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-		__args [0] = new JniArgumentValue (a ? (sbyte) 1 : (sbyte) 0);
+		__args [0] = new JniArgumentValue (enable ? (sbyte) 1 : (sbyte) 0);
 		var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("SB_EnableAim.(Z)I", this, __args);
 		return __rm;
 	}
@@ -506,10 +506,10 @@ public partial class Reader : AbstractReader, global::Android.Runtime.IJavaObjec
 
 	[global::Android.Runtime.Register ("SB_EnableBarcodeScanner", "(Z)I", "GetSB_EnableBarcodeScanner_ZHandler")]
 	
-	public override unsafe int SB_EnableBarcodeScanner (bool a)
+	public override unsafe int SB_EnableBarcodeScanner (bool enable)
 	{
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-		__args [0] = new JniArgumentValue (a ? (sbyte) 1 : (sbyte) 0);
+		__args [0] = new JniArgumentValue (enable ? (sbyte) 1 : (sbyte) 0);
 		var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("SB_EnableBarcodeScanner.(Z)I", this, __args);
 		return __rm;
 	}
@@ -547,10 +547,10 @@ public partial class Reader : AbstractReader, global::Android.Runtime.IJavaObjec
 
 	[global::Android.Runtime.Register ("SB_EnableBarcodeSound", "(Z)I", "GetSB_EnableBarcodeSound_ZHandler")]
 	
-	public override unsafe int SB_EnableBarcodeSound (bool a)
+	public override unsafe int SB_EnableBarcodeSound (bool enable)
 	{
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-		__args [0] = new JniArgumentValue (a ? (sbyte) 1 : (sbyte) 0);
+		__args [0] = new JniArgumentValue (enable ? (sbyte) 1 : (sbyte) 0);
 		var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("SB_EnableBarcodeSound.(Z)I", this, __args);
 		return __rm;
 	}
@@ -588,10 +588,10 @@ public partial class Reader : AbstractReader, global::Android.Runtime.IJavaObjec
 
 	[global::Android.Runtime.Register ("SB_EnableIllumination", "(Z)I", "GetSB_EnableIllumination_ZHandler")]
 	
-	public override unsafe int SB_EnableIllumination (bool a)
+	public override unsafe int SB_EnableIllumination (bool enable)
 	{
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-		__args [0] = new JniArgumentValue (a ? (sbyte) 1 : (sbyte) 0);
+		__args [0] = new JniArgumentValue (enable ? (sbyte) 1 : (sbyte) 0);
 		var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("SB_EnableIllumination.(Z)I", this, __args);
 		return __rm;
 	}
@@ -638,30 +638,30 @@ public partial class Reader : AbstractReader, global::Android.Runtime.IJavaObjec
 
 	[global::Android.Runtime.Register ("SB_EnableIllumination", "(Z[B)I", "GetSB_EnableIllumination_ZarrayBHandler")]
 	
-	public override unsafe int SB_EnableIllumination (bool a, byte[]? b)
+	public override unsafe int SB_EnableIllumination (bool enable, byte[]? imageData)
 	{
 		// NewArray copies the managed bytes into a fresh Java byte[]; the Java method works on
-		// that copy, not on b itself, which is why the finally block copies back.
-		var native_b = JNIEnv.NewArray (b);
+		// that copy, not on imageData itself, which is why the finally block copies back.
+		var native_imageData = JNIEnv.NewArray (imageData);
 		try {
 			// Two slots: the boolean as a byte, then the byte[] reference, which is IntPtr.Zero
-			// when b is null.
+			// when imageData is null.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue (a ? (sbyte) 1 : (sbyte) 0);
-			__args [1] = new JniArgumentValue (native_b);
+			__args [0] = new JniArgumentValue (enable ? (sbyte) 1 : (sbyte) 0);
+			__args [1] = new JniArgumentValue (native_imageData);
 			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("SB_EnableIllumination.(Z[B)I", this, __args);
 			return __rm;
 		} finally {
 			// The copy-back runs in finally so that bytes Java wrote into the array reach the
 			// caller's buffer even if the call throws; it has to come before DeleteLocalRef,
 			// because the local reference is unusable once deleted.
-			if (b is not null) {
-				JNIEnv.CopyArray (native_b, b);
-				JNIEnv.DeleteLocalRef (native_b);
+			if (imageData is not null) {
+				JNIEnv.CopyArray (native_imageData, imageData);
+				JNIEnv.DeleteLocalRef (native_imageData);
 			}
-			// Keeps b reachable until the copy-back is finished, even on the path where b is null
-			// and nothing was copied.
-			GC.KeepAlive (b);
+			// Keeps imageData reachable until the copy-back is finished, even on the path where
+			// imageData is null and nothing was copied.
+			GC.KeepAlive (imageData);
 		}
 	}
 
@@ -703,10 +703,10 @@ public partial class Reader : AbstractReader, global::Android.Runtime.IJavaObjec
 	/// </summary>
 	[global::Android.Runtime.Register ("SB_GetBarcodePresetValue", "(I)Ljava/lang/String;", "GetSB_GetBarcodePresetValue_IHandler")]
 	
-	public override unsafe string? SB_GetBarcodePresetValue (int a)
+	public override unsafe string? SB_GetBarcodePresetValue (int SBPresetType)
 	{
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-		__args [0] = new JniArgumentValue (a);
+		__args [0] = new JniArgumentValue (SBPresetType);
 		var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("SB_GetBarcodePresetValue.(I)Ljava/lang/String;", this, __args);
 		// TransferLocalRef hands the returned local reference to GetString, which frees it after
 		// reading, so no DeleteLocalRef follows. A null Java result comes back as a null string.
