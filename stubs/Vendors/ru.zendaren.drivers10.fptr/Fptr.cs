@@ -16,7 +16,7 @@ namespace Vendors.Zendaren.Fptr {
 		sealed class Failure (int code, string message) : Exception (message) { public readonly int Code = code; }
 
 		readonly Dictionary<string, string> settings = new ();
-		readonly Dictionary<int, object> p = new ();     // parameters set for the next operation
+		readonly Dictionary<int, object> pending = new ();  // parameters set for the next operation
 		Dictionary<int, object> input, results = new ();  // what the last operation was given and what it gave
 		bool opened, nonfiscal;
 		int error;
@@ -35,8 +35,8 @@ namespace Vendors.Zendaren.Fptr {
 		// An operation takes the parameters set for it and leaves its results.
 		int Run (Action operation, bool device = true)
 		{
-			(input, results) = (new Dictionary<int, object> (p), new Dictionary<int, object> ());
-			p.Clear ();
+			(input, results) = (new Dictionary<int, object> (pending), new Dictionary<int, object> ());
+			pending.Clear ();
 			var culture = CultureInfo.CurrentCulture;
 			CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;   // the register prints 1.50, whatever the host's culture
 			try {
@@ -123,20 +123,20 @@ namespace Vendors.Zendaren.Fptr {
 		public string ErrorDescription () => description;
 
 		// ---- Parameters.
-		[JavaMethod ("setParam", "(IZ)V")] public void SetParam (int id, bool value) => p [id] = value;
-		[JavaMethod ("setParam", "(I[B)V")] public void SetParam (int id, byte[] value) => p [id] = value;
-		[JavaMethod ("setParam", "(ID)V")] public void SetParam (int id, double value) => p [id] = value;
-		[JavaMethod ("setParam", "(II)V")] public void SetParam (int id, int value) => p [id] = (long) value;
-		[JavaMethod ("setParam", "(IJ)V")] public void SetParam (int id, long value) => p [id] = value;
-		[JavaMethod ("setParam", "(ILjava/lang/String;)V")] public void SetParam (int id, string value) => p [id] = value;
+		[JavaMethod ("setParam", "(IZ)V")] public void SetParam (int id, bool value) => pending [id] = value;
+		[JavaMethod ("setParam", "(I[B)V")] public void SetParam (int id, byte[] value) => pending [id] = value;
+		[JavaMethod ("setParam", "(ID)V")] public void SetParam (int id, double value) => pending [id] = value;
+		[JavaMethod ("setParam", "(II)V")] public void SetParam (int id, int value) => pending [id] = (long) value;
+		[JavaMethod ("setParam", "(IJ)V")] public void SetParam (int id, long value) => pending [id] = value;
+		[JavaMethod ("setParam", "(ILjava/lang/String;)V")] public void SetParam (int id, string value) => pending [id] = value;
 		[JavaMethod ("setParam", "(ILjava/util/Date;)V")]
-		public void SetParam (int id, JDate value) => p [id] = value == null ? null : DateTimeOffset.FromUnixTimeMilliseconds (value.Time);
+		public void SetParam (int id, JDate value) => pending [id] = value == null ? null : DateTimeOffset.FromUnixTimeMilliseconds (value.Time);
 
 		[JavaMethod ("resetParams", "()I")]
 		public int ResetParams () => Run (() => {}, device: false);
 
 		// A parameter set since the last operation, else a result of it.
-		object Get (int id) => p.TryGetValue (id, out var v) || results.TryGetValue (id, out v) ? v : null;
+		object Get (int id) => pending.TryGetValue (id, out var v) || results.TryGetValue (id, out v) ? v : null;
 
 		[JavaMethod ("getParamInt", "(I)J")]
 		public long GetParamInt (int id) => Get (id) switch { long l => l, double d => (long) d, bool b => b ? 1 : 0, _ => 0 };
