@@ -167,19 +167,19 @@ namespace Com.Talvavel.Rfid {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfid']/class[@name='DeviceResponse']/method[@name='writeToParcel' and count(parameter)=2 and parameter[1][@type='android.os.Parcel'] and parameter[2][@type='int']]"
 		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "")]
-		public unsafe void WriteToParcel (global::Android.OS.Parcel? a, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags b)
+		public unsafe void WriteToParcel (global::Android.OS.Parcel? dest, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags flags)
 		{
 			const string __id = "writeToParcel.(Landroid/os/Parcel;I)V";
 			try {
 				var __args = stackalloc JniArgumentValue [2];
 				// A null parcel is passed to Java as a null reference rather than rejected here.
-				__args [0] = new JniArgumentValue ((a == null) ? IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
-				__args [1] = new JniArgumentValue ((int) b);
+				__args [0] = new JniArgumentValue ((dest == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
+				__args [1] = new JniArgumentValue ((int) flags);
 				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
 			} finally {
 				// Keeps the managed parcel reachable until the Java call returns, so its handle
 				// cannot be collected while Java still uses it.
-				GC.KeepAlive (a);
+				GC.KeepAlive (dest);
 			}
 		}
 

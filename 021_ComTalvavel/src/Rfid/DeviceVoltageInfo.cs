@@ -235,15 +235,15 @@ namespace Com.Talvavel.Rfid {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfid']/class[@name='DeviceVoltageInfo']/method[@name='readFromParcel' and count(parameter)=1 and parameter[1][@type='android.os.Parcel']]"
 		[Register ("readFromParcel", "(Landroid/os/Parcel;)V", "GetReadFromParcel_Landroid_os_Parcel_Handler")]
-		public virtual unsafe void ReadFromParcel (global::Android.OS.Parcel? a)
+		public virtual unsafe void ReadFromParcel (global::Android.OS.Parcel? source)
 		{
 			const string __id = "readFromParcel.(Landroid/os/Parcel;)V";
 			try {
 				var __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue ((a == null) ? IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
+				__args [0] = new JniArgumentValue ((source == null) ? IntPtr.Zero : ((global::Java.Lang.Object) source).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
-				GC.KeepAlive (a);
+				GC.KeepAlive (source);
 			}
 		}
 
@@ -279,18 +279,18 @@ namespace Com.Talvavel.Rfid {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.rfid']/class[@name='DeviceVoltageInfo']/method[@name='writeToParcel' and count(parameter)=2 and parameter[1][@type='android.os.Parcel'] and parameter[2][@type='int']]"
 		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
-		public virtual unsafe void WriteToParcel (global::Android.OS.Parcel? a, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags b)
+		public virtual unsafe void WriteToParcel (global::Android.OS.Parcel? dest, [global::Android.Runtime.GeneratedEnum] global::Android.OS.ParcelableWriteFlags flags)
 		{
 			const string __id = "writeToParcel.(Landroid/os/Parcel;I)V";
 			try {
 				var __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue ((a == null) ? IntPtr.Zero : ((global::Java.Lang.Object) a).Handle);
-				__args [1] = new JniArgumentValue ((int) b);
+				__args [0] = new JniArgumentValue ((dest == null) ? IntPtr.Zero : ((global::Java.Lang.Object) dest).Handle);
+				__args [1] = new JniArgumentValue ((int) flags);
 				// A virtual call, so a managed override of WriteToParcel is reached when Java
 				// calls writeToParcel.
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
-				GC.KeepAlive (a);
+				GC.KeepAlive (dest);
 			}
 		}
 
