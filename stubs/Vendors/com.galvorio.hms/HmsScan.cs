@@ -201,31 +201,31 @@ namespace Vendors.Galvorio.Hms {
 		[JavaClass ("com/galvorio/hms/ml/scan/HmsScan$DriverInfo")]
 		public class DriverInfo : JObject {
 			const string S = "()Ljava/lang/String;";
-			readonly Dictionary<string, string> e = new ();
+			readonly Dictionary<string, string> elements = new ();
 			internal DriverInfo (string text)
 			{
 				foreach (Match m in Regex.Matches (text, @"(?m)(?:DL|^)(D[A-Z]{2})(.*?)\r?$"))
-					e.TryAdd (m.Groups [1].Value, m.Groups [2].Value.Trim ());
+					elements.TryAdd (m.Groups [1].Value, m.Groups [2].Value.Trim ());
 			}
-			string E (string id) => e.TryGetValue (id, out var v) ? v : null;
-			public string CertificateNumber { [JavaMethod ("getCertificateNumber", S)] get => E ("DAQ"); }
-			public string CertificateType { [JavaMethod ("getCertificateType", S)] get => E ("DCA"); }
-			public string FamilyName { [JavaMethod ("getFamilyName", S)] get => E ("DCS"); }
-			public string GivenName { [JavaMethod ("getGivenName", S)] get => E ("DAC") ?? E ("DCT"); }
-			public string MiddleName { [JavaMethod ("getMiddleName", S)] get => E ("DAD"); }
-			public string DateOfBirth { [JavaMethod ("getDateOfBirth", S)] get => E ("DBB"); }
-			public string DateOfIssue { [JavaMethod ("getDateOfIssue", S)] get => E ("DBD"); }
-			public string DateOfExpire { [JavaMethod ("getDateOfExpire", S)] get => E ("DBA"); }
-			public string Sex { [JavaMethod ("getSex", S)] get => E ("DBC"); }
-			public string EyeColor { [JavaMethod ("getEyeColor", S)] get => E ("DAY"); }
-			public string HairColor { [JavaMethod ("getHairColor", S)] get => E ("DAZ"); }
-			public string Height { [JavaMethod ("getHeight", S)] get => E ("DAU"); }
-			public string WeightRange { [JavaMethod ("getWeightRange", S)] get => E ("DCE"); }
-			public string Avenue { [JavaMethod ("getAvenue", S)] get => E ("DAG"); }
-			public string City { [JavaMethod ("getCity", S)] get => E ("DAI"); }
-			public string Province { [JavaMethod ("getProvince", S)] get => E ("DAJ"); }
-			public string ZipCode { [JavaMethod ("getZipCode", S)] get => E ("DAK"); }
-			public string CountryOfIssue { [JavaMethod ("getCountryOfIssue", S)] get => E ("DCG"); }
+			string Element (string id) => elements.TryGetValue (id, out var v) ? v : null;
+			public string CertificateNumber { [JavaMethod ("getCertificateNumber", S)] get => Element ("DAQ"); }
+			public string CertificateType { [JavaMethod ("getCertificateType", S)] get => Element ("DCA"); }
+			public string FamilyName { [JavaMethod ("getFamilyName", S)] get => Element ("DCS"); }
+			public string GivenName { [JavaMethod ("getGivenName", S)] get => Element ("DAC") ?? Element ("DCT"); }
+			public string MiddleName { [JavaMethod ("getMiddleName", S)] get => Element ("DAD"); }
+			public string DateOfBirth { [JavaMethod ("getDateOfBirth", S)] get => Element ("DBB"); }
+			public string DateOfIssue { [JavaMethod ("getDateOfIssue", S)] get => Element ("DBD"); }
+			public string DateOfExpire { [JavaMethod ("getDateOfExpire", S)] get => Element ("DBA"); }
+			public string Sex { [JavaMethod ("getSex", S)] get => Element ("DBC"); }
+			public string EyeColor { [JavaMethod ("getEyeColor", S)] get => Element ("DAY"); }
+			public string HairColor { [JavaMethod ("getHairColor", S)] get => Element ("DAZ"); }
+			public string Height { [JavaMethod ("getHeight", S)] get => Element ("DAU"); }
+			public string WeightRange { [JavaMethod ("getWeightRange", S)] get => Element ("DCE"); }
+			public string Avenue { [JavaMethod ("getAvenue", S)] get => Element ("DAG"); }
+			public string City { [JavaMethod ("getCity", S)] get => Element ("DAI"); }
+			public string Province { [JavaMethod ("getProvince", S)] get => Element ("DAJ"); }
+			public string ZipCode { [JavaMethod ("getZipCode", S)] get => Element ("DAK"); }
+			public string CountryOfIssue { [JavaMethod ("getCountryOfIssue", S)] get => Element ("DCG"); }
 		}
 	}
 
