@@ -152,7 +152,7 @@ namespace Com.Soltalin.Nurapi {
 				const string __id = "getCapacityString.()Ljava/lang/String;";
 				// Virtual dispatch means an override in a managed subclass is the one that runs.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return (string?) global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -162,7 +162,7 @@ namespace Com.Soltalin.Nurapi {
 			get {
 				const string __id = "getCurrentString.()Ljava/lang/String;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return (string?) global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -172,7 +172,7 @@ namespace Com.Soltalin.Nurapi {
 			get {
 				const string __id = "getPercentageString.()Ljava/lang/String;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return (string?) global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -193,7 +193,7 @@ namespace Com.Soltalin.Nurapi {
 			get {
 				const string __id = "getVoltageString.()Ljava/lang/String;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return (string?) global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

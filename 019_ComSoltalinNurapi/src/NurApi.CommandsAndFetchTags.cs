@@ -56,7 +56,7 @@ namespace Com.Soltalin.Nurapi
                 return;
 
             try {
-                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)! as global::Com.Soltalin.Nurapi.NurApi;
+                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
                 // The Java array is copied into a new managed array, so the override works on a
                 // copy, not on the Java memory. A null Java array gives a null here.
                 byte[]? d0 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_d, JniHandleOwnership.DoNotTransfer, typeof (byte));
@@ -124,7 +124,7 @@ namespace Com.Soltalin.Nurapi
             try {
                 // The handle is borrowed from the Java caller; DoNotTransfer leaves its release to
                 // Java.
-                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)! as global::Com.Soltalin.Nurapi.NurApi;
+                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
                 bool enable0 = native_enable != 0;
                 __this.EnableInventoryStreamZeros (enable0);
             } catch (global::System.Exception __e) {
@@ -157,7 +157,7 @@ namespace Com.Soltalin.Nurapi
                 return;
 
             try {
-                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)! as global::Com.Soltalin.Nurapi.NurApi;
+                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
                 bool enable0 = native_enable != 0;
                 __this.EnableXPCRemoval (enable0);
             } catch (global::System.Exception __e) {
@@ -192,7 +192,7 @@ namespace Com.Soltalin.Nurapi
             try {
                 // EnterBootLoader takes no arguments, so only the instance has to be resolved
                 // before the call.
-                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)! as global::Com.Soltalin.Nurapi.NurApi;
+                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
                 __this.EnterBootLoader ();
             } catch (global::System.Exception __e) {
                 __r.OnUserUnhandledException (ref __envp, __e);
@@ -224,7 +224,7 @@ namespace Com.Soltalin.Nurapi
                 return IntPtr.Zero;
 
             try {
-                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)! as global::Com.Soltalin.Nurapi.NurApi;
+                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
                 // A null Java argument gives a null managed command. This is passed to the
                 // override unchanged, despite the null-forgiving operator.
                 global::Com.Soltalin.Nurapi.NurCmd? cmd0 = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurCmd> (native_cmd, JniHandleOwnership.DoNotTransfer)!;
@@ -274,7 +274,7 @@ namespace Com.Soltalin.Nurapi
                 return IntPtr.Zero;
 
             try {
-                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)! as global::Com.Soltalin.Nurapi.NurApi;
+                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
                 global::Com.Soltalin.Nurapi.NurCmd? cmd0 = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurCmd> (native_cmd, JniHandleOwnership.DoNotTransfer)!;
                 // The timeout from Java is forwarded unchanged to the managed override.
                 IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.ExchangeCommand (cmd0, timeout));
@@ -321,7 +321,7 @@ namespace Com.Soltalin.Nurapi
                 return;
 
             try {
-                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)! as global::Com.Soltalin.Nurapi.NurApi;
+                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
                 __this.ExitBootLoader ();
             } catch (global::System.Exception __e) {
                 __r.OnUserUnhandledException (ref __envp, __e);
@@ -352,7 +352,7 @@ namespace Com.Soltalin.Nurapi
                 return;
 
             try {
-                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)! as global::Com.Soltalin.Nurapi.NurApi;
+                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
                 // The reset code is forwarded as is. Which values are accepted is decided by the
                 // Java side.
                 __this.FactoryReset (resetCode);
@@ -386,7 +386,7 @@ namespace Com.Soltalin.Nurapi
                 return IntPtr.Zero;
 
             try {
-                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)! as global::Com.Soltalin.Nurapi.NurApi;
+                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
                 bool includeMeta0 = native_includeMeta != 0;
                 IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.FetchTagAt (includeMeta0, num));
                 return __ret;
@@ -429,7 +429,7 @@ namespace Com.Soltalin.Nurapi
                 return IntPtr.Zero;
 
             try {
-                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)! as global::Com.Soltalin.Nurapi.NurApi;
+                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
                 bool includeMeta0 = native_includeMeta != 0;
                 // Each Java boolean is widened separately; any non-zero byte means true.
                 bool removeXPC2 = native_removeXPC != 0;
@@ -469,7 +469,7 @@ namespace Com.Soltalin.Nurapi
                 return;
 
             try {
-                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)! as global::Com.Soltalin.Nurapi.NurApi;
+                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
                 __this.FetchTags ();
             } catch (global::System.Exception __e) {
                 __r.OnUserUnhandledException (ref __envp, __e);
@@ -504,7 +504,7 @@ namespace Com.Soltalin.Nurapi
                 return;
 
             try {
-                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)! as global::Com.Soltalin.Nurapi.NurApi;
+                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
                 bool includeMeta0 = native_includeMeta != 0;
                 __this.FetchTags (includeMeta0);
             } catch (global::System.Exception __e) {
@@ -537,7 +537,7 @@ namespace Com.Soltalin.Nurapi
                 return IntPtr.Zero;
 
             try {
-                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)! as global::Com.Soltalin.Nurapi.NurApi;
+                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
                 global::Com.Soltalin.Nurapi.NurAuthenticateParam? authParam0 = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurAuthenticateParam> (native_authParam, JniHandleOwnership.DoNotTransfer)!;
                 IntPtr __ret = global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Gen2v2Authenticate (authParam0));
                 return __ret;
@@ -580,7 +580,7 @@ namespace Com.Soltalin.Nurapi
                 return IntPtr.Zero;
 
             try {
-                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)! as global::Com.Soltalin.Nurapi.NurApi;
+                global::Com.Soltalin.Nurapi.NurApi __this = global::Java.Lang.Object.GetObject<global::Com.Soltalin.Nurapi.NurApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
                 // The mask bytes are copied into a managed array before the call and copied back
                 // after it. A null mask stays null, and the copy-back is skipped.
                 byte[]? sMask2 = (byte[]?) global::Android.Runtime.JNIEnv.GetArray (native_sMask, JniHandleOwnership.DoNotTransfer, typeof (byte));
