@@ -61,12 +61,12 @@ namespace Com.Soltalin.Nurapi {
 
             // StartCreateInstance receives the runtime type, so a managed subclass gets its own
             // Java class instead of plain NurTagStorage.
-            JniObjectReference l = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+            JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
             // The handle is bound before FinishCreateInstance runs the Java constructor. Any
             // virtual method that constructor calls back into managed code then resolves to this
             // instance rather than to an unbound peer. TransferLocalRef hands the local reference
             // to the wrapper, so it must not be deleted here as well.
-            SetHandle (l.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
             // This must stay after SetHandle; swapping the two would run the Java constructor
             // against an object with no managed peer.
             _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
